@@ -1,0 +1,47 @@
+using System.Data;
+using Veldazo.Utilities;
+
+namespace Veldazo
+{
+	/// <summary>
+	/// The one DatabaseManager row: the database's name and its company-wide settings.
+	/// </summary>
+	public class DatabaseManagerDR
+	{
+		DataRow Row;
+
+		public DatabaseManagerDR(DataSet dataSet)
+		{
+			Row = dataSet.Tables[0].Rows[0];
+		}
+
+		public DatabaseManagerDR(DataRow row)
+		{
+			Row = row;
+		}
+
+		public string Name
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["Name"]);
+			}
+		}
+
+		public int QuantityDecimalPlaces
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["QuantityDecimalPlaces"]);
+			}
+		}
+
+		public int PriceDecimalPlaces
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["PriceDecimalPlaces"]);
+			}
+		}
+	}
+}

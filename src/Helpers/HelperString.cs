@@ -1,0 +1,66 @@
+namespace Veldazo
+{
+	/// <summary>
+	/// String helpers for building SQL and display text.
+	/// </summary>
+	public static class HelperString
+	{
+		/// <summary>
+		/// Doubles single quotes so the text can stand inside a quoted SQL literal; adds no quotes.
+		/// </summary>
+		public static string SqlSafe(string text)
+		{
+			if (text == null)
+			{
+				return "";
+			}
+			return text.Replace("'", "''");
+		}
+
+		/// <summary>
+		/// The number of fields in text separated by separator; an empty text has none.
+		/// </summary>
+		public static int FieldCount(string text, char separator)
+		{
+			if (string.IsNullOrEmpty(text))
+			{
+				return 0;
+			}
+			return text.Split(separator).Length;
+		}
+
+		/// <summary>
+		/// The field at the zero-based index, or "" past the last field.
+		/// </summary>
+		public static string Field(string text, int index, char separator)
+		{
+			string[] fields = (text ?? "").Split(separator);
+			if (index < 0 || index >= fields.Length)
+			{
+				return "";
+			}
+			return fields[index];
+		}
+
+		/// <summary>
+		/// Joins two texts with ", ", leaving out the separator when either is empty.
+		/// </summary>
+		public static string AddWithComma(string text, string addition)
+		{
+			return AddWithSeparator(text, addition, ", ");
+		}
+
+		static string AddWithSeparator(string text, string addition, string separator)
+		{
+			if (string.IsNullOrEmpty(text))
+			{
+				return addition ?? "";
+			}
+			if (string.IsNullOrEmpty(addition))
+			{
+				return text;
+			}
+			return text + separator + addition;
+		}
+	}
+}
