@@ -1,0 +1,10 @@
+// Stand-in for DevExpress.XtraPrinting.PageInfo: what an XRPageInfo control shows.
+namespace DevExpress.XtraPrinting
+{
+	public enum PageInfo
+	{
+		Number,
+		NumberOfTotal,
+		DateTime
+	}
+}

@@ -1,0 +1,11 @@
+// Stand-in for DevExpress.XtraReports.UI.VerticalAnchorStyles: how a control follows its band's height.
+namespace DevExpress.XtraReports.UI
+{
+	public enum VerticalAnchorStyles
+	{
+		None,
+		Top,
+		Bottom,
+		Both
+	}
+}
