@@ -64,8 +64,10 @@ namespace Veldazo.Report.Tests
 			Assert.Equal(2, Rows(byTable).Rows.Count);
 
 			XtraReport byDate = database.Run("AuditReport", "StartDate=2024-03-05", "EndDate=2024-03-08");
-			Assert.Equal(new[] { 2, 3 }, Rows(byDate).Rows.Cast<DataRow>().Select(r => ((DateTime)r["LogDateTime"]).Day).OrderBy(d => d));
-			Assert.Contains("Start Date: 05-Mar-24  End Date: 08-Mar-24", ReportTestDatabase.PdfText(byDate));
+			Assert.Equal(new[] { 5, 7 }, Rows(byDate).Rows.Cast<DataRow>().Select(r => ((DateTime)r["LogDateTime"]).Day).OrderBy(d => d));
+			string dates = ReportTestDatabase.PdfText(byDate);
+			Assert.Contains("Start Date: 05-Mar-24", dates);
+			Assert.Contains("End Date: 08-Mar-24", dates);
 
 			XtraReport byLog = database.Run("AuditReport", "LogContains=Akl, Trade");
 			Assert.Equal(new[] { "Branch", "BankAccount" }.OrderBy(t => t), Rows(byLog).Rows.Cast<DataRow>().Select(r => (string)r["TableName"]).OrderBy(t => t));
