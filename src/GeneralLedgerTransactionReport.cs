@@ -21,7 +21,7 @@ namespace Veldazo.Report
 		public int		GeneralLedgerAccount6Oid;
 		public int		GeneralLedgerAccountStartCodeOid;
 		public int		GeneralLedgerAccountEndCodeOid;
-		public enumGeneralLedgerJournalInstigatorSelector Instigator;
+		public enumGeneralLedgerJournalInstigatorSelector Instigator = enumGeneralLedgerJournalInstigatorSelector.NoneSelected;
 
 		public int		CompanyOid;
 		public int		BranchOid;

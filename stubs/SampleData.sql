@@ -19,3 +19,60 @@ INSERT INTO AuditLog (Oid, Audit, [User], LogDateTime, Description) VALUES (2, 1
 INSERT INTO AuditLog (Oid, Audit, [User], LogDateTime, Description) VALUES (3, 13, 2, '2024-03-06 11:30:00', 'Code : (WEL, WLG), Description : (Wgtn, Wellington)');
 INSERT INTO AuditLog (Oid, Audit, [User], LogDateTime, Description) VALUES (4, 15, 2, '2024-03-07 14:45:00', 'AccountName : (Trading, Sample trading)');
 INSERT INTO AuditLog (Oid, Audit, [User], LogDateTime, Description) VALUES (5, 14, 1, '2024-03-08 16:20:00', 'Description : (Sample, Sample Ltd)');
+
+-- General ledger: sales and purchases with their GST, February and March 2024.
+UPDATE DatabaseManager SET DefaultCompany = 1;
+UPDATE Company SET TaxDepartmentNo = '12345678', PostalAddressContactPoint = 1 WHERE Oid = 1;
+INSERT INTO ContactPoint (Oid, DeliveryAddress, Street, Suburb, City, Company, Active, Audit) VALUES (1, 'PO Box 100', '1 Queen Street', 'CBD', 'Auckland', 1, 1, 0);
+INSERT INTO ContactPoint (Oid, DeliveryAddress, Street, Suburb, City, Staff, Active, Audit) VALUES (2, '', '5 Hill Road', 'Epsom', 'Auckland', 1, 1, 0);
+INSERT INTO Currency (Oid, Code, Description, Active, Audit) VALUES (1, 'NZD', 'New Zealand Dollar', 1, 0);
+INSERT INTO Department (Oid, Code, Description, Active, Audit) VALUES (1, 'GEN', 'General', 1, 0);
+INSERT INTO GeneralLedgerAccountType (Oid, Code, Description, GeneralLedgerAccountGroup, Active, Audit) VALUES (1, 'INC', 'Income', 100, 1, 0);
+INSERT INTO GeneralLedgerAccountType (Oid, Code, Description, GeneralLedgerAccountGroup, Active, Audit) VALUES (2, 'EXP', 'Expenses', 100, 1, 0);
+INSERT INTO GeneralLedgerAccountType (Oid, Code, Description, GeneralLedgerAccountGroup, Active, Audit) VALUES (3, 'LIAB', 'Liabilities', 200, 1, 0);
+INSERT INTO V7Tax (Oid, Code, Description, TaxType, TaxRate1, TaxDecimalPlace1, GeneralLedgerAccount1) VALUES (1, 'S15', 'GST on sales', 0, 15, 2, 3);
+INSERT INTO V7Tax (Oid, Code, Description, TaxType, TaxRate1, TaxDecimalPlace1, GeneralLedgerAccount1) VALUES (2, 'P15', 'GST on purchases', 100, 15, 2, 4);
+INSERT INTO V7Tax (Oid, Code, Description, TaxType, TaxRate1, TaxDecimalPlace1, GeneralLedgerAccount1) VALUES (3, 'E', 'Exempt', 100, 0, 2, NULL);
+INSERT INTO GeneralLedgerAccount (Oid, Code, Description, AccountantCode, GeneralLedgerAccountType, Tax, Active, Audit) VALUES (1, '4000', 'Sales', 'S1', 1, 1, 1, 0);
+INSERT INTO GeneralLedgerAccount (Oid, Code, Description, AccountantCode, GeneralLedgerAccountType, Tax, Active, Audit) VALUES (2, '5000', 'Purchases', 'P1', 2, 2, 1, 0);
+INSERT INTO GeneralLedgerAccount (Oid, Code, Description, AccountantCode, GeneralLedgerAccountType, Tax, Active, Audit) VALUES (3, '2200', 'GST Output', 'G1', 3, 3, 1, 0);
+INSERT INTO GeneralLedgerAccount (Oid, Code, Description, AccountantCode, GeneralLedgerAccountType, Tax, Active, Audit) VALUES (4, '2210', 'GST Input', 'G2', 3, 3, 1, 0);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (1, 1, 1, 1, 1, 1, '2024-02-29 00:00:00', -1000, -1000);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (2, 1, 1, 1, 1, 2, '2024-02-29 00:00:00', 400, 400);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (3, 1, 1, 1, 1, 3, '2024-02-29 00:00:00', -150, -150);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (4, 1, 1, 1, 1, 4, '2024-02-29 00:00:00', 60, 60);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (5, 1, 1, 1, 1, 1, '2024-03-31 00:00:00', -2000, -2000);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (6, 1, 2, 1, 1, 1, '2024-03-31 00:00:00', -500, -500);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (7, 1, 1, 1, 1, 2, '2024-03-31 00:00:00', 800, 800);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (8, 1, 1, 1, 1, 3, '2024-03-31 00:00:00', -375, -375);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (9, 1, 1, 1, 1, 4, '2024-03-31 00:00:00', 119.5, 119.5);
+INSERT INTO GeneralLedgerJournal (Oid, Code, Description, JournalDate, EnteredDateTime, Instigator, EnterByStaff) VALUES (1, 'INV1001', 'Sales invoice', '2024-03-05 00:00:00', '2024-03-05 10:00:00', 2, 1);
+INSERT INTO GeneralLedgerJournal (Oid, Code, Description, JournalDate, EnteredDateTime, Instigator, EnterByStaff) VALUES (2, 'CB2001', 'Bank payment', '2024-03-12 00:00:00', '2024-03-12 11:00:00', 1, 2);
+INSERT INTO GeneralLedgerJournal (Oid, Code, Description, JournalDate, EnteredDateTime, Instigator, EnterByStaff) VALUES (3, 'GJ3001', 'Accrual', '2024-04-02 00:00:00', '2024-04-02 09:00:00', 0, 1);
+INSERT INTO GeneralLedgerJournal (Oid, Code, Description, JournalDate, EnteredDateTime, Instigator, EnterByStaff) VALUES (4, 'CB2002', 'Bank payment', '2024-03-20 00:00:00', '2024-03-20 15:30:00', 1, 2);
+INSERT INTO GeneralLedgerJournalLine (Oid, GeneralLedgerJournal, GeneralLedgerAccount, Company, Branch, Department, Currency, Amount, CurrencyAmount, Reference, Description) VALUES (1, 1, 1, 1, 1, 1, 1, -1000, -1000, 'INV1001', 'Sales invoice');
+INSERT INTO GeneralLedgerJournalLine (Oid, GeneralLedgerJournal, GeneralLedgerAccount, Company, Branch, Department, Currency, Amount, CurrencyAmount, Reference, Description) VALUES (2, 1, 3, 1, 1, 1, 1, -150, -150, 'HARB01', 'GST');
+INSERT INTO GeneralLedgerJournalLine (Oid, GeneralLedgerJournal, GeneralLedgerAccount, Company, Branch, Department, Currency, Amount, CurrencyAmount, Reference, Description) VALUES (3, 2, 2, 1, 1, 1, 1, 400, 400, 'CB2001', 'Stationery');
+INSERT INTO GeneralLedgerJournalLine (Oid, GeneralLedgerJournal, GeneralLedgerAccount, Company, Branch, Department, Currency, Amount, CurrencyAmount, Reference, Description) VALUES (4, 2, 4, 1, 1, 1, 1, 59.95, 59.95, 'CB2001', 'GST');
+INSERT INTO GeneralLedgerJournalLine (Oid, GeneralLedgerJournal, GeneralLedgerAccount, Company, Branch, Department, Currency, Amount, CurrencyAmount, Reference, Description) VALUES (5, 3, 2, 1, 2, 1, 1, 200, 200, 'GJ3001', 'Accrual');
+INSERT INTO GeneralLedgerJournalLine (Oid, GeneralLedgerJournal, GeneralLedgerAccount, Company, Branch, Department, Currency, Amount, CurrencyAmount, Reference, Description) VALUES (6, 3, 4, 1, 2, 1, 1, 30, 30, 'GJ3001', 'Accrual');
+INSERT INTO GeneralLedgerJournalLine (Oid, GeneralLedgerJournal, GeneralLedgerAccount, Company, Branch, Department, Currency, Amount, CurrencyAmount, Reference, Description) VALUES (7, 4, 2, 1, 1, 1, 1, 100, 100, 'CB2002', 'Bank payment');
+INSERT INTO GeneralLedgerJournalLine (Oid, GeneralLedgerJournal, GeneralLedgerAccount, Company, Branch, Department, Currency, Amount, CurrencyAmount, Reference, Description) VALUES (8, 4, 4, 1, 1, 1, 1, 16, 16, 'CB2002', 'GST');
+
+-- Cash book: a deposit analysed three days late and a payment split over two dates.
+INSERT INTO AccountTypeGroup (Oid, Code, Description, Active, Audit) VALUES (1, 'DEBT', 'Debtors', 1, 0);
+INSERT INTO AccountType (Oid, Code, Description, AccountTypeGroup, Active, Audit) VALUES (1, 'TRADE', 'Trade debtors', 1, 1, 0);
+UPDATE Account SET AccountType = 1 WHERE Oid = 1;
+INSERT INTO CashBookBankAccount (Oid, Code) VALUES (1, 'CHQ');
+INSERT INTO CashBookStatementTransaction (Oid, CashBookBankAccount, EnteredDateTime, TransactionDate, Code, Reference, Particulars, Amount) VALUES (1, 1, '2024-03-05 09:00:00', '2024-03-05 00:00:00', 'DEP1', 'HARB01', 'Payment', 1150);
+INSERT INTO CashBookStatementTransaction (Oid, CashBookBankAccount, EnteredDateTime, TransactionDate, Code, Reference, Particulars, Amount) VALUES (2, 1, '2024-03-12 09:00:00', '2024-03-12 00:00:00', 'CHQ200', 'Supplier', 'Stationery', -460);
+INSERT INTO CashBookStatementTransactionAnalysis (Oid, CashBookStatementTransaction, EnteredDateTime, TransactionDate, Amount, Account) VALUES (1, 1, '2024-03-08 14:00:00', '2024-03-08 00:00:00', 1150, 1);
+INSERT INTO CashBookStatementTransactionAnalysis (Oid, CashBookStatementTransaction, EnteredDateTime, TransactionDate, Amount, GeneralLedgerAccount, GeneralLedgerJournal) VALUES (2, 2, '2024-03-12 09:30:00', '2024-03-12 00:00:00', -400, 2, 2);
+INSERT INTO CashBookStatementTransactionAnalysis (Oid, CashBookStatementTransaction, EnteredDateTime, TransactionDate, Amount, GeneralLedgerAccount, GeneralLedgerJournal) VALUES (3, 2, '2024-03-13 08:00:00', '2024-03-10 00:00:00', -60, 4, 2);
+
+-- Payroll: two pays for Jo Brown and one for Ann Smith.
+UPDATE Staff SET FamilyName = 'Brown', GivenName = 'Jo', TaxDepartmentNo = '123456789', Branch = 1, PostalAddressContactPoint = 2 WHERE Oid = 1;
+UPDATE Staff SET FamilyName = 'Smith', GivenName = 'Ann', MiddleNames = 'Marie', TaxDepartmentNo = '49091850', Branch = 2 WHERE Oid = 2;
+INSERT INTO PayDetail (Oid, Staff, TaxCode, CommencementDate, PeriodEndDate, PayDate, GrossTaxable, GrossTaxableNonEL, Paye, PayeNonEL, ChildSupport, StudentLoan, StudentLoanCommissioner, StudentLoanBorrower, EmployeeKiwiSaver, EmployerKiwiSaver, KiwiESCT, OtherESCT) VALUES (1, 1, 'M', '2020-01-06 00:00:00', '2024-03-31 00:00:00', '2024-04-02 00:00:00', 5000, 0, 1000, 0, 0, 0, 0, 0, 150, 150, 25, 0);
+INSERT INTO PayDetail (Oid, Staff, TaxCode, CommencementDate, PeriodEndDate, PayDate, GrossTaxable, GrossTaxableNonEL, Paye, PayeNonEL, ChildSupport, StudentLoan, StudentLoanCommissioner, StudentLoanBorrower, EmployeeKiwiSaver, EmployerKiwiSaver, KiwiESCT, OtherESCT) VALUES (2, 1, 'M', '2020-01-06 00:00:00', '2024-04-30 00:00:00', '2024-05-02 00:00:00', 5200, 0, 1040, 0, 0, 0, 0, 0, 156, 156, 26, 0);
+INSERT INTO PayDetail (Oid, Staff, TaxCode, CommencementDate, PeriodEndDate, PayDate, GrossTaxable, GrossTaxableNonEL, Paye, PayeNonEL, ChildSupport, StudentLoan, StudentLoanCommissioner, StudentLoanBorrower, EmployeeKiwiSaver, EmployerKiwiSaver, KiwiESCT, OtherESCT) VALUES (3, 2, 'M SL', '2023-07-01 00:00:00', '2024-03-31 00:00:00', '2024-03-29 00:00:00', 4000, 0, 700, 0, 0, 120, 0, 0, 120, 120, 20, 0);

@@ -15,6 +15,11 @@ namespace Veldazo.Client
 			Database = database;
 		}
 
+		public CashBookService GetCashBookService()
+		{
+			return new CashBookService(Database);
+		}
+
 		public Veldazo.CommonService GetCommonService()
 		{
 			return new Veldazo.CommonService(Database);
@@ -23,6 +28,16 @@ namespace Veldazo.Client
 		public AccountService GetAccountService()
 		{
 			return new AccountService(Database);
+		}
+
+		public GeneralLedgerService GetGeneralLedgerService()
+		{
+			return new GeneralLedgerService(Database);
+		}
+
+		public PayrollService GetPayrollService()
+		{
+			return new PayrollService(Database);
 		}
 	}
 }

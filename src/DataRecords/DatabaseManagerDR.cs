@@ -20,6 +20,14 @@ namespace Veldazo
 			Row = row;
 		}
 
+		public int DefaultCompany
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["DefaultCompany"]);
+			}
+		}
+
 		public string Name
 		{
 			get

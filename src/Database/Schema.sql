@@ -4,6 +4,7 @@ CREATE TABLE Account (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	MainEntity int,
+	AccountType int,
 	Active bit,
 	Audit int
 );
@@ -26,6 +27,7 @@ CREATE TABLE AccountType (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
+	AccountTypeGroup int,
 	Active bit,
 	Audit int
 );
@@ -64,6 +66,33 @@ CREATE TABLE Branch (
 	Audit int
 );
 
+CREATE TABLE CashBookBankAccount (
+	Oid int PRIMARY KEY,
+	Code varchar(20)
+);
+
+CREATE TABLE CashBookStatementTransaction (
+	Oid int PRIMARY KEY,
+	CashBookBankAccount int,
+	EnteredDateTime datetime,
+	TransactionDate datetime,
+	Code varchar(20),
+	Reference varchar(50),
+	Particulars varchar(50),
+	Amount decimal(18,4)
+);
+
+CREATE TABLE CashBookStatementTransactionAnalysis (
+	Oid int PRIMARY KEY,
+	CashBookStatementTransaction int,
+	EnteredDateTime datetime,
+	TransactionDate datetime,
+	Amount decimal(18,4),
+	Account int,
+	GeneralLedgerAccount int,
+	GeneralLedgerJournal int
+);
+
 CREATE TABLE Collateral (
 	Oid int PRIMARY KEY,
 	Audit int
@@ -89,6 +118,8 @@ CREATE TABLE Company (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
+	TaxDepartmentNo varchar(20),
+	PostalAddressContactPoint int,
 	Active bit,
 	Audit int
 );
@@ -96,6 +127,9 @@ CREATE TABLE Company (
 CREATE TABLE ContactPoint (
 	Oid int PRIMARY KEY,
 	DeliveryAddress varchar(200),
+	Street varchar(100),
+	Suburb varchar(100),
+	City varchar(100),
 	Entity int,
 	Branch int,
 	Staff int,
@@ -123,6 +157,7 @@ CREATE TABLE Currency (
 
 CREATE TABLE DatabaseManager (
 	Name varchar(100),
+	DefaultCompany int,
 	QuantityDecimalPlaces int,
 	PriceDecimalPlaces int
 );
@@ -163,6 +198,9 @@ CREATE TABLE GeneralLedgerAccount (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
+	AccountantCode varchar(20),
+	GeneralLedgerAccountType int,
+	Tax int,
 	Active bit,
 	Audit int
 );
@@ -171,8 +209,45 @@ CREATE TABLE GeneralLedgerAccountType (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
+	GeneralLedgerAccountGroup int,
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE GeneralLedgerJournal (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Description varchar(100),
+	JournalDate datetime,
+	EnteredDateTime datetime,
+	Instigator int,
+	EnterByStaff int
+);
+
+CREATE TABLE GeneralLedgerJournalLine (
+	Oid int PRIMARY KEY,
+	GeneralLedgerJournal int,
+	GeneralLedgerAccount int,
+	Company int,
+	Branch int,
+	Department int,
+	Currency int,
+	Amount decimal(18,4),
+	CurrencyAmount decimal(18,4),
+	Reference varchar(50),
+	Description varchar(100)
+);
+
+CREATE TABLE GeneralLedgerMonth (
+	Oid int PRIMARY KEY,
+	Company int,
+	Branch int,
+	Department int,
+	Currency int,
+	GeneralLedgerAccount int,
+	MonthEndDate datetime,
+	Amount decimal(18,4),
+	CurrencyAmount decimal(18,4)
 );
 
 CREATE TABLE LetterMaster (
@@ -197,6 +272,28 @@ CREATE TABLE Organisation (
 	Description varchar(100),
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE PayDetail (
+	Oid int PRIMARY KEY,
+	Staff int,
+	TaxCode varchar(10),
+	CommencementDate datetime,
+	TerminationDate datetime,
+	PeriodEndDate datetime,
+	PayDate datetime,
+	GrossTaxable decimal(18,4),
+	GrossTaxableNonEL decimal(18,4),
+	Paye decimal(18,4),
+	PayeNonEL decimal(18,4),
+	ChildSupport decimal(18,4),
+	StudentLoan decimal(18,4),
+	StudentLoanCommissioner decimal(18,4),
+	StudentLoanBorrower decimal(18,4),
+	EmployeeKiwiSaver decimal(18,4),
+	EmployerKiwiSaver decimal(18,4),
+	KiwiESCT decimal(18,4),
+	OtherESCT decimal(18,4)
 );
 
 CREATE TABLE Person (
@@ -265,6 +362,12 @@ CREATE TABLE Staff (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
+	FamilyName varchar(50),
+	GivenName varchar(50),
+	MiddleNames varchar(50),
+	TaxDepartmentNo varchar(20),
+	Branch int,
+	PostalAddressContactPoint int,
 	Active bit,
 	Audit int
 );
@@ -292,4 +395,20 @@ CREATE TABLE [User] (
 	Staff int,
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE V7Tax (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Description varchar(100),
+	TaxType int,
+	TaxRate1 decimal(18,4),
+	TaxRate2 decimal(18,4),
+	TaxRate3 decimal(18,4),
+	TaxDecimalPlace1 int,
+	TaxDecimalPlace2 int,
+	TaxDecimalPlace3 int,
+	GeneralLedgerAccount1 int,
+	GeneralLedgerAccount2 int,
+	GeneralLedgerAccount3 int
 );

@@ -14,5 +14,27 @@ namespace Veldazo
 		{
 			return "'" + date.ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
 		}
+
+		/// <summary>
+		/// The date one period before. A month end steps to the previous month end, so
+		/// 30-Apr gives 31-Mar; any other day keeps its day, clamped to the shorter month.
+		/// </summary>
+		public static DateTime GetPriorDate(DateTime date, enumFrequency frequency)
+		{
+			DateTime prior = date.AddMonths(-1);
+			if (date.Day == DateTime.DaysInMonth(date.Year, date.Month))
+			{
+				prior = new DateTime(prior.Year, prior.Month, DateTime.DaysInMonth(prior.Year, prior.Month)).Add(date.TimeOfDay);
+			}
+			return prior;
+		}
+
+		/// <summary>
+		/// The date as a quoted T-SQL datetime literal, as FormatSQLDate gives it.
+		/// </summary>
+		public static string SqlSafe(DateTime date)
+		{
+			return FormatSQLDate(date);
+		}
 	}
 }

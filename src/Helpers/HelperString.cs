@@ -18,6 +18,24 @@ namespace Veldazo
 		}
 
 		/// <summary>
+		/// Puts a space before each capital that follows a small letter or digit, so
+		/// "GeneralLedger" reads "General Ledger".
+		/// </summary>
+		public static string ExplodePascalCaseString(string text)
+		{
+			System.Text.StringBuilder result = new System.Text.StringBuilder();
+			for (int i = 0; i < (text ?? "").Length; i++)
+			{
+				if (i > 0 && char.IsUpper(text[i]) && char.IsLetterOrDigit(text[i - 1]) && !char.IsUpper(text[i - 1]))
+				{
+					result.Append(' ');
+				}
+				result.Append(text[i]);
+			}
+			return result.ToString();
+		}
+
+		/// <summary>
 		/// The number of fields in text separated by separator; an empty text has none.
 		/// </summary>
 		public static int FieldCount(string text, char separator)
@@ -48,6 +66,14 @@ namespace Veldazo
 		public static string AddWithComma(string text, string addition)
 		{
 			return AddWithSeparator(text, addition, ", ");
+		}
+
+		/// <summary>
+		/// Joins two texts with a space, leaving out the space when either is empty.
+		/// </summary>
+		public static string AddWithSpace(string text, string addition)
+		{
+			return AddWithSeparator(text, addition, " ");
 		}
 
 		static string AddWithSeparator(string text, string addition, string separator)

@@ -33,6 +33,36 @@ namespace Veldazo.AbstractClientServices
 			return Database.GetDataSetTimeout(sql, timeoutSeconds);
 		}
 
+		/// <summary>
+		/// The branch with that Oid.
+		/// </summary>
+		public DataSet GetBranchDataSet(bool includeInactive, int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Branch", "SELECT * FROM Branch WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		/// <summary>
+		/// The company with that Oid.
+		/// </summary>
+		public DataSet GetCompanyDataSet(bool includeInactive, int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Company", "SELECT * FROM Company WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		/// <summary>
+		/// The currency with that Oid.
+		/// </summary>
+		public DataSet GetCurrencyDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Currency", "SELECT * FROM Currency WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
 		public DataSet GetDatabaseManagerDataSet()
 		{
 			DataSet dataSet = new DataSet();
@@ -43,6 +73,26 @@ namespace Veldazo.AbstractClientServices
 		public DatabaseManagerDR GetDatabaseManagerDR()
 		{
 			return new DatabaseManagerDR(GetDatabaseManagerDataSet());
+		}
+
+		/// <summary>
+		/// The department with that Oid.
+		/// </summary>
+		public DataSet GetDepartmentDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Department", "SELECT * FROM Department WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		/// <summary>
+		/// The tax code with that Oid, with its rates and tax accounts.
+		/// </summary>
+		public DataSet GetTaxDataSet(bool includeInactive, int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Tax", "SELECT * FROM V7Tax WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
 		}
 
 		/// <summary>

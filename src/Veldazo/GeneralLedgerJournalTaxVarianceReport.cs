@@ -227,7 +227,7 @@ INNER JOIN (
 			DatabaseManagerDR zDatabaseManagerDR = zCommonService.GetDatabaseManagerDR();
 			xrLabel_ReportTitle.Text = zDatabaseManagerDR.Name + " - " + xrLabel_ReportTitle.Text;
 
-			xrLabel_Selection.Text = "Tax: " + zTaxDR.Code + " - " + zTaxDR.Description + ", Period: " + JournalBeginDate.ToString("dd-MMM-yy") + " to " + JournalEndDate.ToString("dd-MMM-yy");
+			xrLabel_Selection.Text = "Tax: " + zTaxDR.Code + " - " + zTaxDR.Description + ", Period: " + JournalBeginDate.ToString("dd-MMM-yy") + " to " + JournalEndDate.ToString("dd-MMM-yy") + (Instigator != enumGeneralLedgerJournalInstigatorSelector.undefined ? "   Instigator:" + HelperString.ExplodePascalCaseString(Instigator.ToString()) : "");
 		}
 
 		protected override void Dispose(bool disposing)

@@ -1,0 +1,31 @@
+using System.Data;
+using Veldazo.Utilities;
+
+namespace Veldazo
+{
+	/// <summary>
+	/// A general ledger account.
+	/// </summary>
+	public class GeneralLedgerAccountDR
+	{
+		DataRow Row;
+
+		public GeneralLedgerAccountDR(DataSet dataSet)
+		{
+			Row = dataSet.Tables[0].Rows[0];
+		}
+
+		public GeneralLedgerAccountDR(DataRow row)
+		{
+			Row = row;
+		}
+
+		public string Code
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["Code"]);
+			}
+		}
+	}
+}

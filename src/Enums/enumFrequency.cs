@@ -1,0 +1,10 @@
+namespace Veldazo
+{
+	/// <summary>
+	/// How often something recurs, for stepping between dates.
+	/// </summary>
+	public enum enumFrequency
+	{
+		Monthly
+	}
+}
