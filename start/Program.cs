@@ -95,6 +95,10 @@ namespace Veldazo.Reports
 				.Where(m => m.GetParameters().All(p => initValues.ContainsKey(p.Name) || GetService(p.ParameterType) != null))
 				.Where(m => initValues.Keys.All(k => m.GetParameters().Any(p => string.Equals(p.Name, k, StringComparison.OrdinalIgnoreCase))))
 				.OrderBy(m => m.GetParameters().Length).FirstOrDefault();
+			if (init == null && initValues.Count == 0 && !type.GetMethods().Any(m => m.Name == "Init"))
+			{
+				return report;
+			}
 			if (init == null)
 			{
 				throw new ArgumentException("No public field, property or Init of " + reportClass + " takes " + string.Join(", ", initValues.Keys));
