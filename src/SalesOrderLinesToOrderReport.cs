@@ -357,7 +357,7 @@ namespace Veldazo.Report
             this.grpHeaderBranch = new GroupHeaderBand();
             this.xrLabel3 = new XRLabel();
             this.salesOrderLineSource = new BindingSource(this.components);
-            this.salesOrderLineSource.BeginInit();
+            ((ISupportInitialize) this.salesOrderLineSource).BeginInit();
             ((ISupportInitialize) this).BeginInit();
             XRControl[] controlArray1 = new XRControl[] { this.xrLabel6, this.xrLabel5, this.xrLabel8, this.Entered, this.xrLabel_Staff, this.xrLabel17, this.xrLabel19, this.xrLabel2 };
             this.Detail.Controls.AddRange(controlArray1);
@@ -631,7 +631,7 @@ namespace Veldazo.Report
             base.PageWidth = 0xb99;
             base.PaperKind = PaperKind.A4;
             base.ReportUnit = ReportUnit.TenthsOfAMillimeter;
-            this.salesOrderLineSource.EndInit();
+            ((ISupportInitialize) this.salesOrderLineSource).EndInit();
             ((ISupportInitialize) this).EndInit();
         }
 

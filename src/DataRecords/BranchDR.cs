@@ -20,11 +20,35 @@ namespace Veldazo
 			Row = row;
 		}
 
+		public string ActualAddress
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["ActualAddress"]);
+			}
+		}
+
+		public string BranchName
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["BranchName"]);
+			}
+		}
+
 		public string Code
 		{
 			get
 			{
 				return HelperObject.ObjectToString(Row["Code"]);
+			}
+		}
+
+		public string ContactDetails
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["ContactDetails"]);
 			}
 		}
 
@@ -41,6 +65,14 @@ namespace Veldazo
 			get
 			{
 				return HelperObject.ObjectToInt(Row["Oid"]);
+			}
+		}
+
+		public string PostalAddress
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["PostalAddress"]);
 			}
 		}
 	}

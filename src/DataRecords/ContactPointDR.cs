@@ -20,6 +20,20 @@ namespace Veldazo
 			Row = row;
 		}
 
+		/// <summary>
+		/// The address lines: delivery address, street, suburb, then city and post code, leaving out empty parts.
+		/// </summary>
+		public string Address
+		{
+			get
+			{
+				string address = HelperObject.ObjectToString(Row["DeliveryAddress"]);
+				address = HelperString.AddLine(address, HelperObject.ObjectToString(Row["Street"]));
+				address = HelperString.AddLine(address, HelperObject.ObjectToString(Row["Suburb"]));
+				return HelperString.AddLine(address, HelperString.AddWithSpace(HelperObject.ObjectToString(Row["City"]), HelperObject.ObjectToString(Row["PostCode"])));
+			}
+		}
+
 		public string City
 		{
 			get
@@ -36,6 +50,21 @@ namespace Veldazo
 			}
 		}
 
+		/// <summary>
+		/// The contact point of that Oid among the rows of contactPoints, or null when there is none.
+		/// </summary>
+		public static ContactPointDR GetContactPointDRFromOid(DataTable contactPoints, int oid)
+		{
+			foreach (DataRow row in contactPoints.Rows)
+			{
+				if (oid != 0 && HelperObject.ObjectToInt(row["Oid"]) == oid)
+				{
+					return new ContactPointDR(row);
+				}
+			}
+			return null;
+		}
+
 		public string Street
 		{
 			get
@@ -49,6 +78,14 @@ namespace Veldazo
 			get
 			{
 				return HelperObject.ObjectToString(Row["Suburb"]);
+			}
+		}
+
+		public enumContactPointType Type
+		{
+			get
+			{
+				return (enumContactPointType)HelperObject.ObjectToInt(Row["Type"]);
 			}
 		}
 	}

@@ -20,6 +20,22 @@ namespace Veldazo
 			Row = row;
 		}
 
+		public string Code
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["Code"]);
+			}
+		}
+
+		public string Description
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["Description"]);
+			}
+		}
+
 		public string FamilyName
 		{
 			get
@@ -41,6 +57,14 @@ namespace Veldazo
 			get
 			{
 				return HelperObject.ObjectToString(Row["MiddleNames"]);
+			}
+		}
+
+		public int Oid
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["Oid"]);
 			}
 		}
 

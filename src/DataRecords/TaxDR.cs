@@ -46,6 +46,14 @@ namespace Veldazo
 			}
 		}
 
+		public int Oid
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["Oid"]);
+			}
+		}
+
 		public decimal TaxRate1
 		{
 			get

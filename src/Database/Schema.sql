@@ -4,7 +4,11 @@ CREATE TABLE Account (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	MainEntity int,
+	Description varchar(100),
 	AccountType int,
+	Company int,
+	PointsType int,
+	PointBalance decimal(18,4),
 	Active bit,
 	Audit int
 );
@@ -58,10 +62,19 @@ CREATE TABLE BankAccount (
 	Audit int
 );
 
+CREATE TABLE BinLocation (
+	Oid int PRIMARY KEY,
+	Code varchar(20)
+);
+
 CREATE TABLE Branch (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
+	BranchName varchar(100),
+	PostalAddress varchar(200),
+	ActualAddress varchar(200),
+	ContactDetails varchar(200),
 	Active bit,
 	Audit int
 );
@@ -135,6 +148,8 @@ CREATE TABLE ContactPoint (
 	Staff int,
 	Person int,
 	Company int,
+	Type int,
+	PostCode varchar(10),
 	Active bit,
 	Audit int
 );
@@ -182,6 +197,11 @@ CREATE TABLE Entity (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
+	Type int,
+	PrimaryContact int,
+	ActualAddressContactPoint int,
+	PostalAddressContactPoint int,
+	PreferredTransportContactPoint int,
 	Active bit,
 	Audit int
 );
@@ -258,6 +278,18 @@ CREATE TABLE LetterMaster (
 	Audit int
 );
 
+CREATE TABLE LLPaperSource (
+	Oid int PRIMARY KEY,
+	LLPrinter int,
+	PaperType int,
+	Description varchar(100)
+);
+
+CREATE TABLE LLPrinter (
+	Oid int PRIMARY KEY,
+	Name varchar(200)
+);
+
 CREATE TABLE Occupation (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
@@ -272,6 +304,23 @@ CREATE TABLE Organisation (
 	Description varchar(100),
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE PackingSlip (
+	Oid int PRIMARY KEY,
+	PackingSlipNo int,
+	SalesOrder int,
+	Staff int,
+	DispatchedDateTime datetime,
+	IsCredit bit,
+	TakenBy varchar(100)
+);
+
+CREATE TABLE PackingSlipLine (
+	Oid int PRIMARY KEY,
+	PackingSlip int,
+	SalesOrderLine int,
+	Quantity decimal(18,4)
 );
 
 CREATE TABLE PayDetail (
@@ -299,7 +348,10 @@ CREATE TABLE PayDetail (
 CREATE TABLE Person (
 	Oid int PRIMARY KEY,
 	GivenName varchar(50),
-	FamilyName varchar(50)
+	FamilyName varchar(50),
+	ActualAddressContactPoint int,
+	PostalAddressContactPoint int,
+	PreferredTransportContactPoint int
 );
 
 CREATE TABLE PPSRFinanceStatement (
@@ -310,12 +362,47 @@ CREATE TABLE PPSRFinanceStatement (
 	Audit int
 );
 
+CREATE TABLE PurchaseOrderLine (
+	Oid int PRIMARY KEY,
+	Quantity decimal(18,4)
+);
+
+CREATE TABLE PurchaseOrderLineAllocation (
+	Oid int PRIMARY KEY,
+	PurchaseOrderLine int,
+	SalesOrderLine int,
+	SalesOrderLineQuantityRequired decimal(18,4),
+	SalesOrderLineQuantitySupplied decimal(18,4)
+);
+
 CREATE TABLE Rebate (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE ReceivableAccount (
+	Oid int PRIMARY KEY,
+	InvoiceContactPoint int,
+	StockCodeFormat int,
+	SuppressBranchDetailsOnPackingSlip bit,
+	OverrideInvoiceWatermarkPathAndFilename varchar(260),
+	OverridePackingSlipWatermarkPathAndFilename varchar(260)
+);
+
+CREATE TABLE ReceivableAccountDeliveryAddress (
+	Oid int PRIMARY KEY,
+	ReceivableAccount int,
+	Address varchar(300)
+);
+
+CREATE TABLE ReceivableAccountType (
+	Oid int PRIMARY KEY,
+	InvoiceWatermarkPathAndFilename varchar(260),
+	PackingSlipWatermarkPathAndFilename varchar(260),
+	SalesQuoteWatermarkPathAndFilename varchar(260)
 );
 
 CREATE TABLE ReceivableContract (
@@ -334,6 +421,28 @@ CREATE TABLE ReceivableContractGroup (
 	Audit int
 );
 
+CREATE TABLE ReceivableManager (
+	SuppressOurContactDetails bit,
+	ForceUpperCaseOnPackingSlips bit,
+	ReceivableInvoiceMustPrintNettColumn bit,
+	QuotePresentationToIgnoreTax bit,
+	PackingSlipPaperIsInAllPrinters bit,
+	PackingSlipPaperType int,
+	InvoicePaperIsInAllPrinters bit,
+	InvoicePaperType int,
+	QuotePaperIsInAllPrinters bit,
+	QuotePaperType int,
+	InvoiceStandardMessage varchar(1000),
+	QuoteStandardMessage varchar(1000)
+);
+
+CREATE TABLE ReceivableStock (
+	Oid int PRIMARY KEY,
+	ReceivableAccount int,
+	Stock int,
+	ClientCode varchar(30)
+);
+
 CREATE TABLE Region (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
@@ -342,12 +451,95 @@ CREATE TABLE Region (
 	Audit int
 );
 
+CREATE TABLE SalesOrder (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	EnteredDateTime datetime,
+	EnteredByStaff int,
+	JobStaff int,
+	ReceivableAccount int,
+	Branch int,
+	DeliveryAddress int,
+	Truck int,
+	Status int,
+	PackingSlipFormat int,
+	ClientOrderNo varchar(50),
+	ClientOrderReference varchar(50),
+	OverrideBillToName varchar(100),
+	OverrideBillToAddress varchar(300),
+	OverrideDeliveryAddress varchar(300),
+	ClientNotes varchar(1000),
+	InternalNotes varchar(1000)
+);
+
+CREATE TABLE SalesOrderLine (
+	Oid int PRIMARY KEY,
+	SalesOrder int,
+	SortOrder int,
+	Stock int,
+	ClientNotes varchar(1000),
+	OverrideClientOrderNo varchar(50),
+	Quantity decimal(18,4),
+	NotYetSuppliedQuantity decimal(18,4),
+	Price decimal(18,4),
+	DiscountPercent decimal(18,4),
+	DiscountedPrice decimal(18,4),
+	Tax int,
+	ExcludingTaxAmount decimal(18,4),
+	TaxAmount1 decimal(18,4),
+	TaxAmount2 decimal(18,4),
+	TaxAmount3 decimal(18,4),
+	TotalTaxAmount decimal(18,4),
+	IncludingTaxAmount decimal(18,4),
+	ReceivableInvoice int
+);
+
 CREATE TABLE SalesPromotion (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE SalesQuote (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	EnteredDateTime datetime,
+	ExpiryDate datetime,
+	EnteredByStaff int,
+	ReceivableAccount int,
+	Branch int,
+	TransportContactPoint int,
+	Attention varchar(100),
+	ClientReferenceNo varchar(50),
+	ClientNotes varchar(1000),
+	OverrideNameAndAddress varchar(300),
+	OverrideOptionADescription varchar(100),
+	OverrideOptionBDescription varchar(100),
+	OverrideOptionCDescription varchar(100),
+	PointsCalculationMethod int,
+	OverridePointsValue decimal(18,4),
+	PresentationOption int
+);
+
+CREATE TABLE SalesQuoteLine (
+	Oid int PRIMARY KEY,
+	SalesQuote int,
+	LineType int,
+	SortOrder int,
+	Stock int,
+	ClientNotes varchar(1000),
+	AdditionalNotes varchar(1000),
+	SectionHeaderForQuote varchar(100),
+	OverrideUnitDescription varchar(20),
+	Quantity decimal(18,4),
+	Price decimal(18,4),
+	DiscountPercent decimal(18,4),
+	DiscountedPrice decimal(18,4),
+	ExcludingTaxAmount decimal(18,4),
+	TotalTaxAmount decimal(18,4),
+	IncludingTaxAmount decimal(18,4)
 );
 
 CREATE TABLE SecurityDocumentType (
@@ -377,7 +569,26 @@ CREATE TABLE Stock (
 	Code varchar(30),
 	DescriptionLineOne varchar(100),
 	ObsoleteDate datetime,
+	Brand varchar(50),
+	ManufactureMarking varchar(50),
+	PowerbaseCode varchar(30),
+	UnitDescription varchar(20),
+	StockControl int,
+	StockGroup int,
+	PreferredPayableAccount int,
 	Audit int
+);
+
+CREATE TABLE StockBranch (
+	Oid int PRIMARY KEY,
+	Stock int,
+	Branch int
+);
+
+CREATE TABLE StockBranchBinLocation (
+	Oid int PRIMARY KEY,
+	StockBranch int,
+	BinLocation int
 );
 
 CREATE TABLE StockGroup (
@@ -386,6 +597,35 @@ CREATE TABLE StockGroup (
 	Description varchar(100),
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE StockManager (
+	StockFullDescriptionOption int
+);
+
+CREATE TABLE Truck (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Type int,
+	Location varchar(100),
+	ModelYear varchar(4),
+	Make varchar(50),
+	Model varchar(50),
+	Description varchar(100),
+	RegistrationNo varchar(20),
+	VinOrSerialNo varchar(50),
+	MachineHours decimal(18,4),
+	LastMachineHoursReadingDate datetime,
+	TransmissionOilQuantity decimal(18,4),
+	EngineOilQuantity decimal(18,4),
+	DifferentialOilQuantity decimal(18,4),
+	HydraulicOilQuantity decimal(18,4),
+	TransmissionFilterSpecifications varchar(100),
+	FuelFilterSpecifications varchar(100),
+	HydraulicFilterSpecifications varchar(100),
+	OilFilterSpecifications varchar(100),
+	AirCleanerSpecifications varchar(100),
+	FanbeltSpecifications varchar(100)
 );
 
 CREATE TABLE [User] (

@@ -61,6 +61,14 @@ namespace Veldazo
 		}
 
 		/// <summary>
+		/// Joins two texts on separate lines, leaving out the line break when either is empty.
+		/// </summary>
+		public static string AddLine(string text, string addition)
+		{
+			return AddWithSeparator(text, addition, "\r\n");
+		}
+
+		/// <summary>
 		/// Joins two texts with ", ", leaving out the separator when either is empty.
 		/// </summary>
 		public static string AddWithComma(string text, string addition)
@@ -69,7 +77,15 @@ namespace Veldazo
 		}
 
 		/// <summary>
-		/// Joins two texts with a space, leaving out the space when either is empty.
+		/// Joins two texts with the delimiter, leaving it out when either is empty.
+		/// </summary>
+		public static string AddWithDelimiter(string text, string addition, string delimiter)
+		{
+			return AddWithSeparator(text, addition, delimiter);
+		}
+
+		/// <summary>
+		/// Joins two texts with a space, leaving it out when either is empty.
 		/// </summary>
 		public static string AddWithSpace(string text, string addition)
 		{

@@ -1,3 +1,4 @@
+using System.Data;
 using Veldazo.DataAccess;
 
 namespace Veldazo.AbstractClientServices
@@ -12,6 +13,17 @@ namespace Veldazo.AbstractClientServices
 		public AccountService(DatabaseAccess database)
 		{
 			Database = database;
+		}
+
+		/// <summary>
+		/// The account (table "Account") and its account type ("AccountType").
+		/// </summary>
+		public DataSet GetAccountDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Account", "SELECT * FROM Account WHERE Oid = @Oid", "@Oid", oid);
+			Database.FillTable(dataSet, "AccountType", "SELECT * FROM AccountType WHERE Oid = (SELECT AccountType FROM Account WHERE Oid = @Oid)", "@Oid", oid);
+			return dataSet;
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Drawing;
 using Veldazo.DataAccess;
 
 namespace Veldazo.AbstractClientServices
@@ -13,6 +14,13 @@ namespace Veldazo.AbstractClientServices
 		public CommonService(DatabaseAccess database)
 		{
 			Database = database;
+		}
+
+		public DataSet GetBinLocationDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "BinLocation", "SELECT * FROM BinLocation WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
 		}
 
 		/// <summary>
@@ -86,6 +94,66 @@ namespace Veldazo.AbstractClientServices
 		}
 
 		/// <summary>
+		/// The entity, and with includeContactPoints its contact points as table "ContactPoint". The other flags ask for tables no report reads.
+		/// </summary>
+		public DataSet GetEntityDataSet(bool includeInactive, int oid, bool includeContactPoints, params bool[] includeOtherTables)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Entity", "SELECT * FROM Entity WHERE Oid = @Oid", "@Oid", oid);
+			if (includeContactPoints)
+			{
+				Database.FillTable(dataSet, "ContactPoint", "SELECT * FROM ContactPoint WHERE Entity = @Oid", "@Oid", oid);
+			}
+			return dataSet;
+		}
+
+		/// <summary>
+		/// The printer of that name with its paper sources as table "LLPaperSource", or null when the printer has no record.
+		/// </summary>
+		public DataSet GetLLPrinterDataSetFromPrinterName(string printerName)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "LLPrinter", "SELECT * FROM LLPrinter WHERE Name = @Name", "@Name", printerName);
+			if (dataSet.Tables["LLPrinter"].Rows.Count == 0)
+			{
+				return null;
+			}
+			Database.FillTable(dataSet, "LLPaperSource", "SELECT * FROM LLPaperSource WHERE LLPrinter = @Oid", "@Oid", dataSet.Tables["LLPrinter"].Rows[0]["Oid"]);
+			return dataSet;
+		}
+
+		public DataSet GetPackingSlipDataSet(bool includeInactive, int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "PackingSlip", "SELECT * FROM PackingSlip WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		/// <summary>
+		/// The person, and with includeContactPoints the person's contact points as table "ContactPoint".
+		/// </summary>
+		public DataSet GetPersonDataSet(int oid, bool includeContactPoints)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Person", "SELECT * FROM Person WHERE Oid = @Oid", "@Oid", oid);
+			if (includeContactPoints)
+			{
+				Database.FillTable(dataSet, "ContactPoint", "SELECT * FROM ContactPoint WHERE Person = @Oid", "@Oid", oid);
+			}
+			return dataSet;
+		}
+
+		/// <summary>
+		/// The staff member; the flags ask for tables no report reads.
+		/// </summary>
+		public DataSet GetStaffDataSet(bool includeInactive, int oid, params bool[] includeOtherTables)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Staff", "SELECT * FROM Staff WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		/// <summary>
 		/// The tax code with that Oid, with its rates and tax accounts.
 		/// </summary>
 		public DataSet GetTaxDataSet(bool includeInactive, int oid)
@@ -105,6 +173,18 @@ namespace Veldazo.AbstractClientServices
 FROM [User] U LEFT JOIN Staff S ON U.Staff = S.Oid
 WHERE U.Oid = @Oid", "@Oid", oid);
 			return dataSet;
+		}
+
+		/// <summary>
+		/// The watermark picture in that file, or null when no file is named.
+		/// </summary>
+		public Image GetWatermarkImageFromFile(string pathAndFilename)
+		{
+			if (string.IsNullOrEmpty(pathAndFilename))
+			{
+				return null;
+			}
+			return Image.FromFile(pathAndFilename);
 		}
 	}
 }
