@@ -171,7 +171,7 @@ namespace Veldazo.Report {
             // bindingSource1
             // 
             this.bindingSource1.DataSource = typeof(Veldazo.Client.SalesQuoteLineDR);
-            this.bindingSource1.Sort = "LineType Asc";
+            if (this.bindingSource1.SupportsSorting) this.bindingSource1.Sort = "LineType Asc";
             // 
             // PageHeader
             // 
