@@ -148,11 +148,11 @@ namespace Veldazo.Report
 		public int TruckOid = 0;
 		public int SecondaryDiscountGroupOid = 0;
 		public int SecondaryStockGroupOid = 0;
-		public enumStockControlSelection StockControlSelection;
-		public enumStockPolicySelection StockPolicySelection;
-		public enumStockKeyProductIndicatorSelection KeyProductIndicatorSelection;
-		public enumStockLifeCycleSelection LifeCycleSelection;
-		public enumStockPurchaseControlSelection PurchaseControlSelection;
+		public enumStockControlSelection StockControlSelection = enumStockControlSelection.NotSelected;
+		public enumStockPolicySelection StockPolicySelection = enumStockPolicySelection.NotSelected;
+		public enumStockKeyProductIndicatorSelection KeyProductIndicatorSelection = enumStockKeyProductIndicatorSelection.NotSelected;
+		public enumStockLifeCycleSelection LifeCycleSelection = enumStockLifeCycleSelection.NotSelected;
+		public enumStockPurchaseControlSelection PurchaseControlSelection = enumStockPurchaseControlSelection.NotSelected;
         /// <summary>
         /// This flag only narrows the report to linked stock. Leaving it false does not exclude
         /// linked stock.

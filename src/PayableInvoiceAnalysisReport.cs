@@ -148,15 +148,15 @@ namespace Veldazo.Report
 		/// A value of (enum)-1 means no selection. Any other value is written into the SQL as its
 		/// integer value.
 		/// </summary>
-		public enumStockControlSelection StockControlSelection;
-		public enumStockPolicySelection StockPolicySelection;
-		public enumStockKeyProductIndicatorSelection KeyProductIndicatorSelection;
+		public enumStockControlSelection StockControlSelection = enumStockControlSelection.NotSelected;
+		public enumStockPolicySelection StockPolicySelection = enumStockPolicySelection.NotSelected;
+		public enumStockKeyProductIndicatorSelection KeyProductIndicatorSelection = enumStockKeyProductIndicatorSelection.NotSelected;
 		/// <summary>
 		/// Active is treated as a range: every LifeCycle value up to Discontinued matches, not just
 		/// one value.
 		/// </summary>
-		public enumStockLifeCycleSelection LifeCycleSelection;
-		public enumStockPurchaseControlSelection PurchaseControlSelection;
+		public enumStockLifeCycleSelection LifeCycleSelection = enumStockLifeCycleSelection.NotSelected;
+		public enumStockPurchaseControlSelection PurchaseControlSelection = enumStockPurchaseControlSelection.NotSelected;
 
 		public bool IsLinkedToNPF;				//only return lines whose stock is linked to the national stock file
 		/// <summary>

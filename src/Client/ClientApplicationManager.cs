@@ -26,6 +26,43 @@ namespace Veldazo.Client
 		public int StaffOid;
 
 		/// <summary>
+		/// Whether this database belongs to the client that keeps national stock file figures on
+		/// its discount groups (the DatabaseManager row's IsDalderoVeldazoClient flag).
+		/// </summary>
+		public bool IsDalderoVeldazoClient
+		{
+			get
+			{
+				return Factory.GetCommonService().GetDatabaseManagerDR().IsDalderoVeldazoClient;
+			}
+		}
+
+		/// <summary>
+		/// The SQL condition that limits a report to branches, appended as it is to a WHERE:
+		/// prefixWithAnd + "=" + branchOid when a branch is chosen; otherwise the branches the
+		/// logged-in staff member may report on (StaffReportingBranch rows), or "" when the
+		/// staff member has no such rows and may report on every branch.
+		/// </summary>
+		public string GetStaffReportingBranchWhereClause(string prefixWithAnd, int branchOid)
+		{
+			if (branchOid > 0)
+			{
+				return prefixWithAnd + "=" + branchOid;
+			}
+			DataTable branches = Factory.GetCommonService().GetStaffReportingBranchDataSet(StaffOid).Tables[0];
+			if (branches.Rows.Count == 0)
+			{
+				return "";
+			}
+			string[] oids = new string[branches.Rows.Count];
+			for (int i = 0; i < oids.Length; i++)
+			{
+				oids[i] = Veldazo.Utilities.HelperObject.ObjectToInt(branches.Rows[i]["Branch"]).ToString();
+			}
+			return prefixWithAnd + " IN (" + string.Join(",", oids) + ")";
+		}
+
+		/// <summary>
 		/// Connects the client to the database and logs the staff member in. The reports' decimal
 		/// formats come from the database's DatabaseManager row.
 		/// </summary>

@@ -39,5 +39,25 @@ namespace Veldazo.Client
 		{
 			return new PayrollService(Database);
 		}
+
+		public PayableService GetPayableService()
+		{
+			return new PayableService(Database);
+		}
+
+		public ReceivableService GetReceivableService()
+		{
+			return new ReceivableService(Database);
+		}
+
+		public StockService GetStockService()
+		{
+			return new StockService(Database);
+		}
+
+		public TransportService GetTransportService()
+		{
+			return new TransportService(Database);
+		}
 	}
 }

@@ -28,6 +28,14 @@ namespace Veldazo
 			}
 		}
 
+		public bool IsDalderoVeldazoClient
+		{
+			get
+			{
+				return HelperObject.ObjectToBool(Row["IsDalderoVeldazoClient"]);
+			}
+		}
+
 		public string Name
 		{
 			get

@@ -6,13 +6,32 @@ CREATE TABLE Account (
 	MainEntity int,
 	AccountType int,
 	Active bit,
-	Audit int
+	Audit int,
+	Description varchar(100),
+	Region int,
+	Industry int,
+	Channel int,
+	TradingChain int,
+	Department int,
+	AccountStaff int,
+	Branch int,
+	Currency int
 );
 
 CREATE TABLE AccountAutopayment (
 	Oid int PRIMARY KEY,
 	OverrideDescription varchar(100),
 	Audit int
+);
+
+CREATE TABLE AccountTransaction (
+	Oid int PRIMARY KEY,
+	TransactionDate datetime,
+	OurReference varchar(50),
+	YourReference varchar(50),
+	Account int,
+	Amount decimal(18,4),
+	EnteredUser int
 );
 
 CREATE TABLE AccountTransactionType (
@@ -93,6 +112,14 @@ CREATE TABLE CashBookStatementTransactionAnalysis (
 	GeneralLedgerJournal int
 );
 
+CREATE TABLE Channel (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Description varchar(100),
+	Active bit,
+	Audit int
+);
+
 CREATE TABLE Collateral (
 	Oid int PRIMARY KEY,
 	Audit int
@@ -159,7 +186,22 @@ CREATE TABLE DatabaseManager (
 	Name varchar(100),
 	DefaultCompany int,
 	QuantityDecimalPlaces int,
-	PriceDecimalPlaces int
+	PriceDecimalPlaces int,
+	IsDalderoVeldazoClient bit
+);
+
+CREATE TABLE DeliveryNote (
+	Oid int PRIMARY KEY,
+	ReceivedDateTime datetime,
+	SupplierDeliveryNote varchar(50),
+	SupplierGoodsReturnAuthority varchar(50)
+);
+
+CREATE TABLE DeliveryNoteLine (
+	Oid int PRIMARY KEY,
+	DeliveryNote int,
+	PurchaseOrderLine int,
+	Quantity decimal(18,4)
 );
 
 CREATE TABLE Department (
@@ -175,7 +217,15 @@ CREATE TABLE DiscountGroup (
 	Code varchar(20),
 	Description varchar(100),
 	Active bit,
-	Audit int
+	Audit int,
+	NpfMaintained bit,
+	Rebate int,
+	NpfCoatbridgeCode varchar(20),
+	NpfMeanDiscountPercent decimal(18,4),
+	NpfModeDiscountPercent decimal(18,4),
+	NpfLowDiscountPercent decimal(18,4),
+	NpfHighDiscountPercent decimal(18,4),
+	YearEndAdjustPercent decimal(18,4)
 );
 
 CREATE TABLE Entity (
@@ -183,7 +233,8 @@ CREATE TABLE Entity (
 	Code varchar(20),
 	Description varchar(100),
 	Active bit,
-	Audit int
+	Audit int,
+	Staff int
 );
 
 CREATE TABLE EntityGroup (
@@ -192,6 +243,12 @@ CREATE TABLE EntityGroup (
 	Description varchar(100),
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE EntityGroupEntityGroups_EntityEntities (
+	Oid int PRIMARY KEY,
+	EntityGroups int,
+	Entities int
 );
 
 CREATE TABLE GeneralLedgerAccount (
@@ -250,12 +307,44 @@ CREATE TABLE GeneralLedgerMonth (
 	CurrencyAmount decimal(18,4)
 );
 
+CREATE TABLE Industry (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Description varchar(100),
+	Active bit,
+	Audit int
+);
+
 CREATE TABLE LetterMaster (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE NationalStockDiscountGroup (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Description varchar(100),
+	Items int,
+	DistributionOfDiscountPercent varchar(200),
+	LowDiscountPercent decimal(18,4),
+	HighDiscountPercent decimal(18,4),
+	MeanDiscountPercent decimal(18,4),
+	LowModeDiscountPercent decimal(18,4),
+	ModeDiscountPercent decimal(18,4),
+	HighModeDiscountPercent decimal(18,4),
+	StdDevOfDiscountPercent decimal(18,4),
+	StdErrOfDiscountPercent decimal(18,4),
+	FrequencyofDiscountPercent decimal(18,4)
+);
+
+CREATE TABLE NationalSupplier (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	StockCodeSuffix varchar(3),
+	TopIndicator int
 );
 
 CREATE TABLE Occupation (
@@ -296,6 +385,74 @@ CREATE TABLE PayDetail (
 	OtherESCT decimal(18,4)
 );
 
+CREATE TABLE PackingSlip (
+	Oid int PRIMARY KEY,
+	SalesOrder int,
+	PackingSlipNo varchar(20),
+	DispatchedDateTime datetime,
+	IsCredit bit,
+	ReceivableInvoice int
+);
+
+CREATE TABLE PackingSlipLine (
+	Oid int PRIMARY KEY,
+	PackingSlip int,
+	SalesOrderLine int,
+	Quantity decimal(18,4)
+);
+
+CREATE TABLE PayableAccount (
+	Oid int PRIMARY KEY
+);
+
+CREATE TABLE PayableContract (
+	Oid int PRIMARY KEY,
+	PayableAccount int,
+	Stock int,
+	DiscountGroup int,
+	SalesOrderLine int,
+	PayableContractType int,
+	Price decimal(18,4),
+	DiscountPercent decimal(18,4),
+	MinimumOrderQuantity decimal(18,4),
+	SupplierContractRef varchar(50),
+	EffectiveDate datetime,
+	ExpiryDate datetime
+);
+
+CREATE TABLE PayableInvoice (
+	Oid int PRIMARY KEY,
+	AccountTransaction int,
+	Branch int,
+	PayableAccount int
+);
+
+CREATE TABLE PayableInvoiceLine (
+	Oid int PRIMARY KEY,
+	PayableInvoice int,
+	Stock int,
+	OverrideBranch int,
+	DeliveryNoteLine int,
+	GeneralLedgerAccount int,
+	Description varchar(200),
+	Quantity decimal(18,4),
+	Price decimal(18,4),
+	DiscountPercent decimal(18,4)
+);
+
+CREATE TABLE PayableManager (
+	Oid int PRIMARY KEY,
+	CreditRequestNonStock int,
+	NonContractDefaultBuyPriceMethod int
+);
+
+CREATE TABLE PayableStock (
+	Oid int PRIMARY KEY,
+	Stock int,
+	PayableAccount int,
+	NationalSupplierOid int
+);
+
 CREATE TABLE Person (
 	Oid int PRIMARY KEY,
 	GivenName varchar(50),
@@ -310,12 +467,48 @@ CREATE TABLE PPSRFinanceStatement (
 	Audit int
 );
 
+CREATE TABLE PurchaseOrder (
+	Oid int PRIMARY KEY,
+	Staff int,
+	SupplierContractRef varchar(50)
+);
+
+CREATE TABLE PurchaseOrderLine (
+	Oid int PRIMARY KEY,
+	PurchaseOrder int,
+	Quantity decimal(18,4),
+	Price decimal(18,4),
+	DiscountPercent decimal(18,4),
+	SupplierContractRef varchar(50)
+);
+
+CREATE TABLE PurchaseOrderLineAllocation (
+	Oid int PRIMARY KEY,
+	PurchaseOrderLine int,
+	SalesOrderLine int
+);
+
 CREATE TABLE Rebate (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
 	Active bit,
-	Audit int
+	Audit int,
+	RebatePercent decimal(18,4),
+	SecondaryRebatesPercent decimal(18,4)
+);
+
+CREATE TABLE ReceivableAccount (
+	Oid int PRIMARY KEY,
+	ReceivableContractGroup int,
+	SecondaryReceivableContractGroup int,
+	ThirdReceivableContractGroup int,
+	FourthReceivableContractGroup int,
+	FifthReceivableContractGroup int,
+	SixthReceivableContractGroup int,
+	SeventhReceivableContractGroup int,
+	EighthReceivableContractGroup int,
+	BillToReceivableAccount int
 );
 
 CREATE TABLE ReceivableContract (
@@ -324,7 +517,15 @@ CREATE TABLE ReceivableContract (
 	ReceivableAccount int,
 	EffectiveDate datetime,
 	ExpiryDate datetime,
-	Audit int
+	Audit int,
+	DiscountGroup int,
+	Stock int,
+	DiscountPercent decimal(18,4),
+	Price decimal(18,4),
+	PresentAsNettPrice bit,
+	MinimumInvoiceQuantity decimal(18,4),
+	SupplierContractRef varchar(50),
+	TargetMarginPercent decimal(18,4)
 );
 
 CREATE TABLE ReceivableContractGroup (
@@ -334,12 +535,66 @@ CREATE TABLE ReceivableContractGroup (
 	Audit int
 );
 
+CREATE TABLE ReceivableInvoice (
+	Oid int PRIMARY KEY,
+	AccountTransaction int,
+	Branch int,
+	ReceivableAccount int,
+	Staff int
+);
+
+CREATE TABLE ReceivableInvoiceLine (
+	Oid int PRIMARY KEY,
+	ReceivableInvoice int,
+	Stock int,
+	OverrideBranch int,
+	GeneralLedgerAccount int,
+	YourReference varchar(50),
+	OurReference varchar(50),
+	Description varchar(200),
+	PricingReference varchar(50),
+	Quantity decimal(18,4),
+	Price decimal(18,4),
+	DiscountedPrice decimal(18,4),
+	DiscountPercent decimal(18,4),
+	GrossAmount decimal(18,4),
+	DiscountAmount decimal(18,4),
+	ExcludingTaxAmount decimal(18,4),
+	CostPriceMarginReport decimal(18,4)
+);
+
 CREATE TABLE Region (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE SalesOrder (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	EnteredDateTime datetime,
+	ReceivableAccount int,
+	Branch int,
+	Status int,
+	Margin decimal(18,4)
+);
+
+CREATE TABLE SalesOrderLine (
+	Oid int PRIMARY KEY,
+	SalesOrder int,
+	Stock int,
+	Quantity decimal(18,4),
+	Price decimal(18,4),
+	DiscountPercent decimal(18,4),
+	Margin decimal(18,4),
+	CostPriceMarginReport decimal(18,4),
+	SupplierOverridePrice decimal(18,4),
+	SupplierOverrideDiscountPercent decimal(18,4),
+	SalesQuoteSupplierContractRef varchar(50),
+	SalesQuoteSupplierPayableAccount int,
+	ClientNotes varchar(200)
 );
 
 CREATE TABLE SalesPromotion (
@@ -372,11 +627,44 @@ CREATE TABLE Staff (
 	Audit int
 );
 
+CREATE TABLE StaffReportingBranch (
+	Oid int PRIMARY KEY,
+	Staff int,
+	Branch int
+);
+
 CREATE TABLE Stock (
 	Oid int PRIMARY KEY,
 	Code varchar(30),
 	DescriptionLineOne varchar(100),
 	ObsoleteDate datetime,
+	Audit int,
+	FullDescription varchar(200),
+	IsMiscStock bit,
+	IsLinkedToNationalStockFile bit,
+	PreferredPayableAccount int,
+	OverrideDiscountGroup int,
+	SecondaryDiscountGroup int,
+	StockGroup int,
+	SecondaryStockGroup int,
+	KeyProductIndicator int,
+	StockControl int,
+	StockPolicy int,
+	LifeCycle int,
+	PurchaseControl int,
+	SellingPrice decimal(18,4),
+	StandardCostPrice decimal(18,4),
+	NegotiatedCostPrice decimal(18,4),
+	LastPurchaseCostPrice decimal(18,4),
+	LastReceivedInCostPrice decimal(18,4)
+);
+
+CREATE TABLE StockCategory (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Description varchar(100),
+	DiscountGroup int,
+	Active bit,
 	Audit int
 );
 
@@ -385,7 +673,36 @@ CREATE TABLE StockGroup (
 	Code varchar(20),
 	Description varchar(100),
 	Active bit,
+	Audit int,
+	StockCategory int,
+	OverrideDiscountGroup int
+);
+
+CREATE TABLE StockList (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Description varchar(100)
+);
+
+CREATE TABLE StockListStock (
+	Oid int PRIMARY KEY,
+	StockList int,
+	Stock int
+);
+
+CREATE TABLE TradingChain (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Description varchar(100),
+	Active bit,
 	Audit int
+);
+
+CREATE TABLE Truck (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Make varchar(50),
+	Model varchar(50)
 );
 
 CREATE TABLE [User] (

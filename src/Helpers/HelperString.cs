@@ -18,21 +18,25 @@ namespace Veldazo
 		}
 
 		/// <summary>
-		/// Puts a space before each capital that follows a small letter or digit, so
-		/// "GeneralLedger" reads "General Ledger".
+		/// Puts a space before each capital that follows a lower-case letter or digit, for example
+		/// "InvoiceStaffBranch" gives "Invoice Staff Branch".
 		/// </summary>
-		public static string ExplodePascalCaseString(string text)
+		public static string ExplodePascalCaseString(this string text)
 		{
-			System.Text.StringBuilder result = new System.Text.StringBuilder();
-			for (int i = 0; i < (text ?? "").Length; i++)
+			if (string.IsNullOrEmpty(text))
+			{
+				return "";
+			}
+			System.Text.StringBuilder exploded = new System.Text.StringBuilder();
+			for (int i = 0; i < text.Length; i++)
 			{
 				if (i > 0 && char.IsUpper(text[i]) && char.IsLetterOrDigit(text[i - 1]) && !char.IsUpper(text[i - 1]))
 				{
-					result.Append(' ');
+					exploded.Append(' ');
 				}
-				result.Append(text[i]);
+				exploded.Append(text[i]);
 			}
-			return result.ToString();
+			return exploded.ToString();
 		}
 
 		/// <summary>

@@ -1,3 +1,4 @@
+using System.Data;
 using Veldazo.DataAccess;
 
 namespace Veldazo.AbstractClientServices
@@ -12,6 +13,13 @@ namespace Veldazo.AbstractClientServices
 		public AccountService(DatabaseAccess database)
 		{
 			Database = database;
+		}
+
+		public DataSet GetAccountDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Account", "SELECT * FROM Account WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
 		}
 	}
 }

@@ -15,6 +15,20 @@ namespace Veldazo.AbstractClientServices
 			Database = database;
 		}
 
+		public DataSet GetBranchDataSet(bool includeInactive, int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Branch", "SELECT * FROM Branch WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		public DataSet GetChannelDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Channel", "SELECT * FROM Channel WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
 		/// <summary>
 		/// Runs the given text as it is and returns its first result.
 		/// </summary>
@@ -73,6 +87,71 @@ namespace Veldazo.AbstractClientServices
 		public DatabaseManagerDR GetDatabaseManagerDR()
 		{
 			return new DatabaseManagerDR(GetDatabaseManagerDataSet());
+		}
+
+		public DataSet GetDepartmentDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Department", "SELECT * FROM Department WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		/// <summary>
+		/// The entity. The report library asks for none of its child tables.
+		/// </summary>
+		public DataSet GetEntityDataSet(bool includeInactive, int oid, params bool[] includeChildTables)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Entity", "SELECT * FROM Entity WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		public DataSet GetEntityGroupDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "EntityGroup", "SELECT * FROM EntityGroup WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		public DataSet GetIndustryDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Industry", "SELECT * FROM Industry WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		public DataSet GetRegionDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Region", "SELECT * FROM Region WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		/// <summary>
+		/// The staff member. The report library asks for none of its child tables.
+		/// </summary>
+		public DataSet GetStaffDataSet(bool includeInactive, int oid, params bool[] includeChildTables)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Staff", "SELECT * FROM Staff WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		/// <summary>
+		/// The branches the staff member may report on, one StaffReportingBranch row each.
+		/// </summary>
+		public DataSet GetStaffReportingBranchDataSet(int staffOid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "StaffReportingBranch", "SELECT * FROM StaffReportingBranch WHERE Staff = @Staff", "@Staff", staffOid);
+			return dataSet;
+		}
+
+		public DataSet GetTradingChainDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "TradingChain", "SELECT * FROM TradingChain WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
 		}
 
 		/// <summary>

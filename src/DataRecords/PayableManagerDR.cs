@@ -1,0 +1,39 @@
+using System.Data;
+using Veldazo.Utilities;
+
+namespace Veldazo
+{
+	/// <summary>
+	/// The payables settings: how buy prices are found and the stock item used for credit requests.
+	/// </summary>
+	public class PayableManagerDR
+	{
+		DataRow Row;
+
+		public PayableManagerDR(DataSet dataSet)
+		{
+			Row = dataSet.Tables[0].Rows[0];
+		}
+
+		public PayableManagerDR(DataRow row)
+		{
+			Row = row;
+		}
+
+		public int CreditRequestNonStock
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["CreditRequestNonStock"]);
+			}
+		}
+
+		public enumNonContractDefaultBuyPriceMethod NonContractDefaultBuyPriceMethod
+		{
+			get
+			{
+				return (enumNonContractDefaultBuyPriceMethod)HelperObject.ObjectToInt(Row["NonContractDefaultBuyPriceMethod"]);
+			}
+		}
+	}
+}

@@ -1,0 +1,11 @@
+namespace Veldazo
+{
+	/// <summary>
+	/// A sales order's status, as stored in SalesOrder.Status.
+	/// </summary>
+	public enum enumSalesOrderStatus
+	{
+		Open = 0,
+		Cancelled = 1
+	}
+}

@@ -1,0 +1,11 @@
+namespace Veldazo
+{
+	/// <summary>
+	/// How a stock item is controlled, as stored in Stock.StockControl; 0 is stock controlled.
+	/// </summary>
+	public enum enumStockControl
+	{
+		StockControlled = 0,
+		NonStock = 3
+	}
+}
