@@ -1844,7 +1844,7 @@ DiscountGroupOid + @" ").Tables[0]
             this.xrLabel18.Name = "xrLabel18";
             this.xrLabel18.Padding = new PaddingInfo(5, 5, 0, 0, 254F);
             this.xrLabel18.SizeF = new SizeF(190F, 42F);
-            xrSummary6.FormatString = "{0:n1}";
+            xrSummary6.FormatString = "{0:n2}";
             xrSummary6.Running = SummaryRunning.Group;
             this.xrLabel18.Summary = xrSummary6;
             this.xrLabel18.Text = "xrLabel18";

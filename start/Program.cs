@@ -79,11 +79,14 @@ namespace Veldazo.Reports
 			XtraReport report = (XtraReport)Activator.CreateInstance(type);
 
 			Dictionary<string, string> initValues = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+			// A value also goes to an Init parameter of the same name as the field it sets.
+			Dictionary<string, string> givenValues = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 			foreach (string assignment in assignments)
 			{
 				int equals = assignment.IndexOf('=');
 				string name = assignment.Substring(0, equals);
 				string value = assignment.Substring(equals + 1);
+				givenValues[name] = value;
 				FieldInfo field = type.GetField(name, BindingFlags.Public | BindingFlags.Instance);
 				PropertyInfo property = type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
 				if (field != null) field.SetValue(report, Convert(value, field.FieldType, name));
@@ -92,7 +95,7 @@ namespace Veldazo.Reports
 			}
 
 			MethodInfo init = type.GetMethods().Where(m => m.Name == "Init")
-				.Where(m => m.GetParameters().All(p => initValues.ContainsKey(p.Name) || GetService(p.ParameterType) != null))
+				.Where(m => m.GetParameters().All(p => givenValues.ContainsKey(p.Name) || GetService(p.ParameterType) != null))
 				.Where(m => initValues.Keys.All(k => m.GetParameters().Any(p => string.Equals(p.Name, k, StringComparison.OrdinalIgnoreCase))))
 				.OrderBy(m => m.GetParameters().Length).FirstOrDefault();
 			if (init == null && initValues.Count == 0 && !type.GetMethods().Any(m => m.Name == "Init"))
@@ -104,7 +107,7 @@ namespace Veldazo.Reports
 				throw new ArgumentException("No public field, property or Init of " + reportClass + " takes " + string.Join(", ", initValues.Keys));
 			}
 			object[] arguments = init.GetParameters()
-				.Select(p => initValues.ContainsKey(p.Name) ? Convert(initValues[p.Name], p.ParameterType, p.Name) : GetService(p.ParameterType))
+				.Select(p => givenValues.ContainsKey(p.Name) ? Convert(givenValues[p.Name], p.ParameterType, p.Name) : GetService(p.ParameterType))
 				.ToArray();
 			init.Invoke(report, arguments);
 			return report;

@@ -151,3 +151,8 @@ INSERT INTO NationalStockDiscountGroup (Oid, Code, Description, Items, Distribut
 INSERT INTO NationalStockDiscountGroup (Oid, Code, Description, Items, DistributionOfDiscountPercent) VALUES (503, 'PAC-GLU', 'Pacific glues', 5, '15:5');
 INSERT INTO NationalSupplier (Oid, Code, StockCodeSuffix, TopIndicator) VALUES (501, 'PACF', 'PAC', 0);
 INSERT INTO NationalSupplier (Oid, Code, StockCodeSuffix, TopIndicator) VALUES (502, 'SOUT', 'SOU', 1);
+-- Recent sales, so that the discount group report has a year of gross profit to rank.
+INSERT INTO AccountTransaction (Oid, TransactionDate, OurReference, YourReference, Account, Amount, EnteredUser) VALUES (504, DATEADD(day, DATEDIFF(day, 0, GETDATE()) - 20, 0), 'INV-1004', 'PO-80', 501, 500, 1);
+INSERT INTO ReceivableInvoice (Oid, AccountTransaction, Branch, ReceivableAccount, Staff) VALUES (504, 504, 1, 501, 1);
+INSERT INTO ReceivableInvoiceLine (Oid, ReceivableInvoice, Stock, OurReference, YourReference, Description, Quantity, Price, DiscountedPrice, DiscountPercent, GrossAmount, DiscountAmount, ExcludingTaxAmount, CostPriceMarginReport) VALUES (506, 504, 501, 'BOLT10', '', 'Bolt 10mm zinc', 100, 2, 2, 0, 200, 0, 200, 1.2);
+INSERT INTO ReceivableInvoiceLine (Oid, ReceivableInvoice, Stock, OurReference, YourReference, Description, Quantity, Price, DiscountedPrice, DiscountPercent, GrossAmount, DiscountAmount, ExcludingTaxAmount, CostPriceMarginReport) VALUES (507, 504, 502, 'DRILL18', '', 'Drill 18V cordless', 1, 300, 300, 0, 300, 0, 300, 150);

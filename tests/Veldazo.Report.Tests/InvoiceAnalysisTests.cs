@@ -104,5 +104,123 @@ namespace Veldazo.Report.Tests
 		{
 			return (DataTable)((BindingSource)report.DataSource).DataSource;
 		}
+
+		static string Line(string text, string start)
+		{
+			return text.Split('\n').First(l => l.StartsWith(start));
+		}
+
+		[Fact]
+		public void InvoiceAnalysisByMonthThenBranchPrintsMarginAmountAndPercentInEveryFooter()
+		{
+			XtraReport report = NewDatabase().Run("InvoiceAnalysisReport", "ReportOrder=Month", "ReportOrder2=InvoiceBranch", "InvoiceDateStart=2024-02-01", "InvoiceDateEnd=2024-03-31");
+			string text = ReportTestDatabase.PdfText(report);
+
+			Assert.Contains("Test Ltd - Invoice Analysis Report", text);
+			Assert.Contains("By Month By Invoice Branch Start:01-Feb-24 End:31-Mar-24 Staff Reporting Restrictions", text);
+			// Unset stock selections filter nothing: the drill (policy 1, key product 1) is in.
+			Assert.Equal(5, Lines(report).Rows.Count);
+			Assert.Equal("Feb 24 160.00 27.6 102.0 580.00 420.00", Line(text, "Feb 24 "));
+			Assert.Equal("AKL - Auckland -50.00 25.0 -1.0 -200.00 -150.00", text.Split('\n').Last(l => l.StartsWith("AKL - Auckland ")));
+			Assert.Equal("WLG - Wellington 110.00 37.9 54.0 290.00 180.00", Line(text, "WLG - Wellington "));
+			Assert.Equal("Mar 24 60.00 66.7 53.0 90.00 30.00", Line(text, "Mar 24 "));
+			Assert.Contains("\n220.00 32.8 155.0 670.00 450.00\n", text);
+			Assert.True(text.IndexOf("Feb 24") < text.IndexOf("Mar 24"), text);
+		}
+
+		[Fact]
+		public void InvoiceAnalysisSummaryOnlyOverAStockCodeRangeAndDateRangePrintsOnlyTotals()
+		{
+			XtraReport report = NewDatabase().Run("InvoiceAnalysisReport", "ReportOrder=Stock", "SummaryOnly=true", "StartStockCodeOid=501", "EndStockCodeOid=502",
+				"InvoiceDateStart=2024-03-01", "InvoiceDateEnd=2024-03-31");
+			string text = ReportTestDatabase.PdfText(report);
+
+			// March only, BOLT10 to DRILL18: the saw and the February invoice are out.
+			Assert.Equal(new[] { "BOLT10", "DRILL18" }, Lines(report).Rows.Cast<DataRow>().Select(r => (string)r["StockCode"]).OrderBy(c => c));
+			Assert.DoesNotContain("INV-1002", text);
+			Assert.Contains("BOLT10 - Bolt 10mm zinc 40.00 40.0", text);
+			Assert.Contains("DRILL18 - Drill 18V cordless -50.00 25.0", text);
+			Assert.Contains("-10.00 10.0", text);
+		}
+
+		[Fact]
+		public void CustomerInvoiceAnalysisPrintsDiscountPercentOfGrossInEachFooter()
+		{
+			XtraReport report = NewDatabase().Run("CustomerInvoiceAnalysisReport", "ReportOrder=ReceivableAccount", "ReportOrder2=Stock", "InvoiceDateStart=2024-02-01", "InvoiceDateEnd=2024-03-31");
+			string text = ReportTestDatabase.PdfText(report);
+
+			Assert.Contains("Test Ltd - Customer Invoice Analysis Report", text);
+			Assert.Contains("SAW600 Hand saw 600mm 4.0 5.0 200.00 -10.00 190.00", text);
+			Assert.Contains("CJOI01 - Coastal Joinery Trade 54.0 3.3 300.00 -10.00 290.00", text);
+			Assert.Contains("HBLD01 - Harbour Builders Trade 101.0 5.0 400.00 -20.00 380.00", text);
+			Assert.Contains("155.0 4.3 700.00 -30.00 670.00", text);
+			// A line without discount prints no percent.
+			Assert.Contains("DRILL18 Drill 18V cordless 2.00 200.00 200.00 400.00 0.00 400.00", text);
+		}
+
+		[Fact]
+		public void CustomerInvoiceAnalysisKeepsToTheStaffsBranchesOrToTheChosenBranch()
+		{
+			ReportTestDatabase database = NewDatabase("INSERT INTO StaffReportingBranch (Oid, Staff, Branch) VALUES (1, 1, 1)");
+
+			XtraReport restricted = database.Run("CustomerInvoiceAnalysisReport", "InvoiceDateStart=2024-02-01", "InvoiceDateEnd=2024-03-31");
+			Assert.Equal(new[] { "AKL" }, Lines(restricted).Rows.Cast<DataRow>().Select(r => (string)r["SalesOrderBranchCode"]).Distinct());
+
+			XtraReport chosen = database.Run("CustomerInvoiceAnalysisReport", "BranchOid=2", "InvoiceDateStart=2024-02-01", "InvoiceDateEnd=2024-03-31");
+			Assert.Equal(new[] { "INV-1002", "INV-1002" }, Lines(chosen).Rows.Cast<DataRow>().Select(r => (string)r["InvoiceCode"]));
+			Assert.Contains("Wellington", ReportTestDatabase.PdfText(chosen));
+		}
+
+		[Fact]
+		public void PayableInvoiceAnalysisGroupsByCurrencyThenSupplierAndCanIgnoreCreditRequests()
+		{
+			ReportTestDatabase database = NewDatabase();
+			XtraReport report = database.Run("PayableInvoiceAnalysisReport", "ReportOrder=PayableAccount", "ReportOrder2=Stock", "InvoiceDateStart=2024-02-01", "InvoiceDateEnd=2024-03-31");
+			string text = ReportTestDatabase.PdfText(report);
+
+			Assert.Contains("Test Ltd - Payable Invoice Analysis Report", text);
+			Assert.Equal("AUD 5.0 720.00", Line(text, "AUD "));
+			Assert.Equal("NZD 501.0 550.00", Line(text, "NZD "));
+			Assert.Contains("PFAS01 - Pacific Fasteners Supply 501.0 550.00", text);
+			Assert.True(text.IndexOf("\nAUD\n") < text.IndexOf("\nNZD\n"), text);
+
+			XtraReport ignoring = database.Run("PayableInvoiceAnalysisReport", "ReportOrder=PayableAccount", "IgnoreCreditRequests=true", "InvoiceDateStart=2024-02-01", "InvoiceDateEnd=2024-03-31");
+			text = ReportTestDatabase.PdfText(ignoring);
+			Assert.DoesNotContain("CRNOTE", text);
+			Assert.Equal("NZD 500.0 600.00", Line(text, "NZD "));
+		}
+
+		[Fact]
+		public void SupplierMarginAnalysisWorksOutCostsAndVariancesPerLine()
+		{
+			XtraReport report = NewDatabase().Run("SupplierMarginAnalysisReport", "ReportOrder=PayableAccount");
+			string text = ReportTestDatabase.PdfText(report);
+
+			Assert.Contains("Test Ltd - Supplier Margin Analysis Report", text);
+			// Bolt: group contract 20% off 2.00 against the order's supplier override of 1.10.
+			Assert.Contains("BOLT10 Bolt 10mm zinc 100 1.20 1.80 33.3 120.00 180.00 2.00 20.0 1.60 Q-88 1.10 45.0 50.00 0.0 0.00", text);
+			// Drill: group contract 30% off 200.00 against the order line's own contract of 130.00,
+			// and the account's 25% target margin.
+			Assert.Contains("DRILL18 Drill 18V cordless 2 140.00 200.00 30.0 280.00 400.00 200.00 30.0 140.00 RC-TLS 130.00 35.0 20.00 25.0 -20.00", text);
+			// Saw: bought on an allocated purchase order line, received half an hour before dispatch.
+			Assert.Contains("DN-77 SOU-TLS SAW600 Hand saw 600mm 4 32.00 50.00 30.0 128.00 200.00 50.00 30.0 35.00 RC-TLS 32.00 36.0 0.00 25.0 -10.00", text);
+			Assert.True(text.IndexOf("Pacific Fasteners Supply") < text.IndexOf("Southern Tools Supply"), text);
+		}
+
+		[Fact]
+		public void SupplierMarginAnalysisLeavesOutLinesWithinTheVarianceThresholds()
+		{
+			ReportTestDatabase database = NewDatabase();
+
+			string special = ReportTestDatabase.PdfText(database.Run("SupplierMarginAnalysisReport", "SpecialPriceVarianceAbove=25"));
+			Assert.Contains("BOLT10", special);
+			Assert.DoesNotContain("DRILL18", special);
+			Assert.DoesNotContain("SAW600", special);
+
+			string target = ReportTestDatabase.PdfText(database.Run("SupplierMarginAnalysisReport", "TargetMarginVarianceAbove=15"));
+			Assert.Contains("DRILL18", target);
+			Assert.DoesNotContain("BOLT10", target);
+			Assert.DoesNotContain("SAW600", target);
+		}
 	}
 }
