@@ -15,13 +15,6 @@ namespace Veldazo.AbstractClientServices
 			Database = database;
 		}
 
-		public DataSet GetBranchDataSet(bool includeInactive, int oid)
-		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Branch", "SELECT * FROM Branch WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
-		}
-
 		public DataSet GetChannelDataSet(int oid)
 		{
 			DataSet dataSet = new DataSet();
@@ -87,13 +80,6 @@ namespace Veldazo.AbstractClientServices
 		public DatabaseManagerDR GetDatabaseManagerDR()
 		{
 			return new DatabaseManagerDR(GetDatabaseManagerDataSet());
-		}
-
-		public DataSet GetDepartmentDataSet(int oid)
-		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Department", "SELECT * FROM Department WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
 		}
 
 		/// <summary>
