@@ -40,6 +40,11 @@ namespace Veldazo.Client
 			return new PayrollService(Database);
 		}
 
+		public PayableService GetPayableService()
+		{
+			return new PayableService(Database);
+		}
+
 		public ReceivableService GetReceivableService()
 		{
 			return new ReceivableService(Database);

@@ -1,11 +1,10 @@
-using System;
 using System.Data;
 using Veldazo.Utilities;
 
 namespace Veldazo
 {
 	/// <summary>
-	/// One stock item.
+	/// A stock item: its code, descriptions and selling price.
 	/// </summary>
 	public class StockDR
 	{
@@ -38,6 +37,14 @@ namespace Veldazo
 			{
 				string description = HelperString.AddWithSpace(HelperObject.ObjectToString(Row["Brand"]), HelperObject.ObjectToString(Row["DescriptionLineOne"]));
 				return HelperString.AddWithSpace(description, HelperObject.ObjectToString(Row["ManufactureMarking"]));
+			}
+		}
+
+		public decimal SellingPrice
+		{
+			get
+			{
+				return HelperObject.ObjectToDecimal(Row["SellingPrice"]);
 			}
 		}
 	}

@@ -1,11 +1,10 @@
-using System;
 using System.Data;
 using Veldazo.Utilities;
 
 namespace Veldazo
 {
 	/// <summary>
-	/// One stock group.
+	/// A stock group.
 	/// </summary>
 	public class StockGroupDR
 	{

@@ -125,6 +125,17 @@ namespace Veldazo
 			}
 		}
 
+		/// <summary>
+		/// The make and model, for example "Isuzu NPR".
+		/// </summary>
+		public string MakeModelDescription
+		{
+			get
+			{
+				return (HelperObject.ObjectToString(Row["Make"]) + " " + HelperObject.ObjectToString(Row["Model"])).Trim();
+			}
+		}
+
 		public string Model
 		{
 			get

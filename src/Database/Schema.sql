@@ -4,19 +4,37 @@ CREATE TABLE Account (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	MainEntity int,
-	Description varchar(100),
 	AccountType int,
+	Active bit,
+	Audit int,
+	Description varchar(100),
+	Region int,
+	Industry int,
+	Channel int,
+	TradingChain int,
+	Department int,
+	AccountStaff int,
+	Branch int,
+	Currency int,
 	Company int,
 	PointsType int,
-	PointBalance decimal(18,4),
-	Active bit,
-	Audit int
+	PointBalance decimal(18,4)
 );
 
 CREATE TABLE AccountAutopayment (
 	Oid int PRIMARY KEY,
 	OverrideDescription varchar(100),
 	Audit int
+);
+
+CREATE TABLE AccountTransaction (
+	Oid int PRIMARY KEY,
+	TransactionDate datetime,
+	OurReference varchar(50),
+	YourReference varchar(50),
+	Account int,
+	Amount decimal(18,4),
+	EnteredUser int
 );
 
 CREATE TABLE AccountTransactionType (
@@ -71,12 +89,12 @@ CREATE TABLE Branch (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
+	Active bit,
+	Audit int,
 	BranchName varchar(100),
 	PostalAddress varchar(200),
 	ActualAddress varchar(200),
-	ContactDetails varchar(200),
-	Active bit,
-	Audit int
+	ContactDetails varchar(200)
 );
 
 CREATE TABLE CashBookBankAccount (
@@ -104,6 +122,14 @@ CREATE TABLE CashBookStatementTransactionAnalysis (
 	Account int,
 	GeneralLedgerAccount int,
 	GeneralLedgerJournal int
+);
+
+CREATE TABLE Channel (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Description varchar(100),
+	Active bit,
+	Audit int
 );
 
 CREATE TABLE Collateral (
@@ -148,10 +174,10 @@ CREATE TABLE ContactPoint (
 	Staff int,
 	Person int,
 	Company int,
-	Type int,
-	PostCode varchar(10),
 	Active bit,
-	Audit int
+	Audit int,
+	Type int,
+	PostCode varchar(10)
 );
 
 CREATE TABLE Country (
@@ -174,7 +200,22 @@ CREATE TABLE DatabaseManager (
 	Name varchar(100),
 	DefaultCompany int,
 	QuantityDecimalPlaces int,
-	PriceDecimalPlaces int
+	PriceDecimalPlaces int,
+	IsDalderoVeldazoClient bit
+);
+
+CREATE TABLE DeliveryNote (
+	Oid int PRIMARY KEY,
+	ReceivedDateTime datetime,
+	SupplierDeliveryNote varchar(50),
+	SupplierGoodsReturnAuthority varchar(50)
+);
+
+CREATE TABLE DeliveryNoteLine (
+	Oid int PRIMARY KEY,
+	DeliveryNote int,
+	PurchaseOrderLine int,
+	Quantity decimal(18,4)
 );
 
 CREATE TABLE Department (
@@ -190,20 +231,29 @@ CREATE TABLE DiscountGroup (
 	Code varchar(20),
 	Description varchar(100),
 	Active bit,
-	Audit int
+	Audit int,
+	NpfMaintained bit,
+	Rebate int,
+	NpfCoatbridgeCode varchar(20),
+	NpfMeanDiscountPercent decimal(18,4),
+	NpfModeDiscountPercent decimal(18,4),
+	NpfLowDiscountPercent decimal(18,4),
+	NpfHighDiscountPercent decimal(18,4),
+	YearEndAdjustPercent decimal(18,4)
 );
 
 CREATE TABLE Entity (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
+	Active bit,
+	Audit int,
+	Staff int,
 	Type int,
 	PrimaryContact int,
 	ActualAddressContactPoint int,
 	PostalAddressContactPoint int,
-	PreferredTransportContactPoint int,
-	Active bit,
-	Audit int
+	PreferredTransportContactPoint int
 );
 
 CREATE TABLE EntityGroup (
@@ -212,6 +262,12 @@ CREATE TABLE EntityGroup (
 	Description varchar(100),
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE EntityGroupEntityGroups_EntityEntities (
+	Oid int PRIMARY KEY,
+	EntityGroups int,
+	Entities int
 );
 
 CREATE TABLE GeneralLedgerAccount (
@@ -270,6 +326,14 @@ CREATE TABLE GeneralLedgerMonth (
 	CurrencyAmount decimal(18,4)
 );
 
+CREATE TABLE Industry (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Description varchar(100),
+	Active bit,
+	Audit int
+);
+
 CREATE TABLE LetterMaster (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
@@ -290,6 +354,30 @@ CREATE TABLE LLPrinter (
 	Name varchar(200)
 );
 
+CREATE TABLE NationalStockDiscountGroup (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Description varchar(100),
+	Items int,
+	DistributionOfDiscountPercent varchar(200),
+	LowDiscountPercent decimal(18,4),
+	HighDiscountPercent decimal(18,4),
+	MeanDiscountPercent decimal(18,4),
+	LowModeDiscountPercent decimal(18,4),
+	ModeDiscountPercent decimal(18,4),
+	HighModeDiscountPercent decimal(18,4),
+	StdDevOfDiscountPercent decimal(18,4),
+	StdErrOfDiscountPercent decimal(18,4),
+	FrequencyofDiscountPercent decimal(18,4)
+);
+
+CREATE TABLE NationalSupplier (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	StockCodeSuffix varchar(3),
+	TopIndicator int
+);
+
 CREATE TABLE Occupation (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
@@ -304,23 +392,6 @@ CREATE TABLE Organisation (
 	Description varchar(100),
 	Active bit,
 	Audit int
-);
-
-CREATE TABLE PackingSlip (
-	Oid int PRIMARY KEY,
-	PackingSlipNo int,
-	SalesOrder int,
-	Staff int,
-	DispatchedDateTime datetime,
-	IsCredit bit,
-	TakenBy varchar(100)
-);
-
-CREATE TABLE PackingSlipLine (
-	Oid int PRIMARY KEY,
-	PackingSlip int,
-	SalesOrderLine int,
-	Quantity decimal(18,4)
 );
 
 CREATE TABLE PayDetail (
@@ -345,6 +416,76 @@ CREATE TABLE PayDetail (
 	OtherESCT decimal(18,4)
 );
 
+CREATE TABLE PackingSlip (
+	Oid int PRIMARY KEY,
+	SalesOrder int,
+	PackingSlipNo varchar(20),
+	DispatchedDateTime datetime,
+	IsCredit bit,
+	ReceivableInvoice int,
+	Staff int,
+	TakenBy varchar(100)
+);
+
+CREATE TABLE PackingSlipLine (
+	Oid int PRIMARY KEY,
+	PackingSlip int,
+	SalesOrderLine int,
+	Quantity decimal(18,4)
+);
+
+CREATE TABLE PayableAccount (
+	Oid int PRIMARY KEY
+);
+
+CREATE TABLE PayableContract (
+	Oid int PRIMARY KEY,
+	PayableAccount int,
+	Stock int,
+	DiscountGroup int,
+	SalesOrderLine int,
+	PayableContractType int,
+	Price decimal(18,4),
+	DiscountPercent decimal(18,4),
+	MinimumOrderQuantity decimal(18,4),
+	SupplierContractRef varchar(50),
+	EffectiveDate datetime,
+	ExpiryDate datetime
+);
+
+CREATE TABLE PayableInvoice (
+	Oid int PRIMARY KEY,
+	AccountTransaction int,
+	Branch int,
+	PayableAccount int
+);
+
+CREATE TABLE PayableInvoiceLine (
+	Oid int PRIMARY KEY,
+	PayableInvoice int,
+	Stock int,
+	OverrideBranch int,
+	DeliveryNoteLine int,
+	GeneralLedgerAccount int,
+	Description varchar(200),
+	Quantity decimal(18,4),
+	Price decimal(18,4),
+	DiscountPercent decimal(18,4)
+);
+
+CREATE TABLE PayableManager (
+	Oid int PRIMARY KEY,
+	CreditRequestNonStock int,
+	NonContractDefaultBuyPriceMethod int
+);
+
+CREATE TABLE PayableStock (
+	Oid int PRIMARY KEY,
+	Stock int,
+	PayableAccount int,
+	NationalSupplierOid int
+);
+
 CREATE TABLE Person (
 	Oid int PRIMARY KEY,
 	GivenName varchar(50),
@@ -362,9 +503,19 @@ CREATE TABLE PPSRFinanceStatement (
 	Audit int
 );
 
+CREATE TABLE PurchaseOrder (
+	Oid int PRIMARY KEY,
+	Staff int,
+	SupplierContractRef varchar(50)
+);
+
 CREATE TABLE PurchaseOrderLine (
 	Oid int PRIMARY KEY,
-	Quantity decimal(18,4)
+	PurchaseOrder int,
+	Quantity decimal(18,4),
+	Price decimal(18,4),
+	DiscountPercent decimal(18,4),
+	SupplierContractRef varchar(50)
 );
 
 CREATE TABLE PurchaseOrderLineAllocation (
@@ -380,11 +531,22 @@ CREATE TABLE Rebate (
 	Code varchar(20),
 	Description varchar(100),
 	Active bit,
-	Audit int
+	Audit int,
+	RebatePercent decimal(18,4),
+	SecondaryRebatesPercent decimal(18,4)
 );
 
 CREATE TABLE ReceivableAccount (
 	Oid int PRIMARY KEY,
+	ReceivableContractGroup int,
+	SecondaryReceivableContractGroup int,
+	ThirdReceivableContractGroup int,
+	FourthReceivableContractGroup int,
+	FifthReceivableContractGroup int,
+	SixthReceivableContractGroup int,
+	SeventhReceivableContractGroup int,
+	EighthReceivableContractGroup int,
+	BillToReceivableAccount int,
 	InvoiceContactPoint int,
 	StockCodeFormat int,
 	SuppressBranchDetailsOnPackingSlip bit,
@@ -411,7 +573,15 @@ CREATE TABLE ReceivableContract (
 	ReceivableAccount int,
 	EffectiveDate datetime,
 	ExpiryDate datetime,
-	Audit int
+	Audit int,
+	DiscountGroup int,
+	Stock int,
+	DiscountPercent decimal(18,4),
+	Price decimal(18,4),
+	PresentAsNettPrice bit,
+	MinimumInvoiceQuantity decimal(18,4),
+	SupplierContractRef varchar(50),
+	TargetMarginPercent decimal(18,4)
 );
 
 CREATE TABLE ReceivableContractGroup (
@@ -419,6 +589,34 @@ CREATE TABLE ReceivableContractGroup (
 	Code varchar(20),
 	Description varchar(100),
 	Audit int
+);
+
+CREATE TABLE ReceivableInvoice (
+	Oid int PRIMARY KEY,
+	AccountTransaction int,
+	Branch int,
+	ReceivableAccount int,
+	Staff int
+);
+
+CREATE TABLE ReceivableInvoiceLine (
+	Oid int PRIMARY KEY,
+	ReceivableInvoice int,
+	Stock int,
+	OverrideBranch int,
+	GeneralLedgerAccount int,
+	YourReference varchar(50),
+	OurReference varchar(50),
+	Description varchar(200),
+	PricingReference varchar(50),
+	Quantity decimal(18,4),
+	Price decimal(18,4),
+	DiscountedPrice decimal(18,4),
+	DiscountPercent decimal(18,4),
+	GrossAmount decimal(18,4),
+	DiscountAmount decimal(18,4),
+	ExcludingTaxAmount decimal(18,4),
+	CostPriceMarginReport decimal(18,4)
 );
 
 CREATE TABLE ReceivableManager (
@@ -455,13 +653,14 @@ CREATE TABLE SalesOrder (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	EnteredDateTime datetime,
-	EnteredByStaff int,
-	JobStaff int,
 	ReceivableAccount int,
 	Branch int,
+	Status int,
+	Margin decimal(18,4),
+	EnteredByStaff int,
+	JobStaff int,
 	DeliveryAddress int,
 	Truck int,
-	Status int,
 	PackingSlipFormat int,
 	ClientOrderNo varchar(50),
 	ClientOrderReference varchar(50),
@@ -475,14 +674,20 @@ CREATE TABLE SalesOrder (
 CREATE TABLE SalesOrderLine (
 	Oid int PRIMARY KEY,
 	SalesOrder int,
-	SortOrder int,
 	Stock int,
-	ClientNotes varchar(1000),
-	OverrideClientOrderNo varchar(50),
 	Quantity decimal(18,4),
-	NotYetSuppliedQuantity decimal(18,4),
 	Price decimal(18,4),
 	DiscountPercent decimal(18,4),
+	Margin decimal(18,4),
+	CostPriceMarginReport decimal(18,4),
+	SupplierOverridePrice decimal(18,4),
+	SupplierOverrideDiscountPercent decimal(18,4),
+	SalesQuoteSupplierContractRef varchar(50),
+	SalesQuoteSupplierPayableAccount int,
+	ClientNotes varchar(1000),
+	SortOrder int,
+	OverrideClientOrderNo varchar(50),
+	NotYetSuppliedQuantity decimal(18,4),
 	DiscountedPrice decimal(18,4),
 	Tax int,
 	ExcludingTaxAmount decimal(18,4),
@@ -564,19 +769,40 @@ CREATE TABLE Staff (
 	Audit int
 );
 
+CREATE TABLE StaffReportingBranch (
+	Oid int PRIMARY KEY,
+	Staff int,
+	Branch int
+);
+
 CREATE TABLE Stock (
 	Oid int PRIMARY KEY,
 	Code varchar(30),
 	DescriptionLineOne varchar(100),
 	ObsoleteDate datetime,
+	Audit int,
+	FullDescription varchar(200),
+	IsMiscStock bit,
+	IsLinkedToNationalStockFile bit,
+	PreferredPayableAccount int,
+	OverrideDiscountGroup int,
+	SecondaryDiscountGroup int,
+	StockGroup int,
+	SecondaryStockGroup int,
+	KeyProductIndicator int,
+	StockControl int,
+	StockPolicy int,
+	LifeCycle int,
+	PurchaseControl int,
+	SellingPrice decimal(18,4),
+	StandardCostPrice decimal(18,4),
+	NegotiatedCostPrice decimal(18,4),
+	LastPurchaseCostPrice decimal(18,4),
+	LastReceivedInCostPrice decimal(18,4),
 	Brand varchar(50),
 	ManufactureMarking varchar(50),
 	PowerbaseCode varchar(30),
-	UnitDescription varchar(20),
-	StockControl int,
-	StockGroup int,
-	PreferredPayableAccount int,
-	Audit int
+	UnitDescription varchar(20)
 );
 
 CREATE TABLE StockBranch (
@@ -591,7 +817,42 @@ CREATE TABLE StockBranchBinLocation (
 	BinLocation int
 );
 
+CREATE TABLE StockCategory (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Description varchar(100),
+	DiscountGroup int,
+	Active bit,
+	Audit int
+);
+
 CREATE TABLE StockGroup (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Description varchar(100),
+	Active bit,
+	Audit int,
+	StockCategory int,
+	OverrideDiscountGroup int
+);
+
+CREATE TABLE StockList (
+	Oid int PRIMARY KEY,
+	Code varchar(20),
+	Description varchar(100)
+);
+
+CREATE TABLE StockListStock (
+	Oid int PRIMARY KEY,
+	StockList int,
+	Stock int
+);
+
+CREATE TABLE StockManager (
+	StockFullDescriptionOption int
+);
+
+CREATE TABLE TradingChain (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
@@ -599,18 +860,14 @@ CREATE TABLE StockGroup (
 	Audit int
 );
 
-CREATE TABLE StockManager (
-	StockFullDescriptionOption int
-);
-
 CREATE TABLE Truck (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
+	Make varchar(50),
+	Model varchar(50),
 	Type int,
 	Location varchar(100),
 	ModelYear varchar(4),
-	Make varchar(50),
-	Model varchar(50),
 	Description varchar(100),
 	RegistrationNo varchar(20),
 	VinOrSerialNo varchar(50),

@@ -1,11 +1,12 @@
 namespace Veldazo
 {
 	/// <summary>
-	/// Where a sales order stands.
+	/// A sales order's status, as stored in SalesOrder.Status.
 	/// </summary>
 	public enum enumSalesOrderStatus
 	{
 		Open = 0,
-		OnApproval = 1
+		Cancelled = 1,
+		OnApproval = 2
 	}
 }

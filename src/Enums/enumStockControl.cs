@@ -1,11 +1,12 @@
 namespace Veldazo
 {
 	/// <summary>
-	/// How a stock item is controlled; non-stock items carry no stock.
+	/// How a stock item is controlled, as stored in Stock.StockControl; 0 is stock controlled,
+	/// non-stock items carry no stock.
 	/// </summary>
 	public enum enumStockControl
 	{
-		Stocked = 0,
+		StockControlled = 0,
 		NonStock = 3
 	}
 }

@@ -4,7 +4,7 @@ using Veldazo.DataAccess;
 namespace Veldazo.AbstractClientServices
 {
 	/// <summary>
-	/// Services over stock items, groups and where they are held.
+	/// Services over stock items, the groups and lists they are kept in, and where they are held.
 	/// </summary>
 	public class StockService
 	{
@@ -26,10 +26,17 @@ namespace Veldazo.AbstractClientServices
 			return new StockBranchDR(table.Rows.Count > 0 ? table.Rows[0] : table.NewRow());
 		}
 
+		public DataSet GetStockCategoryDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "StockCategory", "SELECT * FROM StockCategory WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
 		/// <summary>
-		/// The stock item; the flags ask for tables no report reads.
+		/// The stock item. The report library asks for none of its child tables.
 		/// </summary>
-		public DataSet GetStockDataSet(bool includeInactive, int oid, params bool[] includeOtherTables)
+		public DataSet GetStockDataSet(bool includeInactive, int oid, params bool[] includeChildTables)
 		{
 			DataSet dataSet = new DataSet();
 			Database.FillTable(dataSet, "Stock", "SELECT * FROM Stock WHERE Oid = @Oid", "@Oid", oid);
@@ -40,6 +47,13 @@ namespace Veldazo.AbstractClientServices
 		{
 			DataSet dataSet = new DataSet();
 			Database.FillTable(dataSet, "StockGroup", "SELECT * FROM StockGroup WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		public DataSet GetStockListDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "StockList", "SELECT * FROM StockList WHERE Oid = @Oid", "@Oid", oid);
 			return dataSet;
 		}
 
