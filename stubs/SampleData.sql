@@ -1,6 +1,6 @@
 -- Stand-in data: a few rows per table, so that the README's start command shows a real report.
 
-INSERT INTO DatabaseManager (Name, QuantityDecimalPlaces, PriceDecimalPlaces) VALUES ('Sample Ltd', 2, 2);
+INSERT INTO DatabaseManager (Name, DefaultDepartment, QuantityDecimalPlaces, PriceDecimalPlaces) VALUES ('Sample Ltd', 1, 2, 2);
 
 INSERT INTO Staff (Oid, Code, Description, Active, Audit) VALUES (1, 'JB', 'Jo Brown', 1, 0);
 INSERT INTO Staff (Oid, Code, Description, Active, Audit) VALUES (2, 'AS', 'Ann Smith', 1, 0);
@@ -9,8 +9,8 @@ INSERT INTO [User] (Oid, Code, Description, Staff, Active, Audit) VALUES (2, 'AS
 
 INSERT INTO Entity (Oid, Code, Description, Active, Audit) VALUES (1, 'HARB', 'Harbour Traders', 1, 10);
 INSERT INTO Account (Oid, Code, MainEntity, Active, Audit) VALUES (1, 'HARB01', 1, 1, 11);
-INSERT INTO Branch (Oid, Code, Description, Active, Audit) VALUES (1, 'AKL', 'Auckland', 1, 12);
-INSERT INTO Branch (Oid, Code, Description, Active, Audit) VALUES (2, 'WLG', 'Wellington', 1, 13);
+INSERT INTO Branch (Oid, Code, Description, Company, Active, Audit) VALUES (1, 'AKL', 'Auckland', 1, 1, 12);
+INSERT INTO Branch (Oid, Code, Description, Company, Active, Audit) VALUES (2, 'WLG', 'Wellington', 1, 1, 13);
 INSERT INTO Company (Oid, Code, Description, Active, Audit) VALUES (1, 'SAMP', 'Sample Ltd', 1, 14);
 INSERT INTO BankAccount (Oid, BankNo, BranchNo, AccountNo, SuffixNo, AccountName, Audit) VALUES (1, '12', '3456', '0123456', '00', 'Sample trading', 15);
 
@@ -156,3 +156,43 @@ INSERT INTO AccountTransaction (Oid, TransactionDate, OurReference, YourReferenc
 INSERT INTO ReceivableInvoice (Oid, AccountTransaction, Branch, ReceivableAccount, Staff) VALUES (504, 504, 1, 501, 1);
 INSERT INTO ReceivableInvoiceLine (Oid, ReceivableInvoice, Stock, OurReference, YourReference, Description, Quantity, Price, DiscountedPrice, DiscountPercent, GrossAmount, DiscountAmount, ExcludingTaxAmount, CostPriceMarginReport) VALUES (506, 504, 501, 'BOLT10', '', 'Bolt 10mm zinc', 100, 2, 2, 0, 200, 0, 200, 1.2);
 INSERT INTO ReceivableInvoiceLine (Oid, ReceivableInvoice, Stock, OurReference, YourReference, Description, Quantity, Price, DiscountedPrice, DiscountPercent, GrossAmount, DiscountAmount, ExcludingTaxAmount, CostPriceMarginReport) VALUES (507, 504, 502, 'DRILL18', '', 'Drill 18V cordless', 1, 300, 300, 0, 300, 0, 300, 150);
+-- General ledger: a year end of 31 March, two companies, postings over two years, budgets.
+INSERT INTO GeneralLedgerManager (Oid, FinancialEndOfYearDate) VALUES (1, '2024-03-31 00:00:00');
+UPDATE GeneralLedgerAccountType SET GeneralLedgerYearEndingAccount = 15 WHERE Oid IN (1, 2);
+INSERT INTO Company (Oid, Code, Description, Active, Audit) VALUES (2, 'OTHR', 'Other Ltd', 1, 0);
+INSERT INTO Branch (Oid, Code, Description, Company, Active, Audit) VALUES (3, 'CHC', 'Christchurch', 2, 1, 0);
+INSERT INTO GeneralLedgerAccountType (Oid, Code, Description, GeneralLedgerAccountGroup, GeneralLedgerYearEndingAccount, Active, Audit) VALUES (11, 'SALES', 'Sales', 100, 15, 1, 0);
+INSERT INTO GeneralLedgerAccountType (Oid, Code, Description, GeneralLedgerAccountGroup, GeneralLedgerYearEndingAccount, Active, Audit) VALUES (12, 'WAGES', 'Wages', 120, 15, 1, 0);
+INSERT INTO GeneralLedgerAccountType (Oid, Code, Description, GeneralLedgerAccountGroup, GeneralLedgerYearEndingAccount, Active, Audit) VALUES (13, 'BANK', 'Bank', 200, NULL, 1, 0);
+INSERT INTO GeneralLedgerAccountType (Oid, Code, Description, GeneralLedgerAccountGroup, GeneralLedgerYearEndingAccount, Active, Audit) VALUES (14, 'EQUITY', 'Equity', 400, NULL, 1, 0);
+INSERT INTO GeneralLedgerAccount (Oid, Code, AccountantCode, Description, GeneralLedgerAccountType, Tax, CheckMonthly, Active, Audit) VALUES (11, '4100', 'S100', 'Sales', 11, 1, 0, 1, 0);
+INSERT INTO GeneralLedgerAccount (Oid, Code, AccountantCode, Description, GeneralLedgerAccountType, Tax, CheckMonthly, Active, Audit) VALUES (12, '6000', 'W200', 'Wages', 12, 2, 0, 1, 0);
+INSERT INTO GeneralLedgerAccount (Oid, Code, AccountantCode, Description, GeneralLedgerAccountType, Tax, CheckMonthly, Active, Audit) VALUES (13, '1000', 'B2', 'Cheque Account', 13, NULL, 1, 1, 0);
+INSERT INTO GeneralLedgerAccount (Oid, Code, AccountantCode, Description, GeneralLedgerAccountType, Tax, CheckMonthly, Active, Audit) VALUES (14, '1100', 'B1', 'Term Deposit', 13, NULL, 1, 1, 0);
+INSERT INTO GeneralLedgerAccount (Oid, Code, AccountantCode, Description, GeneralLedgerAccountType, Tax, CheckMonthly, Active, Audit) VALUES (15, '3900', 'E400', 'Retained Earnings', 14, NULL, 0, 1, 0);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (11, 1, 1, 1, 1, 15, '2023-01-31 00:00:00', -2000, -2000);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (12, 1, 1, 1, 1, 13, '2023-01-31 00:00:00', 2000, 2000);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (13, 1, 1, 1, 1, 11, '2023-06-30 00:00:00', -1000, -1000);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (14, 1, 2, 1, 1, 11, '2023-06-30 00:00:00', -500, -500);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (15, 1, 1, 1, 1, 12, '2023-06-30 00:00:00', 400, 400);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (16, 1, 1, 1, 1, 13, '2023-06-30 00:00:00', 600, 600);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (17, 1, 2, 1, 1, 13, '2023-06-30 00:00:00', 500, 500);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (18, 1, 1, 1, 1, 11, '2024-05-31 00:00:00', -1200, -1200);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (19, 1, 1, 1, 1, 12, '2024-05-31 00:00:00', 300, 300);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (20, 1, 1, 1, 1, 13, '2024-05-31 00:00:00', 900, 900);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (21, 1, 1, 1, 1, 11, '2024-06-30 00:00:00', -1500, -1500);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (22, 1, 2, 1, 1, 11, '2024-06-30 00:00:00', -700, -700);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (23, 1, 1, 1, 1, 12, '2024-06-30 00:00:00', 450, 450);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (24, 1, 1, 1, 1, 13, '2024-06-30 00:00:00', 1050, 1050);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (25, 1, 2, 1, 1, 13, '2024-06-30 00:00:00', 700, 700);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (26, 1, 1, 1, 1, 14, '2024-04-30 00:00:00', 100, 100);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (27, 1, 1, 1, 1, 14, '2024-05-31 00:00:00', -100, -100);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (28, 2, 3, 1, 1, 11, '2024-06-30 00:00:00', -300, -300);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (29, 2, 3, 1, 1, 13, '2024-06-30 00:00:00', 300, 300);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (30, 1, 1, 1, 1, 11, '2024-07-31 00:00:00', -999, -999);
+INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (1, 1, 1, 11, 1, '2024-04-30 00:00:00', -1000);
+INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (2, 1, 1, 11, 1, '2024-05-31 00:00:00', -1100);
+INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (3, 1, 1, 11, 1, '2024-06-30 00:00:00', -1400);
+INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (4, 1, 1, 12, 1, '2024-06-30 00:00:00', 500);
+INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (5, 2, NULL, 11, 1, '2024-06-30 00:00:00', -600);
+INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (6, 1, 1, 11, 2, '2024-06-30 00:00:00', -9999);

@@ -20,11 +20,27 @@ namespace Veldazo
 			Row = row;
 		}
 
+		public bool CheckMonthly
+		{
+			get
+			{
+				return HelperObject.ObjectToBool(Row["CheckMonthly"]);
+			}
+		}
+
 		public string Code
 		{
 			get
 			{
 				return HelperObject.ObjectToString(Row["Code"]);
+			}
+		}
+
+		public int Tax
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["Tax"]);
 			}
 		}
 	}

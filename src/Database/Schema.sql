@@ -81,8 +81,19 @@ CREATE TABLE Branch (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	Description varchar(100),
+	Company int,
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE Budget (
+	Oid int PRIMARY KEY,
+	Branch int,
+	Department int,
+	GeneralLedgerAccount int,
+	BudgetType int,
+	Date datetime,
+	Amount decimal(18,4)
 );
 
 CREATE TABLE CashBookBankAccount (
@@ -185,6 +196,7 @@ CREATE TABLE Currency (
 CREATE TABLE DatabaseManager (
 	Name varchar(100),
 	DefaultCompany int,
+	DefaultDepartment int,
 	QuantityDecimalPlaces int,
 	PriceDecimalPlaces int,
 	IsDalderoVeldazoClient bit
@@ -258,6 +270,7 @@ CREATE TABLE GeneralLedgerAccount (
 	AccountantCode varchar(20),
 	GeneralLedgerAccountType int,
 	Tax int,
+	CheckMonthly bit,
 	Active bit,
 	Audit int
 );
@@ -267,6 +280,7 @@ CREATE TABLE GeneralLedgerAccountType (
 	Code varchar(20),
 	Description varchar(100),
 	GeneralLedgerAccountGroup int,
+	GeneralLedgerYearEndingAccount int,
 	Active bit,
 	Audit int
 );
@@ -293,6 +307,11 @@ CREATE TABLE GeneralLedgerJournalLine (
 	CurrencyAmount decimal(18,4),
 	Reference varchar(50),
 	Description varchar(100)
+);
+
+CREATE TABLE GeneralLedgerManager (
+	Oid int PRIMARY KEY,
+	FinancialEndOfYearDate datetime
 );
 
 CREATE TABLE GeneralLedgerMonth (
