@@ -1,6 +1,6 @@
 -- Stand-in data: a few rows per table, so that the README's start command shows a real report.
 
-INSERT INTO DatabaseManager (Name, QuantityDecimalPlaces, PriceDecimalPlaces) VALUES ('Sample Ltd', 2, 2);
+INSERT INTO DatabaseManager (Name, DefaultDepartment, QuantityDecimalPlaces, PriceDecimalPlaces) VALUES ('Sample Ltd', 1, 2, 2);
 
 INSERT INTO Staff (Oid, Code, Description, Active, Audit) VALUES (1, 'JB', 'Jo Brown', 1, 0);
 INSERT INTO Staff (Oid, Code, Description, Active, Audit) VALUES (2, 'AS', 'Ann Smith', 1, 0);
@@ -9,8 +9,8 @@ INSERT INTO [User] (Oid, Code, Description, Staff, Active, Audit) VALUES (2, 'AS
 
 INSERT INTO Entity (Oid, Code, Description, Active, Audit) VALUES (1, 'HARB', 'Harbour Traders', 1, 10);
 INSERT INTO Account (Oid, Code, MainEntity, Active, Audit) VALUES (1, 'HARB01', 1, 1, 11);
-INSERT INTO Branch (Oid, Code, Description, Active, Audit) VALUES (1, 'AKL', 'Auckland', 1, 12);
-INSERT INTO Branch (Oid, Code, Description, Active, Audit) VALUES (2, 'WLG', 'Wellington', 1, 13);
+INSERT INTO Branch (Oid, Code, Description, Company, Active, Audit) VALUES (1, 'AKL', 'Auckland', 1, 1, 12);
+INSERT INTO Branch (Oid, Code, Description, Company, Active, Audit) VALUES (2, 'WLG', 'Wellington', 1, 1, 13);
 INSERT INTO Company (Oid, Code, Description, Active, Audit) VALUES (1, 'SAMP', 'Sample Ltd', 1, 14);
 INSERT INTO BankAccount (Oid, BankNo, BranchNo, AccountNo, SuffixNo, AccountName, Audit) VALUES (1, '12', '3456', '0123456', '00', 'Sample trading', 15);
 
@@ -80,7 +80,7 @@ INSERT INTO PayDetail (Oid, Staff, TaxCode, CommencementDate, PeriodEndDate, Pay
 INSERT INTO ReceivableManager (SuppressOurContactDetails, ForceUpperCaseOnPackingSlips, ReceivableInvoiceMustPrintNettColumn, QuotePresentationToIgnoreTax, PackingSlipPaperIsInAllPrinters, PackingSlipPaperType, InvoicePaperIsInAllPrinters, InvoicePaperType, QuotePaperIsInAllPrinters, QuotePaperType, InvoiceStandardMessage, QuoteStandardMessage) VALUES (0, 0, 0, 0, 1, 0, 1, 0, 1, 0, 'Goods remain ours until paid for', 'Quote valid for 30 days');
 INSERT INTO StockManager (StockFullDescriptionOption) VALUES (0);
 INSERT INTO ReceivableAccountType (Oid) VALUES (1);
-INSERT INTO Branch (Oid, Code, Description, BranchName, PostalAddress, ActualAddress, ContactDetails, Active, Audit) VALUES (3, 'CHC', 'Christchurch', 'Sample Ltd Christchurch', 'PO Box 9, Christchurch', '4 Mill Lane, Christchurch', 'Ph 03 555 0100', 1, 0);
+INSERT INTO Branch (Oid, Code, Description, BranchName, PostalAddress, ActualAddress, ContactDetails, Active, Audit) VALUES (4, 'CHC', 'Christchurch', 'Sample Ltd Christchurch', 'PO Box 9, Christchurch', '4 Mill Lane, Christchurch', 'Ph 03 555 0100', 1, 0);
 INSERT INTO ContactPoint (Oid, Entity, Type, Street, Suburb, City, PostCode) VALUES (11, 2, 0, '12 Wharf Road', 'Onehunga', 'Auckland', '1061');
 INSERT INTO ContactPoint (Oid, Entity, Type, DeliveryAddress, City, PostCode) VALUES (12, 2, 0, 'PO Box 55', 'Auckland', '1140');
 INSERT INTO Entity (Oid, Code, Description, Type, ActualAddressContactPoint, PostalAddressContactPoint, Active, Audit) VALUES (2, 'KIWI', 'Kiwi Builders', 0, 11, 12, 1, 0);
@@ -93,13 +93,13 @@ INSERT INTO Stock (Oid, Code, Brand, DescriptionLineOne, UnitDescription, StockC
 INSERT INTO Stock (Oid, Code, Brand, DescriptionLineOne, UnitDescription, StockControl, StockGroup, PreferredPayableAccount, Audit) VALUES (2, 'PAINT4', 'Resene', 'Exterior paint 4L', 'tin', 0, 1, 3, 0);
 INSERT INTO Stock (Oid, Code, DescriptionLineOne, StockControl, Audit) VALUES (3, 'FREIGHT', 'Freight', 3, 0);
 INSERT INTO ReceivableStock (Oid, ReceivableAccount, Stock, ClientCode) VALUES (1, 2, 2, 'KB-P4');
-INSERT INTO StockBranch (Oid, Stock, Branch) VALUES (1, 1, 3);
+INSERT INTO StockBranch (Oid, Stock, Branch) VALUES (1, 1, 4);
 INSERT INTO BinLocation (Oid, Code) VALUES (1, 'A-01');
 INSERT INTO BinLocation (Oid, Code) VALUES (2, 'B-07');
 INSERT INTO StockBranchBinLocation (Oid, StockBranch, BinLocation) VALUES (1, 1, 1);
 INSERT INTO StockBranchBinLocation (Oid, StockBranch, BinLocation) VALUES (2, 1, 2);
 INSERT INTO Truck (Oid, Code, Type, Location, ModelYear, Make, Model, Description, RegistrationNo, VinOrSerialNo, MachineHours, LastMachineHoursReadingDate, TransmissionOilQuantity, EngineOilQuantity, DifferentialOilQuantity, HydraulicOilQuantity, TransmissionFilterSpecifications, FuelFilterSpecifications, HydraulicFilterSpecifications, OilFilterSpecifications, AirCleanerSpecifications, FanbeltSpecifications) VALUES (1, 'FL7', 1, 'Yard 2', '2019', 'Toyota', '8FBR', 'Reach truck', 'ABC123', 'SN98765', 12345.6, '2024-03-01 00:00:00', 4.25, 6, 0, 30, 'TF-1', 'FF-2', 'HF-3', 'OF-4', 'AC-5', 'FB-6');
-INSERT INTO SalesOrder (Oid, Code, EnteredDateTime, EnteredByStaff, JobStaff, ReceivableAccount, Branch, Truck, Status, PackingSlipFormat, ClientOrderNo, ClientOrderReference, ClientNotes, InternalNotes) VALUES (1, 'SO1001', '2024-03-10 00:00:00', 1, 2, 2, 3, 1, 0, 0, 'PO-77', 'Site B', 'Deliver before noon', 'Check brakes');
+INSERT INTO SalesOrder (Oid, Code, EnteredDateTime, EnteredByStaff, JobStaff, ReceivableAccount, Branch, Truck, Status, PackingSlipFormat, ClientOrderNo, ClientOrderReference, ClientNotes, InternalNotes) VALUES (1, 'SO1001', '2024-03-10 00:00:00', 1, 2, 2, 4, 1, 0, 0, 'PO-77', 'Site B', 'Deliver before noon', 'Check brakes');
 INSERT INTO SalesOrderLine (Oid, SalesOrder, SortOrder, Stock, Quantity, NotYetSuppliedQuantity, Price, DiscountPercent, DiscountedPrice, Tax, ExcludingTaxAmount, TaxAmount1, TaxAmount2, TaxAmount3, TotalTaxAmount, IncludingTaxAmount) VALUES (1, 1, 1, 1, 2, 0, 5.57, 10, 5.013, 1, 10.03, 1.50, 0, 0, 1.50, 11.53);
 INSERT INTO SalesOrderLine (Oid, SalesOrder, SortOrder, Stock, Quantity, NotYetSuppliedQuantity, Price, DiscountPercent, DiscountedPrice, Tax, ExcludingTaxAmount, TaxAmount1, TaxAmount2, TaxAmount3, TotalTaxAmount, IncludingTaxAmount) VALUES (2, 1, 2, 2, 3, 1, 20.01, 0, 20.01, 1, 60.03, 9.00, 0, 0, 9.00, 69.03);
 INSERT INTO SalesOrderLine (Oid, SalesOrder, SortOrder, Stock, ClientNotes, Quantity, NotYetSuppliedQuantity, Price, DiscountPercent, DiscountedPrice, Tax, ExcludingTaxAmount, TaxAmount1, TaxAmount2, TaxAmount3, TotalTaxAmount, IncludingTaxAmount) VALUES (3, 1, 3, 3, 'Freight to site', 1, 0, 25.03, 0, 25.03, 1, 25.03, 3.75, 0, 0, 3.75, 28.78);
@@ -117,7 +117,7 @@ INSERT INTO PurchaseOrderLine (Oid, Quantity) VALUES (1, 5);
 INSERT INTO PurchaseOrderLine (Oid, Quantity) VALUES (2, 4);
 INSERT INTO PurchaseOrderLineAllocation (Oid, PurchaseOrderLine, SalesOrderLine, SalesOrderLineQuantityRequired, SalesOrderLineQuantitySupplied) VALUES (1, 1, 4, 0, 0);
 INSERT INTO PurchaseOrderLineAllocation (Oid, PurchaseOrderLine, SalesOrderLine, SalesOrderLineQuantityRequired, SalesOrderLineQuantitySupplied) VALUES (2, 2, 5, 4, 0);
-INSERT INTO SalesQuote (Oid, Code, EnteredDateTime, ExpiryDate, EnteredByStaff, ReceivableAccount, Branch, Attention, ClientReferenceNo, ClientNotes, OverrideOptionBDescription, PointsCalculationMethod, OverridePointsValue, PresentationOption) VALUES (1, 'Q77', '2024-03-05 00:00:00', '2024-04-05 00:00:00', 1, 2, 3, 'Pat Kiwi', 'REF9', 'Prices valid 30 days', 'Premium finish', 2, 2.5, 0);
+INSERT INTO SalesQuote (Oid, Code, EnteredDateTime, ExpiryDate, EnteredByStaff, ReceivableAccount, Branch, Attention, ClientReferenceNo, ClientNotes, OverrideOptionBDescription, PointsCalculationMethod, OverridePointsValue, PresentationOption) VALUES (1, 'Q77', '2024-03-05 00:00:00', '2024-04-05 00:00:00', 1, 2, 4, 'Pat Kiwi', 'REF9', 'Prices valid 30 days', 'Premium finish', 2, 2.5, 0);
 INSERT INTO SalesQuoteLine (Oid, SalesQuote, LineType, SortOrder, Stock, Quantity, Price, DiscountPercent, DiscountedPrice, ExcludingTaxAmount, TotalTaxAmount, IncludingTaxAmount) VALUES (1, 1, 0, 1, 1, 10, 2, 10, 1.8, 18, 2.7, 20.7);
 INSERT INTO SalesQuoteLine (Oid, SalesQuote, LineType, SortOrder, Stock, Quantity, Price, DiscountPercent, DiscountedPrice, ExcludingTaxAmount, TotalTaxAmount, IncludingTaxAmount) VALUES (2, 1, 1, 2, 2, 2, 50, 0, 50, 100, 15, 115);
 INSERT INTO SalesQuoteLine (Oid, SalesQuote, LineType, SortOrder, Stock, Quantity, Price, DiscountPercent, DiscountedPrice, ExcludingTaxAmount, TotalTaxAmount, IncludingTaxAmount) VALUES (3, 1, 2, 3, 2, 3, 60, 0, 60, 180, 27, 207);
@@ -201,3 +201,43 @@ INSERT INTO AccountTransaction (Oid, TransactionDate, OurReference, YourReferenc
 INSERT INTO ReceivableInvoice (Oid, AccountTransaction, Branch, ReceivableAccount, Staff) VALUES (504, 504, 1, 501, 1);
 INSERT INTO ReceivableInvoiceLine (Oid, ReceivableInvoice, Stock, OurReference, YourReference, Description, Quantity, Price, DiscountedPrice, DiscountPercent, GrossAmount, DiscountAmount, ExcludingTaxAmount, CostPriceMarginReport) VALUES (506, 504, 501, 'BOLT10', '', 'Bolt 10mm zinc', 100, 2, 2, 0, 200, 0, 200, 1.2);
 INSERT INTO ReceivableInvoiceLine (Oid, ReceivableInvoice, Stock, OurReference, YourReference, Description, Quantity, Price, DiscountedPrice, DiscountPercent, GrossAmount, DiscountAmount, ExcludingTaxAmount, CostPriceMarginReport) VALUES (507, 504, 502, 'DRILL18', '', 'Drill 18V cordless', 1, 300, 300, 0, 300, 0, 300, 150);
+-- General ledger: a year end of 31 March, two companies, postings over two years, budgets.
+INSERT INTO GeneralLedgerManager (Oid, FinancialEndOfYearDate) VALUES (1, '2024-03-31 00:00:00');
+UPDATE GeneralLedgerAccountType SET GeneralLedgerYearEndingAccount = 15 WHERE Oid IN (1, 2);
+INSERT INTO Company (Oid, Code, Description, Active, Audit) VALUES (2, 'OTHR', 'Other Ltd', 1, 0);
+INSERT INTO Branch (Oid, Code, Description, Company, Active, Audit) VALUES (3, 'CHC', 'Christchurch', 2, 1, 0);
+INSERT INTO GeneralLedgerAccountType (Oid, Code, Description, GeneralLedgerAccountGroup, GeneralLedgerYearEndingAccount, Active, Audit) VALUES (11, 'SALES', 'Sales', 100, 15, 1, 0);
+INSERT INTO GeneralLedgerAccountType (Oid, Code, Description, GeneralLedgerAccountGroup, GeneralLedgerYearEndingAccount, Active, Audit) VALUES (12, 'WAGES', 'Wages', 120, 15, 1, 0);
+INSERT INTO GeneralLedgerAccountType (Oid, Code, Description, GeneralLedgerAccountGroup, GeneralLedgerYearEndingAccount, Active, Audit) VALUES (13, 'BANK', 'Bank', 200, NULL, 1, 0);
+INSERT INTO GeneralLedgerAccountType (Oid, Code, Description, GeneralLedgerAccountGroup, GeneralLedgerYearEndingAccount, Active, Audit) VALUES (14, 'EQUITY', 'Equity', 400, NULL, 1, 0);
+INSERT INTO GeneralLedgerAccount (Oid, Code, AccountantCode, Description, GeneralLedgerAccountType, Tax, CheckMonthly, Active, Audit) VALUES (11, '4100', 'S100', 'Sales', 11, 1, 0, 1, 0);
+INSERT INTO GeneralLedgerAccount (Oid, Code, AccountantCode, Description, GeneralLedgerAccountType, Tax, CheckMonthly, Active, Audit) VALUES (12, '6000', 'W200', 'Wages', 12, 2, 0, 1, 0);
+INSERT INTO GeneralLedgerAccount (Oid, Code, AccountantCode, Description, GeneralLedgerAccountType, Tax, CheckMonthly, Active, Audit) VALUES (13, '1000', 'B2', 'Cheque Account', 13, NULL, 1, 1, 0);
+INSERT INTO GeneralLedgerAccount (Oid, Code, AccountantCode, Description, GeneralLedgerAccountType, Tax, CheckMonthly, Active, Audit) VALUES (14, '1100', 'B1', 'Term Deposit', 13, NULL, 1, 1, 0);
+INSERT INTO GeneralLedgerAccount (Oid, Code, AccountantCode, Description, GeneralLedgerAccountType, Tax, CheckMonthly, Active, Audit) VALUES (15, '3900', 'E400', 'Retained Earnings', 14, NULL, 0, 1, 0);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (11, 1, 1, 1, 1, 15, '2023-01-31 00:00:00', -2000, -2000);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (12, 1, 1, 1, 1, 13, '2023-01-31 00:00:00', 2000, 2000);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (13, 1, 1, 1, 1, 11, '2023-06-30 00:00:00', -1000, -1000);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (14, 1, 2, 1, 1, 11, '2023-06-30 00:00:00', -500, -500);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (15, 1, 1, 1, 1, 12, '2023-06-30 00:00:00', 400, 400);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (16, 1, 1, 1, 1, 13, '2023-06-30 00:00:00', 600, 600);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (17, 1, 2, 1, 1, 13, '2023-06-30 00:00:00', 500, 500);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (18, 1, 1, 1, 1, 11, '2024-05-31 00:00:00', -1200, -1200);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (19, 1, 1, 1, 1, 12, '2024-05-31 00:00:00', 300, 300);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (20, 1, 1, 1, 1, 13, '2024-05-31 00:00:00', 900, 900);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (21, 1, 1, 1, 1, 11, '2024-06-30 00:00:00', -1500, -1500);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (22, 1, 2, 1, 1, 11, '2024-06-30 00:00:00', -700, -700);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (23, 1, 1, 1, 1, 12, '2024-06-30 00:00:00', 450, 450);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (24, 1, 1, 1, 1, 13, '2024-06-30 00:00:00', 1050, 1050);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (25, 1, 2, 1, 1, 13, '2024-06-30 00:00:00', 700, 700);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (26, 1, 1, 1, 1, 14, '2024-04-30 00:00:00', 100, 100);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (27, 1, 1, 1, 1, 14, '2024-05-31 00:00:00', -100, -100);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (28, 2, 3, 1, 1, 11, '2024-06-30 00:00:00', -300, -300);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (29, 2, 3, 1, 1, 13, '2024-06-30 00:00:00', 300, 300);
+INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (30, 1, 1, 1, 1, 11, '2024-07-31 00:00:00', -999, -999);
+INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (1, 1, 1, 11, 1, '2024-04-30 00:00:00', -1000);
+INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (2, 1, 1, 11, 1, '2024-05-31 00:00:00', -1100);
+INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (3, 1, 1, 11, 1, '2024-06-30 00:00:00', -1400);
+INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (4, 1, 1, 12, 1, '2024-06-30 00:00:00', 500);
+INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (5, 2, NULL, 11, 1, '2024-06-30 00:00:00', -600);
+INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (6, 1, 1, 11, 2, '2024-06-30 00:00:00', -9999);
