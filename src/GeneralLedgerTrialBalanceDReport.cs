@@ -133,7 +133,7 @@ Declare @LastYearLessOneYearEnd DateTime
 
 SET @ThisMonthEnd = " + HelperDate.FormatSQLDate(MonthEndDate) + "\r\n"
 + @"SET @ThisLessOneYearEnd = " + HelperDate.FormatSQLDate(lessOneYearEnd) + "\r\n"
-+ @"SET @LastYearMonthEnd = " + HelperDate.FormatSQLDate(MonthEndDate.AddYears(-1)) + "\r\n"
++ @"SET @LastYearMonthEnd = " + HelperDate.FormatSQLDate(HelperDate.GetMonthBeginDate(MonthEndDate).AddYears(-1).AddMonths(1).AddDays(-1)) + "\r\n"
 + @"SET @LastYearLessOneYearEnd = " + HelperDate.FormatSQLDate(lessOneYearEnd.AddYears(-1)) + "\r\n"
 + @"
 select 

@@ -203,6 +203,16 @@ namespace Veldazo.Report.Tests
 		}
 
 		[Fact]
+		public void LastYearOfAFebruaryMonthEndIsItsLeapDayMonthEnd()
+		{
+			XtraReport report = NewDatabase("INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (99, 1, 1, 1, 1, 3, '2024-02-29 00:00:00', 250, 250)")
+				.Run("GeneralLedgerTrialBalanceDReport", "MonthEndDate=2025-02-28", "Branch=1");
+
+			DataRow bank = Rows(report).Single(r => (string)r["AccountCode"] == "3000");
+			Assert.Equal(new[] { 250m, 2850m }, new[] { "LastYearMonthActual", "LastYearYTDActual" }.Select(c => Convert.ToDecimal(bank[c])));
+		}
+
+		[Fact]
 		public void BudgetVersusActualLeavesOutZeroRows()
 		{
 			XtraReport report = NewDatabase().Run("GeneralLedgerTrialBalanceEReport", "MonthEndDate=2024-06-30", "Branch=2");
