@@ -5,6 +5,10 @@ namespace Veldazo
 	/// </summary>
 	public enum enumFrequency
 	{
-		Monthly
+		Monthly,
+		/// <summary>
+		/// From one month end to the next.
+		/// </summary>
+		PeriodMonth
 	}
 }

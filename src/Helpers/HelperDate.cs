@@ -16,6 +16,37 @@ namespace Veldazo
 		}
 
 		/// <summary>
+		/// The first day of the date's month, at midnight.
+		/// </summary>
+		public static DateTime GetMonthBeginDate(DateTime date)
+		{
+			return new DateTime(date.Year, date.Month, 1);
+		}
+
+		/// <summary>
+		/// The last day of the date's month, at midnight.
+		/// </summary>
+		public static DateTime GetMonthEndDate(DateTime date)
+		{
+			return new DateTime(date.Year, date.Month, DateTime.DaysInMonth(date.Year, date.Month));
+		}
+
+		/// <summary>
+		/// The date one period on. A period month always steps to the next month's end, so
+		/// 28-Feb gives 31-Mar; otherwise a month end steps to the next month end and any other
+		/// day keeps its day, clamped to the shorter month.
+		/// </summary>
+		public static DateTime GetNextDate(DateTime date, enumFrequency frequency)
+		{
+			DateTime next = date.AddMonths(1);
+			if (frequency == enumFrequency.PeriodMonth || date.Day == DateTime.DaysInMonth(date.Year, date.Month))
+			{
+				next = GetMonthEndDate(next).Add(date.TimeOfDay);
+			}
+			return next;
+		}
+
+		/// <summary>
 		/// The date one period before. A month end steps to the previous month end, so
 		/// 30-Apr gives 31-Mar; any other day keeps its day, clamped to the shorter month.
 		/// </summary>
