@@ -196,3 +196,17 @@ INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, D
 INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (4, 1, 1, 12, 1, '2024-06-30 00:00:00', 500);
 INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (5, 2, NULL, 11, 1, '2024-06-30 00:00:00', -600);
 INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (6, 1, 1, 11, 2, '2024-06-30 00:00:00', -9999);
+
+
+-- Stock valuation at 31-Mar-24 (issue 7).
+INSERT INTO StockManager (StockGeneralLedgerValuationMethod) VALUES (1);
+UPDATE PayableManager SET PayableInvoiceCostAdjustmentMethod = 1 WHERE Oid = 501;
+UPDATE DiscountGroup SET YearEndAdjustPercent = 10 WHERE Oid = 501;
+UPDATE Stock SET UnqualifiedRebatePercent = 1, QualifiedRebatePercent = 0.5 WHERE Oid = 501;
+UPDATE Stock SET LastPurchaseCostPriceAdjusted = 146 WHERE Oid = 502;
+INSERT INTO StockBranch (Oid, Stock, Branch, RebatePercent) VALUES (701, 501, 1, 2);
+INSERT INTO StockBranch (Oid, Stock, Branch, RebatePercent) VALUES (702, 502, 1, 0);
+INSERT INTO StockBranch (Oid, Stock, Branch, RebatePercent) VALUES (703, 503, 2, 0);
+INSERT INTO StockBranchMonth (Oid, StockBranch, GLMonthEndDate, AccountingQuantity, AccountingValue, OnShelfQuantity, OnShelfValue, AverageCost) VALUES (701, 701, '2024-03-31', 100, 120, 100, 120, 1.2);
+INSERT INTO StockBranchMonth (Oid, StockBranch, GLMonthEndDate, AccountingQuantity, AccountingValue, OnShelfQuantity, OnShelfValue, AverageCost) VALUES (702, 702, '2024-03-31', 3, 438, 3, 438, 0);
+INSERT INTO StockBranchMonth (Oid, StockBranch, GLMonthEndDate, AccountingQuantity, AccountingValue, OnShelfQuantity, OnShelfValue, AverageCost) VALUES (703, 703, '2024-03-31', -2, -70, 0, 0, 35);

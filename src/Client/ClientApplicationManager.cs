@@ -38,6 +38,30 @@ namespace Veldazo.Client
 		}
 
 		/// <summary>
+		/// Whether the logged-in staff member may report on every branch: one with no
+		/// StaffReportingBranch rows, as GetStaffReportingBranchWhereClause reads them.
+		/// </summary>
+		public bool IsUserAdmin
+		{
+			get
+			{
+				return StaffReportingBranchDT.Rows.Count == 0;
+			}
+		}
+
+		/// <summary>
+		/// The branches the logged-in staff member may report on: the StaffReportingBranch rows,
+		/// column "Branch".
+		/// </summary>
+		public DataTable StaffReportingBranchDT
+		{
+			get
+			{
+				return Factory.GetCommonService().GetStaffReportingBranchDataSet(StaffOid).Tables[0];
+			}
+		}
+
+		/// <summary>
 		/// The SQL condition that limits a report to branches, appended as it is to a WHERE:
 		/// prefixWithAnd + "=" + branchOid when a branch is chosen; otherwise the branches the
 		/// logged-in staff member may report on (StaffReportingBranch rows), or "" when the

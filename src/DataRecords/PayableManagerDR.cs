@@ -35,5 +35,13 @@ namespace Veldazo
 				return (enumNonContractDefaultBuyPriceMethod)HelperObject.ObjectToInt(Row["NonContractDefaultBuyPriceMethod"]);
 			}
 		}
+
+		public enumPayableInvoiceCostAdjustmentMethod PayableInvoiceCostAdjustmentMethod
+		{
+			get
+			{
+				return (enumPayableInvoiceCostAdjustmentMethod)HelperObject.ObjectToInt(Row["PayableInvoiceCostAdjustmentMethod"]);
+			}
+		}
 	}
 }

@@ -27,5 +27,13 @@ namespace Veldazo
 				return HelperObject.ObjectToString(Row["Code"]);
 			}
 		}
+
+		public string Description
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["Description"]);
+			}
+		}
 	}
 }

@@ -4,7 +4,7 @@ using Veldazo.Utilities;
 namespace Veldazo
 {
 	/// <summary>
-	/// A stock item: its code and selling price.
+	/// A stock item: its code, prices and life cycle.
 	/// </summary>
 	public class StockDR
 	{
@@ -25,6 +25,40 @@ namespace Veldazo
 			get
 			{
 				return HelperObject.ObjectToString(Row["Code"]);
+			}
+		}
+
+		/// <summary>
+		/// The lowest non-zero of the stock item's own cost prices (standard, negotiated, last
+		/// received in), leaving supplier contracts aside; 0 when it has none.
+		/// </summary>
+		public decimal GetExpectedBestBuyPriceExcludingContracts()
+		{
+			decimal best = 0;
+			foreach (string column in new[] { "StandardCostPrice", "NegotiatedCostPrice", "LastReceivedInCostPrice" })
+			{
+				decimal price = HelperObject.ObjectToDecimal(Row[column]);
+				if (price != 0 && (best == 0 || price < best))
+				{
+					best = price;
+				}
+			}
+			return best;
+		}
+
+		public decimal LastPurchaseCostPriceAdjusted
+		{
+			get
+			{
+				return HelperObject.ObjectToDecimal(Row["LastPurchaseCostPriceAdjusted"]);
+			}
+		}
+
+		public enumStockLifeCycle LifeCycle
+		{
+			get
+			{
+				return (enumStockLifeCycle)HelperObject.ObjectToInt(Row["LifeCycle"]);
 			}
 		}
 

@@ -462,7 +462,8 @@ CREATE TABLE PayableInvoiceLine (
 CREATE TABLE PayableManager (
 	Oid int PRIMARY KEY,
 	CreditRequestNonStock int,
-	NonContractDefaultBuyPriceMethod int
+	NonContractDefaultBuyPriceMethod int,
+	PayableInvoiceCostAdjustmentMethod int
 );
 
 CREATE TABLE PayableStock (
@@ -675,7 +676,30 @@ CREATE TABLE Stock (
 	StandardCostPrice decimal(18,4),
 	NegotiatedCostPrice decimal(18,4),
 	LastPurchaseCostPrice decimal(18,4),
-	LastReceivedInCostPrice decimal(18,4)
+	LastReceivedInCostPrice decimal(18,4),
+	LastPurchaseCostPriceAdjusted decimal(18,4),
+	UnqualifiedRebatePercent decimal(18,4),
+	QualifiedRebatePercent decimal(18,4),
+	MarketingRebatePercent decimal(18,4),
+	PointsRebatePercent decimal(18,4)
+);
+
+CREATE TABLE StockBranch (
+	Oid int PRIMARY KEY,
+	Stock int,
+	Branch int,
+	RebatePercent decimal(18,4)
+);
+
+CREATE TABLE StockBranchMonth (
+	Oid int PRIMARY KEY,
+	StockBranch int,
+	GLMonthEndDate datetime,
+	AccountingQuantity decimal(18,4),
+	AccountingValue decimal(18,4),
+	OnShelfQuantity decimal(18,4),
+	OnShelfValue decimal(18,4),
+	AverageCost decimal(18,4)
 );
 
 CREATE TABLE StockCategory (
@@ -707,6 +731,10 @@ CREATE TABLE StockListStock (
 	Oid int PRIMARY KEY,
 	StockList int,
 	Stock int
+);
+
+CREATE TABLE StockManager (
+	StockGeneralLedgerValuationMethod int
 );
 
 CREATE TABLE TradingChain (

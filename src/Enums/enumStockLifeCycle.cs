@@ -6,8 +6,9 @@ namespace Veldazo
 	public enum enumStockLifeCycle
 	{
 		Active = 0,
-		Discontinued = 1,
-		SlowMoving = 2,
-		Obsolete = 3
+		Continuing = 1,
+		Discontinued = 2,
+		SlowMoving = 3,
+		Obsolete = 4
 	}
 }

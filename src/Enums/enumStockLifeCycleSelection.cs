@@ -1,15 +1,19 @@
 namespace Veldazo
 {
 	/// <summary>
-	/// A report's choice of Stock.LifeCycle: a stored code, NotSlowMoving for every code up to Active, or NotSelected for no filter.
+	/// A report's choice of Stock.LifeCycle: a stored code, NotSlowMoving for every code up to Active,
+	/// ContinuingStock for every code up to Continuing, or NotSelected (NoSelection) for no filter.
 	/// </summary>
 	public enum enumStockLifeCycleSelection
 	{
 		NotSelected = -1,
+		NoSelection = -1,
 		Active = 0,
-		Discontinued = 1,
-		SlowMoving = 2,
-		Obsolete = 3,
-		NotSlowMoving = 100
+		Continuing = 1,
+		Discontinued = 2,
+		SlowMoving = 3,
+		Obsolete = 4,
+		NotSlowMoving = 100,
+		ContinuingStock = 101
 	}
 }

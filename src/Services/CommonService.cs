@@ -92,6 +92,12 @@ namespace Veldazo.AbstractClientServices
 			return dataSet;
 		}
 
+		public string GetEntityDescription(int oid)
+		{
+			DataTable table = GetEntityDataSet(false, oid).Tables[0];
+			return table.Rows.Count == 0 ? "" : HelperObject.ObjectToString(table.Rows[0]["Description"]);
+		}
+
 		public DataSet GetEntityGroupDataSet(int oid)
 		{
 			DataSet dataSet = new DataSet();
