@@ -197,7 +197,6 @@ INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, D
 INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (5, 2, NULL, 11, 1, '2024-06-30 00:00:00', -600);
 INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (6, 1, 1, 11, 2, '2024-06-30 00:00:00', -9999);
 
-
 -- Stock valuation at 31-Mar-24 (issue 7).
 INSERT INTO StockManager (StockGeneralLedgerValuationMethod) VALUES (1);
 UPDATE PayableManager SET PayableInvoiceCostAdjustmentMethod = 1 WHERE Oid = 501;

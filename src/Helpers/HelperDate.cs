@@ -67,13 +67,5 @@ namespace Veldazo
 		{
 			return FormatSQLDate(date);
 		}
-
-		/// <summary>
-		/// The first day of the date's month, at midnight.
-		/// </summary>
-		public static DateTime GetMonthBeginDate(DateTime date)
-		{
-			return new DateTime(date.Year, date.Month, 1);
-		}
 	}
 }
