@@ -78,7 +78,6 @@ INSERT INTO PayDetail (Oid, Staff, TaxCode, CommencementDate, PeriodEndDate, Pay
 INSERT INTO PayDetail (Oid, Staff, TaxCode, CommencementDate, PeriodEndDate, PayDate, GrossTaxable, GrossTaxableNonEL, Paye, PayeNonEL, ChildSupport, StudentLoan, StudentLoanCommissioner, StudentLoanBorrower, EmployeeKiwiSaver, EmployerKiwiSaver, KiwiESCT, OtherESCT) VALUES (3, 2, 'M SL', '2023-07-01 00:00:00', '2024-03-31 00:00:00', '2024-03-29 00:00:00', 4000, 0, 700, 0, 0, 120, 0, 0, 120, 120, 20, 0);
 -- Sales documents: an order with three lines, two packing slips, a back order, a truck, a second order with purchase order allocations, a quote with option lines.
 INSERT INTO ReceivableManager (SuppressOurContactDetails, ForceUpperCaseOnPackingSlips, ReceivableInvoiceMustPrintNettColumn, QuotePresentationToIgnoreTax, PackingSlipPaperIsInAllPrinters, PackingSlipPaperType, InvoicePaperIsInAllPrinters, InvoicePaperType, QuotePaperIsInAllPrinters, QuotePaperType, InvoiceStandardMessage, QuoteStandardMessage) VALUES (0, 0, 0, 0, 1, 0, 1, 0, 1, 0, 'Goods remain ours until paid for', 'Quote valid for 30 days');
-INSERT INTO StockManager (StockFullDescriptionOption) VALUES (0);
 INSERT INTO ReceivableAccountType (Oid) VALUES (1);
 INSERT INTO Branch (Oid, Code, Description, BranchName, PostalAddress, ActualAddress, ContactDetails, Active, Audit) VALUES (4, 'CHC', 'Christchurch', 'Sample Ltd Christchurch', 'PO Box 9, Christchurch', '4 Mill Lane, Christchurch', 'Ph 03 555 0100', 1, 0);
 INSERT INTO ContactPoint (Oid, Entity, Type, Street, Suburb, City, PostCode) VALUES (11, 2, 0, '12 Wharf Road', 'Onehunga', 'Auckland', '1061');
@@ -241,3 +240,16 @@ INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, D
 INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (4, 1, 1, 12, 1, '2024-06-30 00:00:00', 500);
 INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (5, 2, NULL, 11, 1, '2024-06-30 00:00:00', -600);
 INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (6, 1, 1, 11, 2, '2024-06-30 00:00:00', -9999);
+
+-- Stock valuation at 31-Mar-24 (issue 7).
+INSERT INTO StockManager (StockGeneralLedgerValuationMethod) VALUES (1);
+UPDATE PayableManager SET PayableInvoiceCostAdjustmentMethod = 1 WHERE Oid = 501;
+UPDATE DiscountGroup SET YearEndAdjustPercent = 10 WHERE Oid = 501;
+UPDATE Stock SET UnqualifiedRebatePercent = 1, QualifiedRebatePercent = 0.5 WHERE Oid = 501;
+UPDATE Stock SET LastPurchaseCostPriceAdjusted = 146 WHERE Oid = 502;
+INSERT INTO StockBranch (Oid, Stock, Branch, RebatePercent) VALUES (701, 501, 1, 2);
+INSERT INTO StockBranch (Oid, Stock, Branch, RebatePercent) VALUES (702, 502, 1, 0);
+INSERT INTO StockBranch (Oid, Stock, Branch, RebatePercent) VALUES (703, 503, 2, 0);
+INSERT INTO StockBranchMonth (Oid, StockBranch, GLMonthEndDate, AccountingQuantity, AccountingValue, OnShelfQuantity, OnShelfValue, AverageCost) VALUES (701, 701, '2024-03-31', 100, 120, 100, 120, 1.2);
+INSERT INTO StockBranchMonth (Oid, StockBranch, GLMonthEndDate, AccountingQuantity, AccountingValue, OnShelfQuantity, OnShelfValue, AverageCost) VALUES (702, 702, '2024-03-31', 3, 438, 3, 438, 0);
+INSERT INTO StockBranchMonth (Oid, StockBranch, GLMonthEndDate, AccountingQuantity, AccountingValue, OnShelfQuantity, OnShelfValue, AverageCost) VALUES (703, 703, '2024-03-31', -2, -70, 0, 0, 35);

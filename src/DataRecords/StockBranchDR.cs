@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using Veldazo.Utilities;
 
@@ -7,10 +6,8 @@ namespace Veldazo
 	/// <summary>
 	/// One stock item held at one branch.
 	/// </summary>
-	public class StockBranchDR
+	public class StockBranchDR : VeldazoDR
 	{
-		DataRow Row;
-
 		public StockBranchDR(DataSet dataSet)
 		{
 			Row = dataSet.Tables[0].Rows[0];
@@ -26,6 +23,22 @@ namespace Veldazo
 			get
 			{
 				return HelperObject.ObjectToInt(Row["Oid"]);
+			}
+		}
+
+		public decimal RebatePercent
+		{
+			get
+			{
+				return HelperObject.ObjectToDecimal(Row["RebatePercent"]);
+			}
+		}
+
+		public string StockCode
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["StockCode"]);
 			}
 		}
 	}

@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using Veldazo.Utilities;
 
@@ -39,6 +38,14 @@ namespace Veldazo
 			get
 			{
 				return (enumStockFullDescriptionOption)HelperObject.ObjectToInt(Row["StockFullDescriptionOption"]);
+			}
+		}
+
+		public enumStockGeneralLedgerValuationMethod StockGeneralLedgerValuationMethod
+		{
+			get
+			{
+				return (enumStockGeneralLedgerValuationMethod)HelperObject.ObjectToInt(Row["StockGeneralLedgerValuationMethod"]);
 			}
 		}
 	}

@@ -495,7 +495,8 @@ CREATE TABLE PayableInvoiceLine (
 CREATE TABLE PayableManager (
 	Oid int PRIMARY KEY,
 	CreditRequestNonStock int,
-	NonContractDefaultBuyPriceMethod int
+	NonContractDefaultBuyPriceMethod int,
+	PayableInvoiceCostAdjustmentMethod int
 );
 
 CREATE TABLE PayableStock (
@@ -818,6 +819,11 @@ CREATE TABLE Stock (
 	NegotiatedCostPrice decimal(18,4),
 	LastPurchaseCostPrice decimal(18,4),
 	LastReceivedInCostPrice decimal(18,4),
+	LastPurchaseCostPriceAdjusted decimal(18,4),
+	UnqualifiedRebatePercent decimal(18,4),
+	QualifiedRebatePercent decimal(18,4),
+	MarketingRebatePercent decimal(18,4),
+	PointsRebatePercent decimal(18,4),
 	Brand varchar(50),
 	ManufactureMarking varchar(50),
 	PowerbaseCode varchar(30),
@@ -827,13 +833,25 @@ CREATE TABLE Stock (
 CREATE TABLE StockBranch (
 	Oid int PRIMARY KEY,
 	Stock int,
-	Branch int
+	Branch int,
+	RebatePercent decimal(18,4)
 );
 
 CREATE TABLE StockBranchBinLocation (
 	Oid int PRIMARY KEY,
 	StockBranch int,
 	BinLocation int
+);
+
+CREATE TABLE StockBranchMonth (
+	Oid int PRIMARY KEY,
+	StockBranch int,
+	GLMonthEndDate datetime,
+	AccountingQuantity decimal(18,4),
+	AccountingValue decimal(18,4),
+	OnShelfQuantity decimal(18,4),
+	OnShelfValue decimal(18,4),
+	AverageCost decimal(18,4)
 );
 
 CREATE TABLE StockCategory (
@@ -868,6 +886,7 @@ CREATE TABLE StockListStock (
 );
 
 CREATE TABLE StockManager (
+	StockGeneralLedgerValuationMethod int,
 	StockFullDescriptionOption int
 );
 

@@ -90,6 +90,12 @@ namespace Veldazo.AbstractClientServices
 			return new DatabaseManagerDR(GetDatabaseManagerDataSet());
 		}
 
+		public string GetEntityDescription(int oid)
+		{
+			DataTable table = GetEntityDataSet(false, oid, false).Tables[0];
+			return table.Rows.Count == 0 ? "" : HelperObject.ObjectToString(table.Rows[0]["Description"]);
+		}
+
 		public DataSet GetEntityGroupDataSet(int oid)
 		{
 			DataSet dataSet = new DataSet();
