@@ -2,6 +2,7 @@ namespace Veldazo.Report
 {
     partial class ReceivableAccountTrialBalanceReport
     {
+#if false // components and Dispose are declared once, in ReceivableAccountTrialBalanceReport.cs
         /// <summary> 
         /// Required designer variable.
         /// </summary>
@@ -19,6 +20,7 @@ namespace Veldazo.Report
             }
             base.Dispose(disposing);
         }
+#endif
 
         #region Designer generated code
 

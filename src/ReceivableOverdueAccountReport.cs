@@ -8,6 +8,7 @@ using VeldazoClientServices.AccountService;
 using VeldazoClientServices.ReceivableService;
 using Veldazo.DataDefinition;
 using System.Data;
+using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
 namespace Veldazo.Report

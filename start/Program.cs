@@ -131,8 +131,15 @@ namespace Veldazo.Reports
 			}
 		}
 
+		/// <summary>
+		/// A service from the factory, or for a progress parameter the console.
+		/// </summary>
 		static object GetService(Type type)
 		{
+			if (type == typeof(ProgressDelegate))
+			{
+				return (ProgressDelegate)Console.WriteLine;
+			}
 			MethodInfo getter = typeof(ServiceFactory).GetMethods()
 				.FirstOrDefault(m => m.GetParameters().Length == 0 && type.IsAssignableFrom(m.ReturnType));
 			return getter == null ? null : getter.Invoke(ClientApplicationManager.Instance.Factory, null);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using Veldazo.Utilities;
 
@@ -42,6 +43,30 @@ namespace Veldazo
 			{
 				return HelperObject.ObjectToInt(Row["Oid"]);
 			}
+		}
+
+		/// <summary>
+		/// The SQL condition for a report's branch, as ClientApplicationManager gives it for the
+		/// logged-in staff member: branchColumnPrefix (such as " AND Account.Branch") + " = n" for a
+		/// chosen branch; else " IN (...)" the staff member's reporting branches (column Branch);
+		/// else "" for every branch.
+		/// </summary>
+		public static string GetStaffReportingBranchWhereClause(string branchColumnPrefix, int branchOid, DataTable staffReportingBranchDT)
+		{
+			if (branchOid > 0)
+			{
+				return branchColumnPrefix + " = " + branchOid;
+			}
+			if (staffReportingBranchDT == null || staffReportingBranchDT.Rows.Count == 0)
+			{
+				return "";
+			}
+			List<string> branches = new List<string>();
+			foreach (DataRow row in staffReportingBranchDT.Rows)
+			{
+				branches.Add(HelperObject.ObjectToInt(row["Branch"]).ToString());
+			}
+			return branchColumnPrefix + " IN (" + string.Join(", ", branches) + ")";
 		}
 	}
 }

@@ -4,7 +4,8 @@ using Veldazo.Utilities;
 namespace Veldazo
 {
 	/// <summary>
-	/// A company of the group, with its IRD (tax department) number.
+	/// A company of the group, with its IRD (tax department) number and the address and contact
+	/// details printed on its documents.
 	/// </summary>
 	public class CompanyDR
 	{
@@ -28,11 +29,27 @@ namespace Veldazo
 			}
 		}
 
+		public string ContactDetails
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["ContactDetails"]);
+			}
+		}
+
 		public string Description
 		{
 			get
 			{
 				return HelperObject.ObjectToString(Row["Description"]);
+			}
+		}
+
+		public string PostalAddress
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["PostalAddress"]);
 			}
 		}
 

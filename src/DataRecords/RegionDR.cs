@@ -20,6 +20,14 @@ namespace Veldazo
 			Row = row;
 		}
 
+		public string Code
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["Code"]);
+			}
+		}
+
 		public string Description
 		{
 			get

@@ -15,13 +15,56 @@ CREATE TABLE Account (
 	Department int,
 	AccountStaff int,
 	Branch int,
-	Currency int
+	Currency int,
+	AccountStopped bit,
+	Balance decimal(18,4),
+	BalanceCurrent decimal(18,4),
+	Company int,
+	CreditCardNumber varchar(30),
+	CreditCardStatementBalance bit,
+	CreditLimit decimal(18,4),
+	HistoryFlag varchar(20),
+	LastSettlorTransactionAmount decimal(18,4),
+	LastSettlorTransactionDate datetime,
+	Month1 decimal(18,4),
+	Month2 decimal(18,4),
+	Month3 decimal(18,4),
+	Month4 decimal(18,4),
+	Month5 decimal(18,4),
+	Month6 decimal(18,4),
+	MonthFuture decimal(18,4),
+	MonthThis decimal(18,4),
+	OpenedDate datetime,
+	StatementAddress varchar(400),
+	Unallocated decimal(18,4),
+	UnallocatedFuture decimal(18,4)
 );
 
 CREATE TABLE AccountAutopayment (
 	Oid int PRIMARY KEY,
 	OverrideDescription varchar(100),
 	Audit int
+);
+
+CREATE TABLE AccountMonth (
+	Oid int PRIMARY KEY,
+	Account int,
+	GLMonthEndDate datetime,
+	ChangeAnalysis1 decimal(18,4),
+	ChangeAnalysis2 decimal(18,4),
+	ChangeAnalysis3 decimal(18,4),
+	ChangeAnalysis4 decimal(18,4),
+	ChangeCurrent decimal(18,4),
+	ChangeFuture decimal(18,4),
+	ChangeTaxAmount decimal(18,4),
+	Month1 decimal(18,4),
+	Month2 decimal(18,4),
+	Month3 decimal(18,4),
+	Month4 decimal(18,4),
+	Month5 decimal(18,4),
+	Month6 decimal(18,4),
+	MonthThis decimal(18,4),
+	Unallocated decimal(18,4)
 );
 
 CREATE TABLE AccountTransaction (
@@ -31,7 +74,14 @@ CREATE TABLE AccountTransaction (
 	YourReference varchar(50),
 	Account int,
 	Amount decimal(18,4),
-	EnteredUser int
+	EnteredUser int,
+	AccountStatement int,
+	AccountTransactionType int,
+	AllocatedAmount decimal(18,4),
+	Description varchar(200),
+	Ledger int,
+	LocalCurrencyAmount decimal(18,4),
+	UnallocatedAmount decimal(18,4)
 );
 
 CREATE TABLE AccountTransactionType (
@@ -48,7 +98,8 @@ CREATE TABLE AccountType (
 	Description varchar(100),
 	AccountTypeGroup int,
 	Active bit,
-	Audit int
+	Audit int,
+	PresentationShouldSwapSign bit
 );
 
 CREATE TABLE AccountTypeGroup (
@@ -56,7 +107,9 @@ CREATE TABLE AccountTypeGroup (
 	Code varchar(20),
 	Description varchar(100),
 	Active bit,
-	Audit int
+	Audit int,
+	StatementPaperType int,
+	StatementWatermarkPathAndFilename varchar(260)
 );
 
 CREATE TABLE AuditLog (
@@ -159,7 +212,9 @@ CREATE TABLE Company (
 	TaxDepartmentNo varchar(20),
 	PostalAddressContactPoint int,
 	Active bit,
-	Audit int
+	Audit int,
+	ContactDetails varchar(400),
+	PostalAddress varchar(400)
 );
 
 CREATE TABLE ContactPoint (
@@ -224,6 +279,14 @@ CREATE TABLE Department (
 	Audit int
 );
 
+CREATE TABLE DirectDebit (
+	Oid int PRIMARY KEY,
+	Account int,
+	Amount decimal(18,4),
+	TransactionDate datetime,
+	EnteredDateTime datetime
+);
+
 CREATE TABLE DiscountGroup (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
@@ -246,7 +309,11 @@ CREATE TABLE Entity (
 	Description varchar(100),
 	Active bit,
 	Audit int,
-	Staff int
+	Staff int,
+	ActualAddress varchar(400),
+	PostalAddress varchar(400),
+	PrimaryContact int,
+	Type int
 );
 
 CREATE TABLE EntityGroup (
@@ -340,6 +407,18 @@ CREATE TABLE LetterMaster (
 	Description varchar(100),
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE LLPaperSource (
+	Oid int PRIMARY KEY,
+	LLPrinter int,
+	PaperType int,
+	Description varchar(100)
+);
+
+CREATE TABLE LLPrinter (
+	Oid int PRIMARY KEY,
+	PrinterName varchar(100)
 );
 
 CREATE TABLE NationalStockDiscountGroup (
@@ -476,7 +555,9 @@ CREATE TABLE PayableStock (
 CREATE TABLE Person (
 	Oid int PRIMARY KEY,
 	GivenName varchar(50),
-	FamilyName varchar(50)
+	FamilyName varchar(50),
+	ActualAddress varchar(400),
+	PostalAddress varchar(400)
 );
 
 CREATE TABLE PPSRFinanceStatement (
@@ -528,7 +609,8 @@ CREATE TABLE ReceivableAccount (
 	SixthReceivableContractGroup int,
 	SeventhReceivableContractGroup int,
 	EighthReceivableContractGroup int,
-	BillToReceivableAccount int
+	BillToReceivableAccount int,
+	PaymentTerms int
 );
 
 CREATE TABLE ReceivableContract (
@@ -581,6 +663,11 @@ CREATE TABLE ReceivableInvoiceLine (
 	DiscountAmount decimal(18,4),
 	ExcludingTaxAmount decimal(18,4),
 	CostPriceMarginReport decimal(18,4)
+);
+
+CREATE TABLE ReceivableManager (
+	MonthEndingDate datetime,
+	StatementPaperIsInAllPrinters bit
 );
 
 CREATE TABLE Region (

@@ -83,6 +83,74 @@ namespace Veldazo.AbstractClientServices
 		}
 
 		/// <summary>
+		/// The entity; its row holds its addresses. The reports ask for no related table, so only the
+		/// Entity table is loaded.
+		/// </summary>
+		public DataSet GetEntityDataSet(bool includeInactive, int oid, bool includeAddresses, bool includeAccounts, bool includeContacts, bool includeCommunications, bool includeNotes, bool includeGroups, bool includeDocuments, bool includeAudit)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Entity", "SELECT * FROM Entity WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		public DataSet GetIndustryDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Industry", "SELECT * FROM Industry WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		/// <summary>
+		/// The printer of that name (table LLPrinter) with its paper sources (table LLPaperSource),
+		/// or null when the printer is not on file.
+		/// </summary>
+		public DataSet GetLLPrinterDataSetFromPrinterName(string printerName)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "LLPrinter", "SELECT * FROM LLPrinter WHERE PrinterName = @PrinterName", "@PrinterName", printerName);
+			if (dataSet.Tables["LLPrinter"].Rows.Count == 0)
+			{
+				return null;
+			}
+			Database.FillTable(dataSet, "LLPaperSource", "SELECT * FROM LLPaperSource WHERE LLPrinter = @LLPrinter", "@LLPrinter", dataSet.Tables["LLPrinter"].Rows[0]["Oid"]);
+			return dataSet;
+		}
+
+		/// <summary>
+		/// The person; its row holds its addresses.
+		/// </summary>
+		public DataSet GetPersonDataSet(int oid, bool includeAddresses)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Person", "SELECT * FROM Person WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		public DataSet GetRegionDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Region", "SELECT * FROM Region WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		/// <summary>
+		/// The staff member. The reports ask for no related table, so only the Staff table is loaded.
+		/// </summary>
+		public DataSet GetStaffDataSet(bool includeInactive, int oid, bool includeUser, bool includeReportingBranches, bool includeDepartments)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Staff", "SELECT * FROM Staff WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		public DataSet GetTradingChainDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "TradingChain", "SELECT * FROM TradingChain WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		/// <summary>
 		/// The entity. The report library asks for none of its child tables.
 		/// </summary>
 		public DataSet GetEntityDataSet(bool includeInactive, int oid, params bool[] includeChildTables)
@@ -105,20 +173,6 @@ namespace Veldazo.AbstractClientServices
 			return dataSet;
 		}
 
-		public DataSet GetIndustryDataSet(int oid)
-		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Industry", "SELECT * FROM Industry WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
-		}
-
-		public DataSet GetRegionDataSet(int oid)
-		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Region", "SELECT * FROM Region WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
-		}
-
 		/// <summary>
 		/// The staff member. The report library asks for none of its child tables.
 		/// </summary>
@@ -136,13 +190,6 @@ namespace Veldazo.AbstractClientServices
 		{
 			DataSet dataSet = new DataSet();
 			Database.FillTable(dataSet, "StaffReportingBranch", "SELECT * FROM StaffReportingBranch WHERE Staff = @Staff", "@Staff", staffOid);
-			return dataSet;
-		}
-
-		public DataSet GetTradingChainDataSet(int oid)
-		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "TradingChain", "SELECT * FROM TradingChain WHERE Oid = @Oid", "@Oid", oid);
 			return dataSet;
 		}
 
@@ -176,6 +223,14 @@ namespace Veldazo.AbstractClientServices
 FROM [User] U LEFT JOIN Staff S ON U.Staff = S.Oid
 WHERE U.Oid = @Oid", "@Oid", oid);
 			return dataSet;
+		}
+
+		/// <summary>
+		/// The watermark image stored in the file.
+		/// </summary>
+		public System.Drawing.Image GetWatermarkImageFromFile(string pathAndFilename)
+		{
+			return System.Drawing.Image.FromFile(pathAndFilename);
 		}
 	}
 }

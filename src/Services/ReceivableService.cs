@@ -6,7 +6,8 @@ using Veldazo.Utilities;
 namespace Veldazo.AbstractClientServices
 {
 	/// <summary>
-	/// Services over customers: their contract groups and contract prices.
+	/// Services over customers: their contract groups and contract prices, the receivable ledger's
+	/// settings and direct debits.
 	/// </summary>
 	public class ReceivableService
 	{
@@ -15,6 +16,13 @@ namespace Veldazo.AbstractClientServices
 		public ReceivableService(DatabaseAccess database)
 		{
 			Database = database;
+		}
+
+		public DataSet GetDirectDebitDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "DirectDebit", "SELECT * FROM DirectDebit WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
 		}
 
 		/// <summary>
@@ -83,6 +91,21 @@ AND (RC.MinimumInvoiceQuantity IS NULL OR RC.MinimumInvoiceQuantity <= @Quantity
 		{
 			return (HelperObject.ObjectToInt(contract["ReceivableAccount"]) == receivableAccountOid ? 2 : 0)
 				+ (HelperObject.ObjectToInt(contract["Stock"]) == stockOid ? 1 : 0);
+		}
+
+		/// <summary>
+		/// The one ReceivableManager row: the ledger's settings.
+		/// </summary>
+		public DataSet GetReceivableManagerDataSet()
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "ReceivableManager", "SELECT * FROM ReceivableManager");
+			return dataSet;
+		}
+
+		public ReceivableManagerDR GetReceivableManagerDR()
+		{
+			return new ReceivableManagerDR(GetReceivableManagerDataSet());
 		}
 	}
 }
