@@ -1,11 +1,10 @@
-using System;
 using System.Data;
 using Veldazo.Utilities;
 
 namespace Veldazo
 {
 	/// <summary>
-	/// One account type.
+	/// A type of account, the group its statements belong to, and whether its amounts print with the sign swapped.
 	/// </summary>
 	public class AccountTypeDR
 	{
@@ -21,11 +20,35 @@ namespace Veldazo
 			Row = row;
 		}
 
+		public int AccountTypeGroup
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["AccountTypeGroup"]);
+			}
+		}
+
+		public string Description
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["Description"]);
+			}
+		}
+
 		public int Oid
 		{
 			get
 			{
 				return HelperObject.ObjectToInt(Row["Oid"]);
+			}
+		}
+
+		public bool PresentationShouldSwapSign
+		{
+			get
+			{
+				return HelperObject.ObjectToBool(Row["PresentationShouldSwapSign"]);
 			}
 		}
 	}

@@ -4,7 +4,8 @@ using Veldazo.Utilities;
 namespace Veldazo
 {
 	/// <summary>
-	/// One entity: the organisation or person behind accounts. Its addresses are contact points.
+	/// An entity: the person or organisation behind accounts, with its postal and actual (street)
+	/// addresses, as contact points or address columns. A person entity names its person as PrimaryContact.
 	/// </summary>
 	public class EntityDR
 	{
@@ -20,10 +21,14 @@ namespace Veldazo
 			Row = row;
 		}
 
-		static string AddressOf(DataTable contactPoints, int contactPointOid)
+		/// <summary>
+		/// The row's address of that kind ("Actual" or "Postal"): its contact point of that kind among
+		/// contactPoints when it has one there, else its own address column; "" when neither is set.
+		/// </summary>
+		static string AddressOf(DataRow row, DataTable contactPoints, string kind)
 		{
-			ContactPointDR contactPointDR = ContactPointDR.GetContactPointDRFromOid(contactPoints, contactPointOid);
-			return contactPointDR == null ? "" : contactPointDR.Address;
+			ContactPointDR contactPointDR = contactPoints == null ? null : ContactPointDR.GetContactPointDRFromOid(contactPoints, HelperObject.ObjectToInt(row[kind + "AddressContactPoint"]));
+			return contactPointDR == null ? HelperObject.ObjectToString(row[kind + "Address"]) : contactPointDR.Address;
 		}
 
 		public string Description
@@ -35,15 +40,15 @@ namespace Veldazo
 		}
 
 		/// <summary>
-		/// The address of the entity's actual address contact point among contactPoints; "" when it has none.
+		/// The entity's actual address, from its contact point among contactPoints or else its own column.
 		/// </summary>
 		public string GetActualAddress(DataTable contactPoints)
 		{
-			return AddressOf(contactPoints, HelperObject.ObjectToInt(Row["ActualAddressContactPoint"]));
+			return AddressOf(Row, contactPoints, "Actual");
 		}
 
 		/// <summary>
-		/// The actual address of the entity of an entity data set loaded with its contact points.
+		/// The actual address of the entity data set's first row, from the set's "ContactPoint" table when loaded.
 		/// </summary>
 		public static string GetActualAddress(DataSet entityDataSet)
 		{
@@ -51,11 +56,11 @@ namespace Veldazo
 		}
 
 		/// <summary>
-		/// The postal address of the entity of an entity data set loaded with its contact points.
+		/// The postal address of the entity data set's first row, from the set's "ContactPoint" table when loaded.
 		/// </summary>
 		public static string GetPostalAddress(DataSet entityDataSet)
 		{
-			return AddressOf(entityDataSet.Tables["ContactPoint"], HelperObject.ObjectToInt(entityDataSet.Tables[0].Rows[0]["PostalAddressContactPoint"]));
+			return AddressOf(entityDataSet.Tables[0].Rows[0], entityDataSet.Tables["ContactPoint"], "Postal");
 		}
 
 		public int PrimaryContact

@@ -1,11 +1,10 @@
-using System;
 using System.Data;
 using Veldazo.Utilities;
 
 namespace Veldazo
 {
 	/// <summary>
-	/// One paper source (tray) of a printer and the paper type it holds.
+	/// A paper source (tray) of a printer and the type of paper it holds.
 	/// </summary>
 	public class LLPaperSourceDR
 	{

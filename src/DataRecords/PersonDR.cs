@@ -1,11 +1,11 @@
-using System;
 using System.Data;
 using Veldazo.Utilities;
 
 namespace Veldazo
 {
 	/// <summary>
-	/// One person; the addresses come from the person's own contact points.
+	/// A person, with the postal and actual (street) addresses documents are sent to, as contact
+	/// points or address columns.
 	/// </summary>
 	public class PersonDR
 	{
@@ -21,26 +21,30 @@ namespace Veldazo
 			Row = row;
 		}
 
-		static string AddressOf(DataTable contactPoints, int contactPointOid)
+		/// <summary>
+		/// The row's address of that kind ("Actual" or "Postal"): its contact point of that kind among
+		/// contactPoints when it has one there, else its own address column; "" when neither is set.
+		/// </summary>
+		static string AddressOf(DataRow row, DataTable contactPoints, string kind)
 		{
-			ContactPointDR contactPointDR = ContactPointDR.GetContactPointDRFromOid(contactPoints, contactPointOid);
-			return contactPointDR == null ? "" : contactPointDR.Address;
+			ContactPointDR contactPointDR = contactPoints == null ? null : ContactPointDR.GetContactPointDRFromOid(contactPoints, HelperObject.ObjectToInt(row[kind + "AddressContactPoint"]));
+			return contactPointDR == null ? HelperObject.ObjectToString(row[kind + "Address"]) : contactPointDR.Address;
 		}
 
 		/// <summary>
-		/// The actual address of the person of a person data set loaded with its contact points.
+		/// The actual address of the person of a person data set, from its contact points when loaded, else its own column.
 		/// </summary>
 		public static string GetActualAddress(DataSet personDataSet)
 		{
-			return AddressOf(personDataSet.Tables["ContactPoint"], HelperObject.ObjectToInt(personDataSet.Tables[0].Rows[0]["ActualAddressContactPoint"]));
+			return AddressOf(personDataSet.Tables[0].Rows[0], personDataSet.Tables["ContactPoint"], "Actual");
 		}
 
 		/// <summary>
-		/// The postal address of the person of a person data set loaded with its contact points.
+		/// The postal address of the person of a person data set, from its contact points when loaded, else its own column.
 		/// </summary>
 		public static string GetPostalAddress(DataSet personDataSet)
 		{
-			return AddressOf(personDataSet.Tables["ContactPoint"], HelperObject.ObjectToInt(personDataSet.Tables[0].Rows[0]["PostalAddressContactPoint"]));
+			return AddressOf(personDataSet.Tables[0].Rows[0], personDataSet.Tables["ContactPoint"], "Postal");
 		}
 	}
 }

@@ -1,11 +1,11 @@
-using System;
 using System.Data;
 using Veldazo.Utilities;
 
 namespace Veldazo
 {
 	/// <summary>
-	/// The receivable settings of an account; its Oid is the account's.
+	/// The receivable side of an account (its Oid is the account's): the account it bills to, its eight
+	/// contract group slots and its sales document settings.
 	/// </summary>
 	public class ReceivableAccountDR
 	{
@@ -19,6 +19,78 @@ namespace Veldazo
 		public ReceivableAccountDR(DataRow row)
 		{
 			Row = row;
+		}
+
+		public int BillToReceivableAccount
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["BillToReceivableAccount"]);
+			}
+		}
+
+		public int EighthReceivableContractGroup
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["EighthReceivableContractGroup"]);
+			}
+		}
+
+		public int FifthReceivableContractGroup
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["FifthReceivableContractGroup"]);
+			}
+		}
+
+		public int FourthReceivableContractGroup
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["FourthReceivableContractGroup"]);
+			}
+		}
+
+		public int ReceivableContractGroup
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["ReceivableContractGroup"]);
+			}
+		}
+
+		public int SecondaryReceivableContractGroup
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["SecondaryReceivableContractGroup"]);
+			}
+		}
+
+		public int SeventhReceivableContractGroup
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["SeventhReceivableContractGroup"]);
+			}
+		}
+
+		public int SixthReceivableContractGroup
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["SixthReceivableContractGroup"]);
+			}
+		}
+
+		public int ThirdReceivableContractGroup
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["ThirdReceivableContractGroup"]);
+			}
 		}
 
 		public int InvoiceContactPoint

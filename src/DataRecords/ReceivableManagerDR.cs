@@ -5,7 +5,7 @@ using Veldazo.Utilities;
 namespace Veldazo
 {
 	/// <summary>
-	/// The one ReceivableManager row: settings for sales documents.
+	/// The one ReceivableManager row: the receivable ledger's settings, for sales documents and statements.
 	/// </summary>
 	public class ReceivableManagerDR
 	{
@@ -114,6 +114,22 @@ namespace Veldazo
 			get
 			{
 				return HelperObject.ObjectToBool(Row["SuppressOurContactDetails"]);
+			}
+		}
+
+		public DateTime MonthEndingDate
+		{
+			get
+			{
+				return HelperObject.ObjectToDateTime(Row["MonthEndingDate"]);
+			}
+		}
+
+		public bool StatementPaperIsInAllPrinters
+		{
+			get
+			{
+				return HelperObject.ObjectToBool(Row["StatementPaperIsInAllPrinters"]);
 			}
 		}
 	}

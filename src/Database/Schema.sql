@@ -16,7 +16,28 @@ CREATE TABLE Account (
 	AccountStaff int,
 	Branch int,
 	Currency int,
+	AccountStopped bit,
+	Balance decimal(18,4),
+	BalanceCurrent decimal(18,4),
 	Company int,
+	CreditCardNumber varchar(30),
+	CreditCardStatementBalance bit,
+	CreditLimit decimal(18,4),
+	HistoryFlag varchar(20),
+	LastSettlorTransactionAmount decimal(18,4),
+	LastSettlorTransactionDate datetime,
+	Month1 decimal(18,4),
+	Month2 decimal(18,4),
+	Month3 decimal(18,4),
+	Month4 decimal(18,4),
+	Month5 decimal(18,4),
+	Month6 decimal(18,4),
+	MonthFuture decimal(18,4),
+	MonthThis decimal(18,4),
+	OpenedDate datetime,
+	StatementAddress varchar(400),
+	Unallocated decimal(18,4),
+	UnallocatedFuture decimal(18,4),
 	PointsType int,
 	PointBalance decimal(18,4)
 );
@@ -27,6 +48,27 @@ CREATE TABLE AccountAutopayment (
 	Audit int
 );
 
+CREATE TABLE AccountMonth (
+	Oid int PRIMARY KEY,
+	Account int,
+	GLMonthEndDate datetime,
+	ChangeAnalysis1 decimal(18,4),
+	ChangeAnalysis2 decimal(18,4),
+	ChangeAnalysis3 decimal(18,4),
+	ChangeAnalysis4 decimal(18,4),
+	ChangeCurrent decimal(18,4),
+	ChangeFuture decimal(18,4),
+	ChangeTaxAmount decimal(18,4),
+	Month1 decimal(18,4),
+	Month2 decimal(18,4),
+	Month3 decimal(18,4),
+	Month4 decimal(18,4),
+	Month5 decimal(18,4),
+	Month6 decimal(18,4),
+	MonthThis decimal(18,4),
+	Unallocated decimal(18,4)
+);
+
 CREATE TABLE AccountTransaction (
 	Oid int PRIMARY KEY,
 	TransactionDate datetime,
@@ -34,7 +76,14 @@ CREATE TABLE AccountTransaction (
 	YourReference varchar(50),
 	Account int,
 	Amount decimal(18,4),
-	EnteredUser int
+	EnteredUser int,
+	AccountStatement int,
+	AccountTransactionType int,
+	AllocatedAmount decimal(18,4),
+	Description varchar(200),
+	Ledger int,
+	LocalCurrencyAmount decimal(18,4),
+	UnallocatedAmount decimal(18,4)
 );
 
 CREATE TABLE AccountTransactionType (
@@ -51,7 +100,8 @@ CREATE TABLE AccountType (
 	Description varchar(100),
 	AccountTypeGroup int,
 	Active bit,
-	Audit int
+	Audit int,
+	PresentationShouldSwapSign bit
 );
 
 CREATE TABLE AccountTypeGroup (
@@ -59,7 +109,9 @@ CREATE TABLE AccountTypeGroup (
 	Code varchar(20),
 	Description varchar(100),
 	Active bit,
-	Audit int
+	Audit int,
+	StatementPaperType int,
+	StatementWatermarkPathAndFilename varchar(260)
 );
 
 CREATE TABLE AuditLog (
@@ -171,7 +223,9 @@ CREATE TABLE Company (
 	TaxDepartmentNo varchar(20),
 	PostalAddressContactPoint int,
 	Active bit,
-	Audit int
+	Audit int,
+	ContactDetails varchar(400),
+	PostalAddress varchar(400)
 );
 
 CREATE TABLE ContactPoint (
@@ -238,6 +292,14 @@ CREATE TABLE Department (
 	Audit int
 );
 
+CREATE TABLE DirectDebit (
+	Oid int PRIMARY KEY,
+	Account int,
+	Amount decimal(18,4),
+	TransactionDate datetime,
+	EnteredDateTime datetime
+);
+
 CREATE TABLE DiscountGroup (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
@@ -261,8 +323,10 @@ CREATE TABLE Entity (
 	Active bit,
 	Audit int,
 	Staff int,
-	Type int,
+	ActualAddress varchar(400),
+	PostalAddress varchar(400),
 	PrimaryContact int,
+	Type int,
 	ActualAddressContactPoint int,
 	PostalAddressContactPoint int,
 	PreferredTransportContactPoint int
@@ -370,7 +434,7 @@ CREATE TABLE LLPaperSource (
 
 CREATE TABLE LLPrinter (
 	Oid int PRIMARY KEY,
-	Name varchar(200)
+	PrinterName varchar(100)
 );
 
 CREATE TABLE NationalStockDiscountGroup (
@@ -510,6 +574,8 @@ CREATE TABLE Person (
 	Oid int PRIMARY KEY,
 	GivenName varchar(50),
 	FamilyName varchar(50),
+	ActualAddress varchar(400),
+	PostalAddress varchar(400),
 	ActualAddressContactPoint int,
 	PostalAddressContactPoint int,
 	PreferredTransportContactPoint int
@@ -567,6 +633,7 @@ CREATE TABLE ReceivableAccount (
 	SeventhReceivableContractGroup int,
 	EighthReceivableContractGroup int,
 	BillToReceivableAccount int,
+	PaymentTerms int,
 	InvoiceContactPoint int,
 	StockCodeFormat int,
 	SuppressBranchDetailsOnPackingSlip bit,
@@ -640,6 +707,8 @@ CREATE TABLE ReceivableInvoiceLine (
 );
 
 CREATE TABLE ReceivableManager (
+	MonthEndingDate datetime,
+	StatementPaperIsInAllPrinters bit,
 	SuppressOurContactDetails bit,
 	ForceUpperCaseOnPackingSlips bit,
 	ReceivableInvoiceMustPrintNettColumn bit,

@@ -1,7 +1,7 @@
 namespace Veldazo
 {
 	/// <summary>
-	/// Whether an entity is an organisation or a person.
+	/// Entity.Type: whether the entity is an organisation or a person.
 	/// </summary>
 	public enum enumEntityType
 	{

@@ -1,5 +1,4 @@
 using System.Data;
-using System.Drawing;
 using Veldazo.DataAccess;
 
 namespace Veldazo.AbstractClientServices
@@ -90,16 +89,18 @@ namespace Veldazo.AbstractClientServices
 			return new DatabaseManagerDR(GetDatabaseManagerDataSet());
 		}
 
-		public string GetEntityDescription(int oid)
-		{
-			DataTable table = GetEntityDataSet(false, oid, false).Tables[0];
-			return table.Rows.Count == 0 ? "" : HelperObject.ObjectToString(table.Rows[0]["Description"]);
-		}
-
-		public DataSet GetEntityGroupDataSet(int oid)
+		/// <summary>
+		/// The entity (its row holds its address columns), and with includeContactPoints its contact points as table
+		/// "ContactPoint". The other flags ask for tables no report reads.
+		/// </summary>
+		public DataSet GetEntityDataSet(bool includeInactive, int oid, bool includeContactPoints, params bool[] includeOtherTables)
 		{
 			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "EntityGroup", "SELECT * FROM EntityGroup WHERE Oid = @Oid", "@Oid", oid);
+			Database.FillTable(dataSet, "Entity", "SELECT * FROM Entity WHERE Oid = @Oid", "@Oid", oid);
+			if (includeContactPoints)
+			{
+				Database.FillTable(dataSet, "ContactPoint", "SELECT * FROM ContactPoint WHERE Entity = @Oid", "@Oid", oid);
+			}
 			return dataSet;
 		}
 
@@ -110,10 +111,77 @@ namespace Veldazo.AbstractClientServices
 			return dataSet;
 		}
 
+		/// <summary>
+		/// The printer of that name (table LLPrinter) with its paper sources (table LLPaperSource),
+		/// or null when the printer is not on file.
+		/// </summary>
+		public DataSet GetLLPrinterDataSetFromPrinterName(string printerName)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "LLPrinter", "SELECT * FROM LLPrinter WHERE PrinterName = @PrinterName", "@PrinterName", printerName);
+			if (dataSet.Tables["LLPrinter"].Rows.Count == 0)
+			{
+				return null;
+			}
+			Database.FillTable(dataSet, "LLPaperSource", "SELECT * FROM LLPaperSource WHERE LLPrinter = @LLPrinter", "@LLPrinter", dataSet.Tables["LLPrinter"].Rows[0]["Oid"]);
+			return dataSet;
+		}
+
+		public DataSet GetPackingSlipDataSet(bool includeInactive, int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "PackingSlip", "SELECT * FROM PackingSlip WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		/// <summary>
+		/// The person, and with includeContactPoints the person's contact points as table "ContactPoint".
+		/// </summary>
+		public DataSet GetPersonDataSet(int oid, bool includeContactPoints)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Person", "SELECT * FROM Person WHERE Oid = @Oid", "@Oid", oid);
+			if (includeContactPoints)
+			{
+				Database.FillTable(dataSet, "ContactPoint", "SELECT * FROM ContactPoint WHERE Person = @Oid", "@Oid", oid);
+			}
+			return dataSet;
+		}
+
 		public DataSet GetRegionDataSet(int oid)
 		{
 			DataSet dataSet = new DataSet();
 			Database.FillTable(dataSet, "Region", "SELECT * FROM Region WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		/// <summary>
+		/// The staff member. The reports ask for no related table, so only the Staff table is loaded.
+		/// </summary>
+		public DataSet GetStaffDataSet(bool includeInactive, int oid, bool includeUser, bool includeReportingBranches, bool includeDepartments)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "Staff", "SELECT * FROM Staff WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		public DataSet GetTradingChainDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "TradingChain", "SELECT * FROM TradingChain WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		public string GetEntityDescription(int oid)
+		{
+			DataTable table = GetEntityDataSet(false, oid, false).Tables[0];
+			return table.Rows.Count == 0 ? "" : HelperObject.ObjectToString(table.Rows[0]["Description"]);
+		}
+
+		public DataSet GetEntityGroupDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "EntityGroup", "SELECT * FROM EntityGroup WHERE Oid = @Oid", "@Oid", oid);
 			return dataSet;
 		}
 
@@ -137,13 +205,6 @@ namespace Veldazo.AbstractClientServices
 			return dataSet;
 		}
 
-		public DataSet GetTradingChainDataSet(int oid)
-		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "TradingChain", "SELECT * FROM TradingChain WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
-		}
-
 		/// <summary>
 		/// The department with that Oid.
 		/// </summary>
@@ -151,56 +212,6 @@ namespace Veldazo.AbstractClientServices
 		{
 			DataSet dataSet = new DataSet();
 			Database.FillTable(dataSet, "Department", "SELECT * FROM Department WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
-		}
-
-		/// <summary>
-		/// The entity, and with includeContactPoints its contact points as table "ContactPoint". The other flags ask for tables no report reads.
-		/// </summary>
-		public DataSet GetEntityDataSet(bool includeInactive, int oid, bool includeContactPoints, params bool[] includeOtherTables)
-		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Entity", "SELECT * FROM Entity WHERE Oid = @Oid", "@Oid", oid);
-			if (includeContactPoints)
-			{
-				Database.FillTable(dataSet, "ContactPoint", "SELECT * FROM ContactPoint WHERE Entity = @Oid", "@Oid", oid);
-			}
-			return dataSet;
-		}
-
-		/// <summary>
-		/// The printer of that name with its paper sources as table "LLPaperSource", or null when the printer has no record.
-		/// </summary>
-		public DataSet GetLLPrinterDataSetFromPrinterName(string printerName)
-		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "LLPrinter", "SELECT * FROM LLPrinter WHERE Name = @Name", "@Name", printerName);
-			if (dataSet.Tables["LLPrinter"].Rows.Count == 0)
-			{
-				return null;
-			}
-			Database.FillTable(dataSet, "LLPaperSource", "SELECT * FROM LLPaperSource WHERE LLPrinter = @Oid", "@Oid", dataSet.Tables["LLPrinter"].Rows[0]["Oid"]);
-			return dataSet;
-		}
-
-		public DataSet GetPackingSlipDataSet(bool includeInactive, int oid)
-		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "PackingSlip", "SELECT * FROM PackingSlip WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
-		}
-
-		/// <summary>
-		/// The person, and with includeContactPoints the person's contact points as table "ContactPoint".
-		/// </summary>
-		public DataSet GetPersonDataSet(int oid, bool includeContactPoints)
-		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Person", "SELECT * FROM Person WHERE Oid = @Oid", "@Oid", oid);
-			if (includeContactPoints)
-			{
-				Database.FillTable(dataSet, "ContactPoint", "SELECT * FROM ContactPoint WHERE Person = @Oid", "@Oid", oid);
-			}
 			return dataSet;
 		}
 
@@ -229,13 +240,13 @@ WHERE U.Oid = @Oid", "@Oid", oid);
 		/// <summary>
 		/// The watermark picture in that file, or null when no file is named.
 		/// </summary>
-		public Image GetWatermarkImageFromFile(string pathAndFilename)
+		public System.Drawing.Image GetWatermarkImageFromFile(string pathAndFilename)
 		{
 			if (string.IsNullOrEmpty(pathAndFilename))
 			{
 				return null;
 			}
-			return Image.FromFile(pathAndFilename);
+			return System.Drawing.Image.FromFile(pathAndFilename);
 		}
 	}
 }
