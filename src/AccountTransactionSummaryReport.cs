@@ -798,10 +798,6 @@ namespace Veldazo.Report
 
             #endregion
 
-            // Detail_BeforePrint writes the debit and credit amounts; a binding to Amount would overwrite them.
-            xrLabel_DebitAmount.DataBindings.Clear();
-            xrLabel_CreditAmount.DataBindings.Clear();
-
             #region tweak the appearance for a non-fixed-loan account
 
             // Without fixed-loan layout there is no running balance: the Debit, Credit and

@@ -246,7 +246,7 @@ namespace DevExpress.XtraReports.Native
 			}
 		}
 
-		/// <summary>Raises the band's BeforePrint, then for each control applies its bindings and raises its
+		/// <summary>Applies the controls' bindings, raises the band's BeforePrint, then each control's
 		/// BeforePrint, and adds the band's row to the page. False when the band was cancelled or hidden.</summary>
 		private bool Emit(Band band, Run run, Role role, int level)
 		{
@@ -254,6 +254,12 @@ namespace DevExpress.XtraReports.Native
 			foreach (XRLabel label in band.Controls.OfType<XRLabel>().Where(l => l.Summary != null && l.Summary.Running != SummaryRunning.None))
 			{
 				label.Summary.SetResult(ComputeSummary(label, run, role, level));
+			}
+			// Every control's bindings are applied first, so the band's BeforePrint sees the row's values
+			// and what it writes into a control stands.
+			foreach (XRControl control in band.Controls)
+			{
+				ApplyBindings(control, run);
 			}
 			PrintEventArgs e = new PrintEventArgs();
 			band.RaiseBeforePrint(e);
@@ -269,7 +275,6 @@ namespace DevExpress.XtraReports.Native
 				{
 					continue;
 				}
-				ApplyBindings(control, run);
 				e = new PrintEventArgs();
 				control.RaiseBeforePrint(e);
 				if (e.Cancel || !control.Visible)
