@@ -241,3 +241,36 @@ INSERT INTO AccountTransaction (Oid, Account, AccountStatement, AccountTransacti
 INSERT INTO AccountTransaction (Oid, Account, AccountStatement, AccountTransactionType, Ledger, TransactionDate, Amount, AllocatedAmount, LocalCurrencyAmount, UnallocatedAmount, Description, YourReference, OurReference) VALUES (603, 602, 0, 601, 1, '2024-03-01 00:00:00', -100, -100, -100, 0, '', 'DD', 'R603');
 INSERT INTO AccountTransaction (Oid, Account, AccountStatement, AccountTransactionType, Ledger, TransactionDate, Amount, AllocatedAmount, LocalCurrencyAmount, UnallocatedAmount, Description, YourReference, OurReference) VALUES (604, 602, 0, 0, 1, '2024-03-20 00:00:00', 25.5, 25.5, 25.5, 0, 'Late fee', '', 'F604');
 INSERT INTO DirectDebit (Oid, Account, Amount, TransactionDate, EnteredDateTime) VALUES (601, 601, 250, '2024-04-20 00:00:00', '2024-04-02 09:30:00');
+
+-- Auckland's performance in March 2024 (issue 7): invoices and a credit, orders, packing slips, receipts and a return.
+INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (701, 1, 1, 11, 1, '2024-03-31 00:00:00', -20000);
+INSERT INTO AccountTransaction (Oid, TransactionDate, OurReference, Account, Amount) VALUES (701, '2024-03-04', 'INV-701', 501, 1150);
+INSERT INTO AccountTransaction (Oid, TransactionDate, OurReference, Account, Amount) VALUES (702, '2024-03-05', 'INV-702', 501, 575);
+INSERT INTO AccountTransaction (Oid, TransactionDate, OurReference, Account, Amount) VALUES (703, '2024-03-05', 'CRN-703', 501, -115);
+INSERT INTO ReceivableInvoice (Oid, AccountTransaction, Branch, ReceivableAccount, Staff) VALUES (701, 701, 1, 501, 1);
+INSERT INTO ReceivableInvoice (Oid, AccountTransaction, Branch, ReceivableAccount, Staff) VALUES (702, 702, 1, 501, 1);
+INSERT INTO ReceivableInvoice (Oid, AccountTransaction, Branch, ReceivableAccount, Staff) VALUES (703, 703, 1, 501, 1);
+INSERT INTO ReceivableInvoiceLine (Oid, ReceivableInvoice, Stock, Quantity, ExcludingTaxAmount, CostPriceMarginReport) VALUES (701, 701, 501, 10, 1000, 70);
+INSERT INTO ReceivableInvoiceLine (Oid, ReceivableInvoice, Stock, Quantity, ExcludingTaxAmount, CostPriceMarginReport) VALUES (702, 702, 502, 5, 500, 60);
+INSERT INTO ReceivableInvoiceLine (Oid, ReceivableInvoice, Stock, Quantity, ExcludingTaxAmount, CostPriceMarginReport) VALUES (703, 703, 502, -1, -100, 60);
+INSERT INTO SalesOrder (Oid, Code, EnteredDateTime, ReceivableAccount, Branch, Status) VALUES (701, 'SO-701', '2024-03-04 08:00:00', 501, 1, 0);
+INSERT INTO SalesOrder (Oid, Code, EnteredDateTime, ReceivableAccount, Branch, Status) VALUES (702, 'SO-702', '2024-03-20 08:00:00', 501, 1, 0);
+INSERT INTO SalesOrderLine (Oid, SalesOrder, Stock, Quantity, NotYetSuppliedQuantity, Price, DiscountPercent, CostPriceMarginReport, PriceSource, ReceivableInvoice) VALUES (701, 701, 501, 10, 0, 100, 0, 70, 1, 701);
+INSERT INTO SalesOrderLine (Oid, SalesOrder, Stock, Quantity, NotYetSuppliedQuantity, Price, DiscountPercent, CostPriceMarginReport, PriceSource) VALUES (702, 701, 503, 4, 2, 50, 10, 30, 2);
+INSERT INTO SalesOrderLine (Oid, SalesOrder, Quantity, NotYetSuppliedQuantity, Price, DiscountPercent, CostPriceMarginReport, PriceSource) VALUES (703, 702, 2, 2, 200, 0, 150, 3);
+INSERT INTO PackingSlip (Oid, SalesOrder, PackingSlipNo, DispatchedDateTime, IsCredit, ReceivableInvoice) VALUES (701, 701, 'PS-701', '2024-03-04 10:00:00', 0, 701);
+INSERT INTO PackingSlip (Oid, SalesOrder, PackingSlipNo, DispatchedDateTime, IsCredit) VALUES (702, 701, 'PS-702', '2024-03-06 10:00:00', 0);
+INSERT INTO PackingSlipLine (Oid, PackingSlip, SalesOrderLine, Quantity) VALUES (701, 701, 701, 10);
+INSERT INTO PackingSlipLine (Oid, PackingSlip, SalesOrderLine, Quantity) VALUES (702, 702, 702, 2);
+INSERT INTO PurchaseOrder (Oid, Staff, Branch) VALUES (701, 1, 1);
+INSERT INTO PurchaseOrderLine (Oid, PurchaseOrder, Stock, Quantity, Price, DiscountPercent, IsFreight) VALUES (701, 701, 501, 10, 60, 0, 0);
+INSERT INTO PurchaseOrderLine (Oid, PurchaseOrder, Quantity, Price, DiscountPercent, IsFreight) VALUES (702, 701, 1, 40, 0, 0);
+INSERT INTO PurchaseOrderLine (Oid, PurchaseOrder, Quantity, Price, DiscountPercent, IsFreight) VALUES (703, 701, 1, 25, 0, 1);
+INSERT INTO PurchaseOrderLineAllocation (Oid, PurchaseOrderLine, SalesOrderLine) VALUES (701, 701, 701);
+INSERT INTO PurchaseOrderLineAllocation (Oid, PurchaseOrderLine, SalesOrderLine) VALUES (702, 702, 703);
+INSERT INTO DeliveryNote (Oid, ReceivedDateTime) VALUES (701, '2024-03-04 07:30:00');
+INSERT INTO DeliveryNote (Oid, ReceivedDateTime, SupplierGoodsReturnAuthority) VALUES (702, '2024-03-06 15:00:00', 'GRA-1');
+INSERT INTO DeliveryNoteLine (Oid, DeliveryNote, PurchaseOrderLine, Quantity) VALUES (701, 701, 701, 10);
+INSERT INTO DeliveryNoteLine (Oid, DeliveryNote, PurchaseOrderLine, Quantity) VALUES (702, 701, 702, 1);
+INSERT INTO DeliveryNoteLine (Oid, DeliveryNote, PurchaseOrderLine, Quantity) VALUES (703, 701, 703, 1);
+INSERT INTO DeliveryNoteLine (Oid, DeliveryNote, PurchaseOrderLine, Quantity) VALUES (704, 702, 701, -2);

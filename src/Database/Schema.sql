@@ -571,7 +571,8 @@ CREATE TABLE PPSRFinanceStatement (
 CREATE TABLE PurchaseOrder (
 	Oid int PRIMARY KEY,
 	Staff int,
-	SupplierContractRef varchar(50)
+	SupplierContractRef varchar(50),
+	Branch int
 );
 
 CREATE TABLE PurchaseOrderLine (
@@ -580,7 +581,9 @@ CREATE TABLE PurchaseOrderLine (
 	Quantity decimal(18,4),
 	Price decimal(18,4),
 	DiscountPercent decimal(18,4),
-	SupplierContractRef varchar(50)
+	SupplierContractRef varchar(50),
+	Stock int,
+	IsFreight bit
 );
 
 CREATE TABLE PurchaseOrderLineAllocation (
@@ -701,7 +704,10 @@ CREATE TABLE SalesOrderLine (
 	SupplierOverrideDiscountPercent decimal(18,4),
 	SalesQuoteSupplierContractRef varchar(50),
 	SalesQuoteSupplierPayableAccount int,
-	ClientNotes varchar(200)
+	ClientNotes varchar(200),
+	NotYetSuppliedQuantity decimal(18,4),
+	ReceivableInvoice int,
+	PriceSource int
 );
 
 CREATE TABLE SalesPromotion (

@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using Veldazo.DataAccess;
 
 namespace Veldazo.AbstractClientServices
@@ -51,6 +54,14 @@ namespace Veldazo.AbstractClientServices
 		}
 
 		/// <summary>
+		/// The branch's performance for the month of monthEndDate (see GetPerformanceSummaryDataSet).
+		/// </summary>
+		public DataSet GetBranchPerformanceSummaryDataSet(int branchOid, DateTime monthEndDate)
+		{
+			return GetPerformanceSummaryDataSet(branchOid, monthEndDate);
+		}
+
+		/// <summary>
 		/// The company with that Oid.
 		/// </summary>
 		public DataSet GetCompanyDataSet(bool includeInactive, int oid)
@@ -58,6 +69,15 @@ namespace Veldazo.AbstractClientServices
 			DataSet dataSet = new DataSet();
 			Database.FillTable(dataSet, "Company", "SELECT * FROM Company WHERE Oid = @Oid", "@Oid", oid);
 			return dataSet;
+		}
+
+		/// <summary>
+		/// Every branch's performance together for the month of monthEndDate (see
+		/// GetPerformanceSummaryDataSet).
+		/// </summary>
+		public DataSet GetCompanyPerformanceSummaryDataSet(DateTime monthEndDate)
+		{
+			return GetPerformanceSummaryDataSet(0, monthEndDate);
 		}
 
 		/// <summary>
@@ -231,6 +251,193 @@ WHERE U.Oid = @Oid", "@Oid", oid);
 		public System.Drawing.Image GetWatermarkImageFromFile(string pathAndFilename)
 		{
 			return System.Drawing.Image.FromFile(pathAndFilename);
+		}
+
+		/// <summary>
+		/// The month's performance of one branch, or of every branch when branchOid is 0: table
+		/// "SummaryTable" (one row of month figures) and table "DayTable" (one row a day of the
+		/// month). Sales come from the receivable invoices (credits have a negative transaction
+		/// amount), dispatches from packing slips, orders from sales orders, receipts and returns
+		/// (negative quantities) from delivery notes, the budget from the income accounts' budgets
+		/// (BudgetType 1) and the stock on hand from the stock branch month figures.
+		/// </summary>
+		DataSet GetPerformanceSummaryDataSet(int branchOid, DateTime monthEndDate)
+		{
+			DateTime start = HelperDate.GetMonthBeginDate(monthEndDate);
+			DateTime monthEnd = HelperDate.GetMonthEndDate(monthEndDate);
+			DateTime end = monthEnd.AddDays(1);
+			object[] parameters = { "@Start", start, "@End", end, "@Branch", branchOid };
+			DataTable invoiceLines = Database.GetDataSet(@"SELECT RI.Oid AS Invoice, AT.TransactionDate, AT.Amount AS TransactionAmount,
+RIL.ExcludingTaxAmount, RIL.Quantity * RIL.CostPriceMarginReport AS CostAmount
+FROM ReceivableInvoice RI
+INNER JOIN AccountTransaction AT ON RI.AccountTransaction = AT.Oid
+LEFT JOIN ReceivableInvoiceLine RIL ON RIL.ReceivableInvoice = RI.Oid
+WHERE AT.TransactionDate >= @Start AND AT.TransactionDate < @End AND (@Branch = 0 OR RI.Branch = @Branch)", parameters).Tables[0];
+			DataTable packingSlipLines = Database.GetDataSet(@"SELECT PS.Oid AS PackingSlip, PS.DispatchedDateTime, PS.IsCredit, PS.ReceivableInvoice,
+PSL.Quantity * SOL.Price * (100 - COALESCE(SOL.DiscountPercent, 0)) / 100 AS Amount
+FROM PackingSlip PS
+INNER JOIN SalesOrder SO ON PS.SalesOrder = SO.Oid
+LEFT JOIN PackingSlipLine PSL ON PSL.PackingSlip = PS.Oid
+LEFT JOIN SalesOrderLine SOL ON PSL.SalesOrderLine = SOL.Oid
+WHERE PS.DispatchedDateTime < @End AND (@Branch = 0 OR SO.Branch = @Branch)", parameters).Tables[0];
+			DataTable salesOrderLines = Database.GetDataSet(@"SELECT SO.Oid AS SalesOrder, SO.EnteredDateTime, SOL.PriceSource,
+SOL.Price * (100 - COALESCE(SOL.DiscountPercent, 0)) / 100 AS DiscountedPrice, SOL.Quantity, SOL.NotYetSuppliedQuantity,
+SOL.Quantity * SOL.CostPriceMarginReport AS CostAmount
+FROM SalesOrder SO
+INNER JOIN SalesOrderLine SOL ON SOL.SalesOrder = SO.Oid
+WHERE SO.EnteredDateTime < @End AND COALESCE(SO.Status, 0) <> @Cancelled AND (@Branch = 0 OR SO.Branch = @Branch)",
+				"@End", end, "@Branch", branchOid, "@Cancelled", (int)enumSalesOrderStatus.Cancelled).Tables[0];
+			DataTable receivedLines = Database.GetDataSet(@"SELECT DN.ReceivedDateTime, DNL.Quantity,
+DNL.Quantity * POL.Price * (100 - COALESCE(POL.DiscountPercent, 0)) / 100 AS Amount,
+CASE WHEN POL.IsFreight = 1 THEN 2 WHEN Stock.Oid IS NULL OR Stock.IsMiscStock = 1 THEN 1 ELSE 0 END AS Kind,
+SOL.Oid AS SalesOrderLine, SOL.ReceivableInvoice,
+SOL.Quantity * SOL.Price * (100 - COALESCE(SOL.DiscountPercent, 0)) / 100 AS SoldAmount,
+(SELECT COUNT(*) FROM PackingSlipLine PSL WHERE PSL.SalesOrderLine = SOL.Oid) AS PackingSlipLines
+FROM DeliveryNoteLine DNL
+INNER JOIN DeliveryNote DN ON DNL.DeliveryNote = DN.Oid
+INNER JOIN PurchaseOrderLine POL ON DNL.PurchaseOrderLine = POL.Oid
+INNER JOIN PurchaseOrder PO ON POL.PurchaseOrder = PO.Oid
+LEFT JOIN Stock ON POL.Stock = Stock.Oid
+LEFT JOIN PurchaseOrderLineAllocation POLA ON POLA.PurchaseOrderLine = POL.Oid
+LEFT JOIN SalesOrderLine SOL ON POLA.SalesOrderLine = SOL.Oid
+WHERE DN.ReceivedDateTime >= @Start AND DN.ReceivedDateTime < @End AND (@Branch = 0 OR PO.Branch = @Branch)", parameters).Tables[0];
+			decimal saleBudget = -HelperObject.ObjectToDecimal(Database.GetDataSet(@"SELECT SUM(B.Amount) FROM Budget B
+INNER JOIN GeneralLedgerAccount GLA ON B.GeneralLedgerAccount = GLA.Oid
+INNER JOIN GeneralLedgerAccountType GLAT ON GLA.GeneralLedgerAccountType = GLAT.Oid
+WHERE B.BudgetType = 1 AND GLAT.GeneralLedgerAccountGroup = @Income
+AND B.Date >= @Start AND B.Date < @End AND (@Branch = 0 OR B.Branch = @Branch)",
+				"@Income", (int)enumGeneralLedgerAccountGroup.Income, "@Start", start, "@End", end, "@Branch", branchOid).Tables[0].Rows[0][0]);
+			decimal onHandValue = HelperObject.ObjectToDecimal(Database.GetDataSet(@"SELECT SUM(SBM.AccountingValue) FROM StockBranchMonth SBM
+INNER JOIN StockBranch SB ON SBM.StockBranch = SB.Oid
+WHERE SBM.GLMonthEndDate >= @MonthEnd AND SBM.GLMonthEndDate < @End AND (@Branch = 0 OR SB.Branch = @Branch)",
+				"@MonthEnd", monthEnd, "@End", end, "@Branch", branchOid).Tables[0].Rows[0][0]);
+
+			DataSet dataSet = new DataSet();
+			DataTable dayTable = dataSet.Tables.Add("DayTable");
+			dayTable.Columns.Add("Date", typeof(DateTime));
+			foreach (string column in new[] { "PackingSlipCount", "PackingSlipAmount", "InvoiceCount", "CreditCount", "InvoiceAmount", "CreditAmount",
+				"NettSalesAmount", "CostAmount", "GrossProfit", "Margin", "ReceivedAmount", "ReturnedAmount" })
+			{
+				dayTable.Columns.Add(column, typeof(decimal));
+			}
+			for (DateTime day = start; day < end; day = day.AddDays(1))
+			{
+				DataRow dayRow = dayTable.Rows.Add(day);
+				Func<DataTable, string, IEnumerable<DataRow>> onDay = (table, column) => table.Select().Where(row => HelperObject.ObjectToDateTime(row[column]).Date == day);
+				var slips = onDay(packingSlipLines, "DispatchedDateTime");
+				dayRow["PackingSlipCount"] = slips.Select(row => row["PackingSlip"]).Distinct().Count();
+				dayRow["PackingSlipAmount"] = slips.Sum(row => HelperObject.ObjectToDecimal(row["Amount"]) * (HelperObject.ObjectToBool(row["IsCredit"]) ? -1 : 1));
+				var invoices = onDay(invoiceLines, "TransactionDate").Where(row => HelperObject.ObjectToDecimal(row["TransactionAmount"]) >= 0);
+				var credits = onDay(invoiceLines, "TransactionDate").Where(row => HelperObject.ObjectToDecimal(row["TransactionAmount"]) < 0);
+				dayRow["InvoiceCount"] = invoices.Select(row => row["Invoice"]).Distinct().Count();
+				dayRow["CreditCount"] = credits.Select(row => row["Invoice"]).Distinct().Count();
+				dayRow["InvoiceAmount"] = Sum(invoices, "ExcludingTaxAmount");
+				dayRow["CreditAmount"] = Sum(credits, "ExcludingTaxAmount");
+				decimal nett = Sum(invoices, "ExcludingTaxAmount") + Sum(credits, "ExcludingTaxAmount");
+				decimal cost = Sum(invoices, "CostAmount") + Sum(credits, "CostAmount");
+				dayRow["NettSalesAmount"] = nett;
+				dayRow["CostAmount"] = cost;
+				dayRow["GrossProfit"] = nett - cost;
+				dayRow["Margin"] = HelperMath.Margin(nett, cost);
+				var received = onDay(receivedLines, "ReceivedDateTime");
+				dayRow["ReceivedAmount"] = Sum(received.Where(row => HelperObject.ObjectToDecimal(row["Quantity"]) > 0), "Amount");
+				dayRow["ReturnedAmount"] = -Sum(received.Where(row => HelperObject.ObjectToDecimal(row["Quantity"]) < 0), "Amount");
+			}
+
+			DataTable summaryTable = dataSet.Tables.Add("SummaryTable");
+			summaryTable.Columns.Add("MonthEndingDate", typeof(DateTime));
+			DataRow summary = summaryTable.Rows.Add(monthEnd);
+			Action<string, decimal> set = (column, value) =>
+			{
+				summaryTable.Columns.Add(column, typeof(decimal));
+				summary[column] = value;
+			};
+			int tradingDaysInMonth = TradingDays(start, monthEnd);
+			int tradingDaysElapsed = TradingDays(start, DateTime.Today < monthEnd ? DateTime.Today : monthEnd);
+			decimal saleTotal = Sum(dayTable.Select(), "NettSalesAmount");
+			decimal costTotal = Sum(dayTable.Select(), "CostAmount");
+			set("TradingDaysInMonth", tradingDaysInMonth);
+			set("SaleBudget", saleBudget);
+			set("SaleTotal", saleTotal);
+			set("CostTotal", costTotal);
+			set("Margin", HelperMath.Margin(saleTotal, costTotal));
+			set("TradingDaysElapsed", tradingDaysElapsed);
+			set("PercentageOfTradingDaysElapsed", tradingDaysInMonth == 0 ? 0 : tradingDaysElapsed * 100m / tradingDaysInMonth);
+			set("PercentageOfBudgetAchieved", saleBudget == 0 ? 0 : saleTotal * 100 / saleBudget);
+			set("BudgetDailyTotalRequired", tradingDaysInMonth == 0 ? 0 : saleBudget / tradingDaysInMonth);
+			set("AverageDailySalesAchieved", tradingDaysElapsed == 0 ? 0 : saleTotal / tradingDaysElapsed);
+			set("AverageDailySalesRequiredToAchieveBudget", tradingDaysInMonth == tradingDaysElapsed ? 0 : (saleBudget - saleTotal) / (tradingDaysInMonth - tradingDaysElapsed));
+			set("PackingSlipsNotInvoiced", packingSlipLines.Select("ReceivableInvoice IS NULL").Select(row => row["PackingSlip"]).Distinct().Count());
+			var backOrders = salesOrderLines.Select().Where(row => HelperObject.ObjectToDecimal(row["NotYetSuppliedQuantity"]) > 0);
+			set("BackOrderCount", backOrders.Select(row => row["SalesOrder"]).Distinct().Count());
+			set("BackOrderAmount", backOrders.Sum(row => HelperObject.ObjectToDecimal(row["NotYetSuppliedQuantity"]) * HelperObject.ObjectToDecimal(row["DiscountedPrice"])));
+			var monthOrders = salesOrderLines.Select().Where(row => HelperObject.ObjectToDateTime(row["EnteredDateTime"]) >= start);
+			Func<DataRow, decimal> orderAmount = row => HelperObject.ObjectToDecimal(row["Quantity"]) * HelperObject.ObjectToDecimal(row["DiscountedPrice"]);
+			set("SalesOrderCount", monthOrders.Select(row => row["SalesOrder"]).Distinct().Count());
+			set("SalesOrderAmount", monthOrders.Sum(orderAmount));
+			set("OnHandValue", onHandValue);
+			foreach (enumPriceSource priceSource in new[] { enumPriceSource.Contract, enumPriceSource.Branch, enumPriceSource.Pricing })
+			{
+				var lines = monthOrders.Where(row => HelperObject.ObjectToInt(row["PriceSource"]) == (int)priceSource);
+				set(priceSource + "Orders", lines.Select(row => row["SalesOrder"]).Distinct().Count());
+				set(priceSource + "Amount", lines.Sum(orderAmount));
+				set(priceSource + "Margin", HelperMath.Margin(lines.Sum(orderAmount), Sum(lines, "CostAmount")));
+			}
+			string[] kinds = { "Stock", "NonStock", "Freight" };
+			var receipts = receivedLines.Select().Where(row => HelperObject.ObjectToDecimal(row["Quantity"]) > 0);
+			var soReceipts = receipts.Where(row => row["SalesOrderLine"] != DBNull.Value);
+			Func<IEnumerable<DataRow>, string, IEnumerable<DataRow>> ofKind = (rows, kind) => rows.Where(row => HelperObject.ObjectToInt(row["Kind"]) == Array.IndexOf(kinds, kind));
+			foreach (string kind in kinds)
+			{
+				set("Received" + kind, Sum(ofKind(receipts, kind), "Amount"));
+			}
+			foreach (string kind in kinds)
+			{
+				set("Received" + kind + "NoPS", Sum(ofKind(soReceipts, kind).Where(row => HelperObject.ObjectToInt(row["PackingSlipLines"]) == 0), "Amount"));
+			}
+			foreach (string kind in kinds)
+			{
+				set("Received" + kind + "WithPS", Sum(ofKind(soReceipts, kind).Where(row => HelperObject.ObjectToInt(row["PackingSlipLines"]) > 0), "Amount"));
+			}
+			foreach (string kind in kinds)
+			{
+				set("Returned" + kind, -Sum(ofKind(receivedLines.Select().Where(row => HelperObject.ObjectToDecimal(row["Quantity"]) < 0), kind), "Amount"));
+			}
+			foreach (string kind in kinds)
+			{
+				set("SOReceived" + kind, Sum(ofKind(soReceipts, kind), "Amount"));
+			}
+			foreach (string kind in kinds)
+			{
+				var sold = ofKind(soReceipts, kind).Where(row => row["ReceivableInvoice"] != DBNull.Value);
+				set("SOReceived" + kind + "Sold", Sum(sold, "SoldAmount"));
+				if (kind != "Freight")
+				{
+					set("SOReceived" + kind + "SoldMargin", HelperMath.Margin(Sum(sold, "SoldAmount"), Sum(sold, "Amount")));
+				}
+			}
+			return dataSet;
+		}
+
+		static decimal Sum(IEnumerable<DataRow> rows, string column)
+		{
+			return rows.Sum(row => HelperObject.ObjectToDecimal(row[column]));
+		}
+
+		/// <summary>
+		/// The weekdays (Monday to Friday) from first to last, both included.
+		/// </summary>
+		static int TradingDays(DateTime first, DateTime last)
+		{
+			int days = 0;
+			for (DateTime day = first.Date; day <= last.Date; day = day.AddDays(1))
+			{
+				if (day.DayOfWeek != DayOfWeek.Saturday && day.DayOfWeek != DayOfWeek.Sunday)
+				{
+					days++;
+				}
+			}
+			return days;
 		}
 	}
 }
