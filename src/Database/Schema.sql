@@ -592,7 +592,8 @@ CREATE TABLE PPSRFinanceStatement (
 CREATE TABLE PurchaseOrder (
 	Oid int PRIMARY KEY,
 	Staff int,
-	SupplierContractRef varchar(50)
+	SupplierContractRef varchar(50),
+	Branch int
 );
 
 CREATE TABLE PurchaseOrderLine (
@@ -601,7 +602,9 @@ CREATE TABLE PurchaseOrderLine (
 	Quantity decimal(18,4),
 	Price decimal(18,4),
 	DiscountPercent decimal(18,4),
-	SupplierContractRef varchar(50)
+	SupplierContractRef varchar(50),
+	Stock int,
+	IsFreight bit
 );
 
 CREATE TABLE PurchaseOrderLineAllocation (
@@ -774,9 +777,11 @@ CREATE TABLE SalesOrderLine (
 	SalesQuoteSupplierContractRef varchar(50),
 	SalesQuoteSupplierPayableAccount int,
 	ClientNotes varchar(1000),
+	NotYetSuppliedQuantity decimal(18,4),
+	ReceivableInvoice int,
+	PriceSource int,
 	SortOrder int,
 	OverrideClientOrderNo varchar(50),
-	NotYetSuppliedQuantity decimal(18,4),
 	DiscountedPrice decimal(18,4),
 	Tax int,
 	ExcludingTaxAmount decimal(18,4),
@@ -784,8 +789,7 @@ CREATE TABLE SalesOrderLine (
 	TaxAmount2 decimal(18,4),
 	TaxAmount3 decimal(18,4),
 	TotalTaxAmount decimal(18,4),
-	IncludingTaxAmount decimal(18,4),
-	ReceivableInvoice int
+	IncludingTaxAmount decimal(18,4)
 );
 
 CREATE TABLE SalesPromotion (
