@@ -319,3 +319,16 @@ INSERT INTO DeliveryNoteLine (Oid, DeliveryNote, PurchaseOrderLine, Quantity) VA
 INSERT INTO DeliveryNoteLine (Oid, DeliveryNote, PurchaseOrderLine, Quantity) VALUES (702, 701, 702, 1);
 INSERT INTO DeliveryNoteLine (Oid, DeliveryNote, PurchaseOrderLine, Quantity) VALUES (703, 701, 703, 1);
 INSERT INTO DeliveryNoteLine (Oid, DeliveryNote, PurchaseOrderLine, Quantity) VALUES (704, 702, 701, -2);
+
+-- Quotes won, lost and pending from January to March 2024 (issue 7).
+INSERT INTO SalesQuote (Oid, Code, EnteredDateTime, EnteredByStaff, ReceivableAccount, Branch, Type, Status, Probability, WonOrLostDate, WonOptionA, WonOptionB, WonOptionC) VALUES (701, 'Q-701', '2024-01-05 09:00:00', 1, 501, 1, 0, 1, 2, '2024-01-15', 0, 0, 0);
+INSERT INTO SalesQuote (Oid, Code, EnteredDateTime, EnteredByStaff, ReceivableAccount, Branch, Type, Status, Probability, WonOrLostDate) VALUES (702, 'Q-702', '2024-01-20 09:00:00', 1, 501, 1, 0, 2, 1, '2024-02-10');
+INSERT INTO SalesQuote (Oid, Code, EnteredDateTime, EnteredByStaff, ReceivableAccount, Branch, Type, Status, Probability, ProjectDate, WonOptionB) VALUES (703, 'Q-703', '2024-02-01 09:00:00', 1, 501, 1, 1, 0, 2, '2024-03-31', 1);
+INSERT INTO SalesQuote (Oid, Code, EnteredDateTime, EnteredByStaff, ReceivableAccount, Branch, Type, Status, Probability) VALUES (704, 'Q-704', '2024-03-31 17:45:00', 1, 501, 1, 0, 0, 0);
+INSERT INTO SalesQuoteLine (Oid, SalesQuote, LineType, Quantity, Price, DiscountPercent) VALUES (701, 701, 0, 2, 100, 0);
+INSERT INTO SalesQuoteLine (Oid, SalesQuote, LineType, Quantity, Price, DiscountPercent) VALUES (702, 701, 1, 1, 50, 0);
+INSERT INTO SalesQuoteLine (Oid, SalesQuote, LineType, Quantity, Price, DiscountPercent) VALUES (703, 701, 2, 1, 80, 0);
+INSERT INTO SalesQuoteLine (Oid, SalesQuote, LineType, Quantity, Price, DiscountPercent) VALUES (704, 702, 0, 1, 300, 10);
+INSERT INTO SalesQuoteLine (Oid, SalesQuote, LineType, Quantity, Price, DiscountPercent) VALUES (705, 703, 0, 1, 100, 0);
+INSERT INTO SalesQuoteLine (Oid, SalesQuote, LineType, Quantity, Price, DiscountPercent) VALUES (706, 703, 2, 1, 40, 0);
+INSERT INTO SalesQuoteLine (Oid, SalesQuote, LineType, Quantity, Price, DiscountPercent) VALUES (707, 704, 0, 1, 10, 0);

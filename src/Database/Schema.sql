@@ -818,7 +818,16 @@ CREATE TABLE SalesQuote (
 	OverrideOptionCDescription varchar(100),
 	PointsCalculationMethod int,
 	OverridePointsValue decimal(18,4),
-	PresentationOption int
+	PresentationOption int,
+	InternalNotes varchar(1000),
+	Type int,
+	Status int,
+	Probability int,
+	WonOrLostDate datetime,
+	ProjectDate datetime,
+	WonOptionA bit,
+	WonOptionB bit,
+	WonOptionC bit
 );
 
 CREATE TABLE SalesQuoteLine (
