@@ -22,6 +22,14 @@ namespace Veldazo
 			Row = row;
 		}
 
+		public int AccountType
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["AccountType"]);
+			}
+		}
+
 		public string Code
 		{
 			get
@@ -35,6 +43,14 @@ namespace Veldazo
 			get
 			{
 				return HelperObject.ObjectToInt(Row["Company"]);
+			}
+		}
+
+		public int Currency
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["Currency"]);
 			}
 		}
 

@@ -1,4 +1,5 @@
 using System.Data;
+using System;
 using Veldazo.Utilities;
 
 namespace Veldazo
@@ -68,6 +69,30 @@ namespace Veldazo
 			}
 		}
 
+		public string OurReference
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["OurReference"]);
+			}
+		}
+
+		public decimal TaxAmount
+		{
+			get
+			{
+				return HelperObject.ObjectToDecimal(Row["TaxAmount"]);
+			}
+		}
+
+		public DateTime TransactionDate
+		{
+			get
+			{
+				return HelperObject.ObjectToDateTime(Row["TransactionDate"]);
+			}
+		}
+
 		public decimal UnallocatedAmount
 		{
 			get
@@ -77,6 +102,14 @@ namespace Veldazo
 			set
 			{
 				Row["UnallocatedAmount"] = value;
+			}
+		}
+
+		public string YourReference
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["YourReference"]);
 			}
 		}
 	}

@@ -100,5 +100,21 @@ namespace Veldazo
 			}
 			return branchColumnPrefix + " IN (" + string.Join(", ", branches) + ")";
 		}
+
+		public string OverrideReceivableInvoiceStandardMessage
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["OverrideReceivableInvoiceStandardMessage"]);
+			}
+		}
+
+		public string PostalAddress
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["PostalAddress"]);
+			}
+		}
 	}
 }

@@ -28,6 +28,14 @@ namespace Veldazo
 			}
 		}
 
+		public string Description
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["Description"]);
+			}
+		}
+
 		public int Oid
 		{
 			get

@@ -28,6 +28,14 @@ namespace Veldazo
 			}
 		}
 
+		public int DefaultCurrency
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["DefaultCurrency"]);
+			}
+		}
+
 		public bool IsDalderoVeldazoClient
 		{
 			get

@@ -39,6 +39,14 @@ namespace Veldazo
 			}
 		}
 
+		public int FaxContactPoint
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["FaxContactPoint"]);
+			}
+		}
+
 		/// <summary>
 		/// The entity's actual address, from its contact point among contactPoints or else its own column.
 		/// </summary>
@@ -53,6 +61,20 @@ namespace Veldazo
 		public static string GetActualAddress(DataSet entityDataSet)
 		{
 			return new EntityDR(entityDataSet).GetActualAddress(entityDataSet.Tables["ContactPoint"]);
+		}
+
+		/// <summary>
+		/// The address of the entity's contact point with that Oid, or "" when the entity has no
+		/// such contact point.
+		/// </summary>
+		public static string GetAddressFromContactPointOid(EntityDR entityDR, DataSet entityDataSet, int contactPointOid)
+		{
+			ContactPointDR contactPointDR = ContactPointDR.GetContactPointDRFromOid(entityDataSet.Tables["ContactPoint"], contactPointOid);
+			if (contactPointDR == null)
+			{
+				return "";
+			}
+			return contactPointDR.Address;
 		}
 
 		/// <summary>
@@ -76,6 +98,14 @@ namespace Veldazo
 			get
 			{
 				return (enumEntityType)HelperObject.ObjectToInt(Row["Type"]);
+			}
+		}
+
+		public int WorkPhoneContactPoint
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["WorkPhoneContactPoint"]);
 			}
 		}
 	}

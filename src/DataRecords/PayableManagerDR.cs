@@ -43,5 +43,37 @@ namespace Veldazo
 				return (enumPayableInvoiceCostAdjustmentMethod)HelperObject.ObjectToInt(Row["PayableInvoiceCostAdjustmentMethod"]);
 			}
 		}
+
+		public enumPurchaseOrderCodeStyle PurchaseOrderCodeStyle
+		{
+			get
+			{
+				return (enumPurchaseOrderCodeStyle)HelperObject.ObjectToInt(Row["PurchaseOrderCodeStyle"]);
+			}
+		}
+
+		public int PurchaseOrderPaperType
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["PurchaseOrderPaperType"]);
+			}
+		}
+
+		public bool ShowBothSupplierAndOurStockCodeOnPurchaseOrder
+		{
+			get
+			{
+				return HelperObject.ObjectToBool(Row["ShowBothSupplierAndOurStockCodeOnPurchaseOrder"]);
+			}
+		}
+
+		public bool SuppressOurContactDetails
+		{
+			get
+			{
+				return HelperObject.ObjectToBool(Row["SuppressOurContactDetails"]);
+			}
+		}
 	}
 }

@@ -31,6 +31,17 @@ namespace Veldazo
 			return contactPointDR == null ? HelperObject.ObjectToString(row[kind + "Address"]) : contactPointDR.Address;
 		}
 
+		static string GetAddress(DataSet personDataSet, string contactPointColumn)
+		{
+			int contactPointOid = HelperObject.ObjectToInt(personDataSet.Tables[0].Rows[0][contactPointColumn]);
+			ContactPointDR contactPointDR = ContactPointDR.GetContactPointDRFromOid(personDataSet.Tables["ContactPoint"], contactPointOid);
+			if (contactPointDR == null)
+			{
+				return "";
+			}
+			return contactPointDR.Address;
+		}
+
 		/// <summary>
 		/// The actual address of the person of a person data set, from its contact points when loaded, else its own column.
 		/// </summary>

@@ -53,6 +53,22 @@ namespace Veldazo
 			}
 		}
 
+		public int InvoiceContactPoint
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["InvoiceContactPoint"]);
+			}
+		}
+
+		public string OverrideInvoiceWatermarkPathAndFilename
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["OverrideInvoiceWatermarkPathAndFilename"]);
+			}
+		}
+
 		public int ReceivableContractGroup
 		{
 			get

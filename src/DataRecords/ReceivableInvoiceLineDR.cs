@@ -20,5 +20,45 @@ namespace Veldazo
 		{
 			Row = row;
 		}
+
+		public string Description
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["Description"]);
+			}
+			set
+			{
+				Row["Description"] = value;
+			}
+		}
+
+		public decimal DiscountPercent
+		{
+			get
+			{
+				return HelperObject.ObjectToDecimal(Row["DiscountPercent"]);
+			}
+		}
+
+		public int ReceivableInvoice
+		{
+			get
+			{
+				return HelperObject.ObjectToInt(Row["ReceivableInvoice"]);
+			}
+			set
+			{
+				Row["ReceivableInvoice"] = value;
+			}
+		}
+
+		public string YourReference
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["YourReference"]);
+			}
+		}
 	}
 }

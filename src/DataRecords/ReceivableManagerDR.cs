@@ -29,6 +29,14 @@ namespace Veldazo
 			}
 		}
 
+		public bool HideCodeColumnOnInvoice
+		{
+			get
+			{
+				return HelperObject.ObjectToBool(Row["HideCodeColumnOnInvoice"]);
+			}
+		}
+
 		public bool InvoicePaperIsInAllPrinters
 		{
 			get
@@ -130,6 +138,14 @@ namespace Veldazo
 			get
 			{
 				return HelperObject.ObjectToBool(Row["StatementPaperIsInAllPrinters"]);
+			}
+		}
+
+		public bool SuppressPackingSlipListOnInvoice
+		{
+			get
+			{
+				return HelperObject.ObjectToBool(Row["SuppressPackingSlipListOnInvoice"]);
 			}
 		}
 	}

@@ -28,6 +28,14 @@ namespace Veldazo
 			}
 		}
 
+		public string FullDescription
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["FullDescription"]);
+			}
+		}
+
 		/// <summary>
 		/// Brand, description line and manufacture marking, joined by spaces.
 		/// </summary>
@@ -58,6 +66,38 @@ namespace Veldazo
 			return best;
 		}
 
+		/// <summary>
+		/// The supplier's own code for the stock, from the PayableStock row of that payable
+		/// account, or "" when the supplier has none.
+		/// </summary>
+		public static string GetSupplierStockCode(DataSet stockDataSet, int payableAccountOid)
+		{
+			foreach (DataRow row in stockDataSet.Tables["PayableStock"].Rows)
+			{
+				if (HelperObject.ObjectToInt(row["PayableAccount"]) == payableAccountOid)
+				{
+					return HelperObject.ObjectToString(row["SupplierStockCode"]);
+				}
+			}
+			return "";
+		}
+
+		public bool IsMiscStock
+		{
+			get
+			{
+				return HelperObject.ObjectToBool(Row["IsMiscStock"]);
+			}
+		}
+
+		public bool IsTempStockItem
+		{
+			get
+			{
+				return HelperObject.ObjectToBool(Row["IsTempStockItem"]);
+			}
+		}
+
 		public decimal LastPurchaseCostPriceAdjusted
 		{
 			get
@@ -74,11 +114,35 @@ namespace Veldazo
 			}
 		}
 
+		public string ManufactureMarking
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["ManufactureMarking"]);
+			}
+		}
+
+		public string PowerbaseCode
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["PowerbaseCode"]);
+			}
+		}
+
 		public decimal SellingPrice
 		{
 			get
 			{
 				return HelperObject.ObjectToDecimal(Row["SellingPrice"]);
+			}
+		}
+
+		public string UnitDescription
+		{
+			get
+			{
+				return HelperObject.ObjectToString(Row["UnitDescription"]);
 			}
 		}
 	}

@@ -83,7 +83,8 @@ CREATE TABLE AccountTransaction (
 	Description varchar(200),
 	Ledger int,
 	LocalCurrencyAmount decimal(18,4),
-	UnallocatedAmount decimal(18,4)
+	UnallocatedAmount decimal(18,4),
+	TaxAmount decimal(18,4)
 );
 
 CREATE TABLE AccountTransactionType (
@@ -147,7 +148,8 @@ CREATE TABLE Branch (
 	BranchName varchar(100),
 	PostalAddress varchar(200),
 	ActualAddress varchar(200),
-	ContactDetails varchar(200)
+	ContactDetails varchar(200),
+	OverrideReceivableInvoiceStandardMessage varchar(500)
 );
 
 CREATE TABLE Budget (
@@ -242,7 +244,8 @@ CREATE TABLE ContactPoint (
 	Active bit,
 	Audit int,
 	Type int,
-	PostCode varchar(10)
+	PostCode varchar(10),
+	Address varchar(200)
 );
 
 CREATE TABLE Country (
@@ -267,7 +270,8 @@ CREATE TABLE DatabaseManager (
 	DefaultDepartment int,
 	QuantityDecimalPlaces int,
 	PriceDecimalPlaces int,
-	IsDalderoVeldazoClient bit
+	IsDalderoVeldazoClient bit,
+	DefaultCurrency int
 );
 
 CREATE TABLE DeliveryNote (
@@ -329,7 +333,9 @@ CREATE TABLE Entity (
 	Type int,
 	ActualAddressContactPoint int,
 	PostalAddressContactPoint int,
-	PreferredTransportContactPoint int
+	PreferredTransportContactPoint int,
+	WorkPhoneContactPoint int,
+	FaxContactPoint int
 );
 
 CREATE TABLE EntityGroup (
@@ -437,6 +443,38 @@ CREATE TABLE LLPrinter (
 	PrinterName varchar(100)
 );
 
+CREATE TABLE NationalStock (
+	Oid int PRIMARY KEY,
+	Code varchar(30),
+	Description varchar(100),
+	FullDescription varchar(200),
+	Brand varchar(50),
+	ManufactureMarking varchar(50),
+	UnitDescription varchar(20),
+	Barcode varchar(30),
+	NationalSupplier int,
+	NationalStockDiscountGroup int,
+	NationalStockGroup int,
+	Price decimal(18,4),
+	BuyPrice decimal(18,4),
+	DiscountPercent decimal(18,4),
+	EnteredDateTime datetime,
+	ObsoleteDate datetime
+);
+
+CREATE TABLE NationalStockChangeLog (
+	Oid int PRIMARY KEY,
+	NationalStock int,
+	EffectiveDate datetime,
+	EnteredDateTime datetime,
+	ObsoleteDate datetime,
+	Price decimal(18,4),
+	BuyPrice decimal(18,4),
+	DiscountPercent decimal(18,4),
+	NationalStockDiscountGroup int,
+	NationalStockGroup int
+);
+
 CREATE TABLE NationalStockDiscountGroup (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
@@ -454,11 +492,46 @@ CREATE TABLE NationalStockDiscountGroup (
 	FrequencyofDiscountPercent decimal(18,4)
 );
 
+CREATE TABLE NationalStockGroup (
+	Oid int PRIMARY KEY,
+	Code varchar(20)
+);
+
+CREATE TABLE NationalStockToCheck (
+	Oid int PRIMARY KEY,
+	Code varchar(30),
+	Description varchar(100),
+	Brand varchar(50),
+	ManufactureMarking varchar(50),
+	UnitDescription varchar(20),
+	Barcode varchar(30),
+	NationalStockGroup varchar(20),
+	NationalSupplier int,
+	ObsoleteDate datetime,
+	Price decimal(18,4),
+	BuyPrice decimal(18,4),
+	DiscountPercent decimal(18,4)
+);
+
+CREATE TABLE NationalStockToLoad (
+	Oid int PRIMARY KEY,
+	LoadDate datetime,
+	Code varchar(30),
+	Description varchar(100),
+	Price decimal(18,4),
+	BuyPrice decimal(18,4),
+	DiscountPercent decimal(18,4),
+	NationalSupplier int,
+	NationalStockDiscountGroup int
+);
+
 CREATE TABLE NationalSupplier (
 	Oid int PRIMARY KEY,
 	Code varchar(20),
 	StockCodeSuffix varchar(3),
-	TopIndicator int
+	TopIndicator int,
+	Name varchar(100),
+	AlwaysUseStandardStockGroup bit
 );
 
 CREATE TABLE Occupation (
@@ -475,6 +548,12 @@ CREATE TABLE Organisation (
 	Description varchar(100),
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE PayableAccountType (
+	Oid int PRIMARY KEY,
+	PurchaseOrderPageHeaderNote varchar(500),
+	PurchaseOrderWatermarkPathAndFilename varchar(260)
 );
 
 CREATE TABLE PayDetail (
@@ -518,7 +597,8 @@ CREATE TABLE PackingSlipLine (
 );
 
 CREATE TABLE PayableAccount (
-	Oid int PRIMARY KEY
+	Oid int PRIMARY KEY,
+	PurchaseOrderNotToBePriced bit
 );
 
 CREATE TABLE PayableContract (
@@ -533,7 +613,12 @@ CREATE TABLE PayableContract (
 	MinimumOrderQuantity decimal(18,4),
 	SupplierContractRef varchar(50),
 	EffectiveDate datetime,
-	ExpiryDate datetime
+	ExpiryDate datetime,
+	StockGroup int,
+	StockCategory int,
+	SupplierStockGroup varchar(30),
+	SupplierStockCategory varchar(30),
+	SupplierDiscountGroup varchar(30)
 );
 
 CREATE TABLE PayableInvoice (
@@ -560,14 +645,22 @@ CREATE TABLE PayableManager (
 	Oid int PRIMARY KEY,
 	CreditRequestNonStock int,
 	NonContractDefaultBuyPriceMethod int,
-	PayableInvoiceCostAdjustmentMethod int
+	PayableInvoiceCostAdjustmentMethod int,
+	ShowBothSupplierAndOurStockCodeOnPurchaseOrder bit,
+	SuppressOurContactDetails bit,
+	PurchaseOrderCodeStyle int,
+	PurchaseOrderPaperType int
 );
 
 CREATE TABLE PayableStock (
 	Oid int PRIMARY KEY,
 	Stock int,
 	PayableAccount int,
-	NationalSupplierOid int
+	NationalSupplierOid int,
+	SupplierStockCode varchar(30),
+	SupplierStockGroup varchar(30),
+	SupplierStockCategory varchar(30),
+	SupplierDiscountGroup varchar(30)
 );
 
 CREATE TABLE Person (
@@ -593,7 +686,13 @@ CREATE TABLE PurchaseOrder (
 	Oid int PRIMARY KEY,
 	Staff int,
 	SupplierContractRef varchar(50),
-	Branch int
+	Branch int,
+	Code varchar(20),
+	PayableAccount int,
+	PurchaseOrderDeliveryType int,
+	OrderDate datetime,
+	SupplierNotes varchar(500),
+	DeliveryAddress varchar(200)
 );
 
 CREATE TABLE PurchaseOrderLine (
@@ -604,7 +703,13 @@ CREATE TABLE PurchaseOrderLine (
 	DiscountPercent decimal(18,4),
 	SupplierContractRef varchar(50),
 	Stock int,
-	IsFreight bit
+	IsFreight bit,
+	SupplierNotes varchar(200),
+	SupplierPackSize varchar(30),
+	DiscountedPrice decimal(18,4),
+	ExcludingTaxAmount decimal(18,4),
+	TotalTaxAmount decimal(18,4),
+	IncludingTaxAmount decimal(18,4)
 );
 
 CREATE TABLE PurchaseOrderLineAllocation (
@@ -686,27 +791,43 @@ CREATE TABLE ReceivableInvoice (
 	AccountTransaction int,
 	Branch int,
 	ReceivableAccount int,
-	Staff int
+	Staff int,
+	OverrideBillToName varchar(100),
+	OverrideBillToAddress varchar(200),
+	PackingSlipNos varchar(200),
+	ClientNotes varchar(500),
+	CashSalePaymentDetails varchar(200),
+	TotalAdvertisingSpotsOnInvoice int,
+	RoundingAmount decimal(18,4)
 );
 
 CREATE TABLE ReceivableInvoiceLine (
 	Oid int PRIMARY KEY,
 	ReceivableInvoice int,
-	Stock int,
-	OverrideBranch int,
-	GeneralLedgerAccount int,
-	YourReference varchar(50),
-	OurReference varchar(50),
 	Description varchar(200),
-	PricingReference varchar(50),
+	GeneralLedgerAccount int,
 	Quantity decimal(18,4),
 	Price decimal(18,4),
-	DiscountedPrice decimal(18,4),
 	DiscountPercent decimal(18,4),
-	GrossAmount decimal(18,4),
+	PricingReference varchar(50),
+	Tax int,
 	DiscountAmount decimal(18,4),
+	TaxAmount1 decimal(18,4),
+	TaxAmount2 decimal(18,4),
+	TaxAmount3 decimal(18,4),
+	Unit varchar(20),
+	Stock int,
+	OurReference varchar(50),
+	YourReference varchar(50),
+	CostPriceMarginReport decimal(18,4),
+	GrossAmount decimal(18,4),
 	ExcludingTaxAmount decimal(18,4),
-	CostPriceMarginReport decimal(18,4)
+	TotalTaxAmount decimal(18,4),
+	IncludingTaxAmount decimal(18,4),
+	DiscountedPrice decimal(18,4),
+	Truck int,
+	OverrideBranch int,
+	OverrideDepartment int
 );
 
 CREATE TABLE ReceivableManager (
@@ -723,7 +844,9 @@ CREATE TABLE ReceivableManager (
 	QuotePaperIsInAllPrinters bit,
 	QuotePaperType int,
 	InvoiceStandardMessage varchar(1000),
-	QuoteStandardMessage varchar(1000)
+	QuoteStandardMessage varchar(1000),
+	SuppressPackingSlipListOnInvoice bit,
+	HideCodeColumnOnInvoice bit
 );
 
 CREATE TABLE ReceivableStock (
@@ -909,7 +1032,23 @@ CREATE TABLE Stock (
 	Brand varchar(50),
 	ManufactureMarking varchar(50),
 	PowerbaseCode varchar(30),
-	UnitDescription varchar(20)
+	UnitDescription varchar(20),
+	OnHand decimal(18,4),
+	LastSellingPriceChangeDate datetime,
+	LastPurchasedDate datetime,
+	LastPriceFeedCheckedDateTime datetime,
+	LastPriceFeedStandardCostPriceUpdateDateTime datetime,
+	InitialAvailabilityDate datetime,
+	IsTempStockItem bit,
+	IsKit bit,
+	IsComponent bit,
+	DoNotDisplayOnExternalPriceList bit
+);
+
+CREATE TABLE StockBarCode (
+	Oid int PRIMARY KEY,
+	Stock int,
+	BarCode varchar(30)
 );
 
 CREATE TABLE StockBranch (
@@ -978,6 +1117,11 @@ CREATE TABLE TradingChain (
 	Description varchar(100),
 	Active bit,
 	Audit int
+);
+
+CREATE TABLE TransportManager (
+	LabourStockGroup int,
+	NoLabourConsolidateReceivableAccount int
 );
 
 CREATE TABLE Truck (

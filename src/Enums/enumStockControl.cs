@@ -7,6 +7,7 @@ namespace Veldazo
 	public enum enumStockControl
 	{
 		StockControlled = 0,
+		NoReorderMaybePurchase = 1,
 		NonStock = 3
 	}
 }

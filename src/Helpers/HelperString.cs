@@ -18,6 +18,22 @@ namespace Veldazo
 		}
 
 		/// <summary>
+		/// Adds the addition on a new line, leaving out the line break when either is empty.
+		/// </summary>
+		public static string AddLine(string text, string addition)
+		{
+			return AddWithSeparator(text, addition, "\r\n");
+		}
+
+		/// <summary>
+		/// Joins two texts with " - ", leaving out the separator when either is empty.
+		/// </summary>
+		public static string AddWithSpaceAndDash(string text, string addition)
+		{
+			return AddWithSeparator(text, addition, " - ");
+		}
+
+		/// <summary>
 		/// Puts a space before each capital that follows a lower-case letter or digit, for example
 		/// "InvoiceStaffBranch" gives "Invoice Staff Branch".
 		/// </summary>

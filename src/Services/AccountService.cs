@@ -30,6 +30,13 @@ WHERE Account.Oid = @Oid", "@Oid", oid);
 			return dataSet;
 		}
 
+		public DataSet GetAccountTransactionDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "AccountTransaction", "SELECT * FROM AccountTransaction WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
 		public DataSet GetAccountTypeGroupDataSet(bool includeInactive, int oid)
 		{
 			DataSet dataSet = new DataSet();

@@ -34,6 +34,21 @@ AND (PC.ExpiryDate IS NULL OR PC.ExpiryDate >= @Today)", "@Oid", stockOid, "@Tod
 			return dataSet;
 		}
 
+		public DataSet GetPayableAccountDataSet(bool includeInactive, int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "PayableAccount", "SELECT * FROM PayableAccount WHERE Oid = @Oid", "@Oid", oid);
+			Database.FillTable(dataSet, "Account", "SELECT * FROM Account WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
+		public DataSet GetPayableAccountTypeDataSet(bool includeInactive, int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "PayableAccountType", "SELECT * FROM PayableAccountType WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
 		/// <summary>
 		/// Of the contracts (as GetDataSetOfValidContractsForStock gives them) made for the sales
 		/// order line, the one with the lowest cost, as the only row of a table of the same
@@ -77,6 +92,17 @@ AND (PC.ExpiryDate IS NULL OR PC.ExpiryDate >= @Today)", "@Oid", stockOid, "@Tod
 			DataSet dataSet = new DataSet();
 			Database.FillTable(dataSet, "PayableManager", "SELECT * FROM PayableManager");
 			return new PayableManagerDR(dataSet);
+		}
+
+		/// <summary>
+		/// The purchase order, with its lines in a PurchaseOrderLine table.
+		/// </summary>
+		public DataSet GetPurchaseOrderDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "PurchaseOrder", "SELECT * FROM PurchaseOrder WHERE Oid = @Oid", "@Oid", oid);
+			Database.FillTable(dataSet, "PurchaseOrderLine", "SELECT * FROM PurchaseOrderLine WHERE PurchaseOrder = @Oid ORDER BY Oid", "@Oid", oid);
+			return dataSet;
 		}
 	}
 }

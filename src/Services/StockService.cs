@@ -55,6 +55,13 @@ AND (@Supplier <= 0 OR Stock.PreferredPayableAccount = @Supplier)",
 			return summaries;
 		}
 
+		public DataSet GetNationalSupplierDataSet(int oid)
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "NationalSupplier", "SELECT * FROM NationalSupplier WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
 		/// <summary>
 		/// The stock item's record at the branch; one with Oid 0 when the branch holds no record of it.
 		/// </summary>

@@ -15,11 +15,26 @@ namespace Veldazo.AbstractClientServices
 			Database = database;
 		}
 
+		public TransportManagerDR GetTransportManagerDR()
+		{
+			DataSet dataSet = new DataSet();
+			Database.FillTable(dataSet, "TransportManager", "SELECT * FROM TransportManager");
+			return new TransportManagerDR(dataSet);
+		}
+
 		public DataSet GetTruckDataSet(int oid)
 		{
 			DataSet dataSet = new DataSet();
 			Database.FillTable(dataSet, "Truck", "SELECT * FROM Truck WHERE Oid = @Oid", "@Oid", oid);
 			return dataSet;
+		}
+
+		/// <summary>
+		/// Whether the database holds a TransportManager row, that is, uses the transport module.
+		/// </summary>
+		public bool IsTransportManagerInDatabase()
+		{
+			return Database.GetDataSet("SELECT * FROM TransportManager").Tables[0].Rows.Count > 0;
 		}
 	}
 }
