@@ -123,7 +123,8 @@ namespace Veldazo.Report.Tests
 			Assert.Contains("Packing slips included in this invoice", text);
 			Assert.Contains("230.00", text.Substring(first, second - first));
 			Assert.Contains("115.00", text.Substring(second));
-			Assert.Contains("1/1", text);
+			// Each invoice counts its own pages.
+			Assert.Equal(2, Regex.Matches(text, "1/1").Count);
 			Assert.Contains("COPY", text);
 		}
 

@@ -81,6 +81,7 @@ namespace DevExpress.XtraReports.Native
 					if (control != null && control.HasPrintOnPage)
 					{
 						control.Text = brick.Text;
+						control.Tag = brick.Value;
 						control.RaisePrintOnPage(new PrintOnPageEventArgs());
 						brick.Text = control.Text;
 					}
