@@ -108,13 +108,5 @@ namespace Veldazo
 				return HelperObject.ObjectToString(Row["OverrideReceivableInvoiceStandardMessage"]);
 			}
 		}
-
-		public string PostalAddress
-		{
-			get
-			{
-				return HelperObject.ObjectToString(Row["PostalAddress"]);
-			}
-		}
 	}
 }

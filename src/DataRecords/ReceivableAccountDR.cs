@@ -109,22 +109,6 @@ namespace Veldazo
 			}
 		}
 
-		public int InvoiceContactPoint
-		{
-			get
-			{
-				return HelperObject.ObjectToInt(Row["InvoiceContactPoint"]);
-			}
-		}
-
-		public string OverrideInvoiceWatermarkPathAndFilename
-		{
-			get
-			{
-				return HelperObject.ObjectToString(Row["OverrideInvoiceWatermarkPathAndFilename"]);
-			}
-		}
-
 		public string OverridePackingSlipWatermarkPathAndFilename
 		{
 			get

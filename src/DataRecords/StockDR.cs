@@ -37,18 +37,6 @@ namespace Veldazo
 		}
 
 		/// <summary>
-		/// Brand, description line and manufacture marking, joined by spaces.
-		/// </summary>
-		public string FullDescription
-		{
-			get
-			{
-				string description = HelperString.AddWithSpace(HelperObject.ObjectToString(Row["Brand"]), HelperObject.ObjectToString(Row["DescriptionLineOne"]));
-				return HelperString.AddWithSpace(description, HelperObject.ObjectToString(Row["ManufactureMarking"]));
-			}
-		}
-
-		/// <summary>
 		/// The lowest non-zero of the stock item's own cost prices (standard, negotiated, last
 		/// received in), leaving supplier contracts aside; 0 when it has none.
 		/// </summary>

@@ -244,8 +244,7 @@ CREATE TABLE ContactPoint (
 	Active bit,
 	Audit int,
 	Type int,
-	PostCode varchar(10),
-	Address varchar(200)
+	PostCode varchar(10)
 );
 
 CREATE TABLE Country (

@@ -6,6 +6,7 @@ namespace Veldazo
 	public enum enumContactPointType
 	{
 		Address = 0,
-		Phone = 1
+		Phone = 1,
+		Email = 2
 	}
 }

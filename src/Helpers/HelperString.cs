@@ -81,14 +81,6 @@ namespace Veldazo
 		}
 
 		/// <summary>
-		/// Joins two texts on separate lines, leaving out the line break when either is empty.
-		/// </summary>
-		public static string AddLine(string text, string addition)
-		{
-			return AddWithSeparator(text, addition, "\r\n");
-		}
-
-		/// <summary>
 		/// Joins two texts with ", ", leaving out the separator when either is empty.
 		/// </summary>
 		public static string AddWithComma(string text, string addition)

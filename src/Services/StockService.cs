@@ -82,7 +82,8 @@ AND (@Supplier <= 0 OR Stock.PreferredPayableAccount = @Supplier)",
 
 		/// <summary>
 		/// The stock item. Asked for any child table, it adds table "Rebate": the rebate of the
-		/// item's discount group (its own, else its group's, else its category's), if it has one.
+		/// item's discount group (its own, else its group's, else its category's), if it has one,
+		/// and table "PayableStock": the item's codes at its suppliers.
 		/// </summary>
 		public DataSet GetStockDataSet(bool includeInactive, int oid, params bool[] includeChildTables)
 		{
@@ -96,6 +97,7 @@ LEFT JOIN StockCategory ON StockGroup.StockCategory = StockCategory.Oid
 INNER JOIN DiscountGroup ON DiscountGroup.Oid = COALESCE(Stock.OverrideDiscountGroup, StockGroup.OverrideDiscountGroup, StockCategory.DiscountGroup)
 INNER JOIN Rebate ON DiscountGroup.Rebate = Rebate.Oid
 WHERE Stock.Oid = @Oid", "@Oid", oid);
+				Database.FillTable(dataSet, "PayableStock", "SELECT * FROM PayableStock WHERE Stock = @Oid", "@Oid", oid);
 			}
 			return dataSet;
 		}
