@@ -69,21 +69,7 @@ namespace Veldazo.Client
 		/// </summary>
 		public string GetStaffReportingBranchWhereClause(string prefixWithAnd, int branchOid)
 		{
-			if (branchOid > 0)
-			{
-				return prefixWithAnd + "=" + branchOid;
-			}
-			DataTable branches = Factory.GetCommonService().GetStaffReportingBranchDataSet(StaffOid).Tables[0];
-			if (branches.Rows.Count == 0)
-			{
-				return "";
-			}
-			string[] oids = new string[branches.Rows.Count];
-			for (int i = 0; i < oids.Length; i++)
-			{
-				oids[i] = Veldazo.Utilities.HelperObject.ObjectToInt(branches.Rows[i]["Branch"]).ToString();
-			}
-			return prefixWithAnd + " IN (" + string.Join(",", oids) + ")";
+			return BranchDR.GetStaffReportingBranchWhereClause(prefixWithAnd, branchOid, StaffReportingBranchDT);
 		}
 
 		/// <summary>

@@ -206,16 +206,6 @@ namespace Veldazo.AbstractClientServices
 		}
 
 		/// <summary>
-		/// The staff member. The report library asks for none of its child tables.
-		/// </summary>
-		public DataSet GetStaffDataSet(bool includeInactive, int oid, params bool[] includeChildTables)
-		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Staff", "SELECT * FROM Staff WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
-		}
-
-		/// <summary>
 		/// The branches the staff member may report on, one StaffReportingBranch row each.
 		/// </summary>
 		public DataSet GetStaffReportingBranchDataSet(int staffOid)
