@@ -53,14 +53,13 @@ namespace SqlServerStandIn
 			if (double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out days))
 				return DayZero.AddDays(days);
 			DateTime? date = ParseStoredDate(text, false);
-			if (date == null && DateTime.TryParseExact(text.Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dmy))
-				date = dmy;
 			if (date == null)
 				throw new FormatException("Conversion failed when converting date and/or time from character string: " + text);
 			return date;
 		}
 
-		private static string Text(object value)
+		// A value as text; a double keeps all its digits.
+		public static string Text(object value)
 		{
 			if (value == null || value is DBNull)
 				return null;
@@ -73,18 +72,16 @@ namespace SqlServerStandIn
 		}
 
 		// A T-SQL LIKE pattern (%, _, [..], [^..]) as a case-insensitive regular expression over the whole text.
-		public static Regex LikePattern(string pattern, string escape, bool anchored)
+		public static Regex LikePattern(string pattern, bool anchored)
 		{
-			return Patterns.GetOrAdd(anchored + "\u0001" + escape + "\u0001" + pattern, key =>
+			return Patterns.GetOrAdd(anchored + "\u0001" + pattern, key =>
 			{
 				StringBuilder regex = new StringBuilder();
 				for (int i = 0; i < pattern.Length; i++)
 				{
 					char c = pattern[i];
 					int close = c == '[' && i + 2 < pattern.Length ? pattern.IndexOf(']', i + 2) : -1;
-					if (escape != null && escape.Length > 0 && c == escape[0] && i + 1 < pattern.Length)
-						regex.Append(Regex.Escape(pattern[++i].ToString()));
-					else if (c == '%')
+					if (c == '%')
 						regex.Append(".*");
 					else if (c == '_')
 						regex.Append('.');
@@ -104,18 +101,6 @@ namespace SqlServerStandIn
 			});
 		}
 
-		private static object Like(object[] args)
-		{
-			if (IsNull(args))
-				return null;
-			return LikePattern(Text(args[0]), args.Length > 2 ? Text(args[2]) : null, true).IsMatch(Text(args[1])) ? 1L : 0L;
-		}
-
-		private static double DayNumber(DateTime date)
-		{
-			return (date - DayZero).TotalDays;
-		}
-
 		[SqliteFunction(Name = "TSQL", FuncType = FunctionType.Collation)]
 		private sealed class CaseInsensitiveCollation : SqliteFunction
 		{
@@ -128,13 +113,12 @@ namespace SqlServerStandIn
 		[SqliteFunction(Name = "like", Arguments = 2, FuncType = FunctionType.Scalar)]
 		private sealed class LikeFunction : SqliteFunction
 		{
-			public override object Invoke(object[] args) { return Like(args); }
-		}
-
-		[SqliteFunction(Name = "like", Arguments = 3, FuncType = FunctionType.Scalar)]
-		private sealed class LikeEscapeFunction : SqliteFunction
-		{
-			public override object Invoke(object[] args) { return Like(args); }
+			public override object Invoke(object[] args)
+			{
+				if (IsNull(args))
+					return null;
+				return LikePattern(Text(args[0]), true).IsMatch(Text(args[1])) ? 1L : 0L;
+			}
 		}
 
 		[SqliteFunction(Name = "GETDATE", Arguments = 0, FuncType = FunctionType.Scalar)]
@@ -154,14 +138,8 @@ namespace SqlServerStandIn
 				DateTime date = ToDate(args[2]).Value;
 				switch (Text(args[0]).ToLowerInvariant())
 				{
-					case "year": case "yy": case "yyyy": date = date.AddYears(n); break;
-					case "quarter": case "qq": case "q": date = date.AddMonths(3 * n); break;
-					case "month": case "mm": case "m": date = date.AddMonths(n); break;
-					case "week": case "wk": case "ww": date = date.AddDays(7 * n); break;
-					case "hour": case "hh": date = date.AddHours(n); break;
-					case "minute": case "mi": case "n": date = date.AddMinutes(n); break;
-					case "second": case "ss": case "s": date = date.AddSeconds(n); break;
-					case "millisecond": case "ms": date = date.AddMilliseconds(n); break;
+					case "year": date = date.AddYears(n); break;
+					case "month": date = date.AddMonths(n); break;
 					default: date = date.AddDays(n); break;
 				}
 				return FormatDate(date);
@@ -176,17 +154,9 @@ namespace SqlServerStandIn
 				if (IsNull(args))
 					return null;
 				DateTime from = ToDate(args[1]).Value, to = ToDate(args[2]).Value;
-				switch (Text(args[0]).ToLowerInvariant())
-				{
-					case "year": case "yy": case "yyyy": return (long)(to.Year - from.Year);
-					case "quarter": case "qq": case "q": return (long)(to.Year * 4 + (to.Month - 1) / 3 - from.Year * 4 - (from.Month - 1) / 3);
-					case "month": case "mm": case "m": return (long)(to.Year * 12 + to.Month - from.Year * 12 - from.Month);
-					case "week": case "wk": case "ww": return (long)(Math.Floor((DayNumber(to.Date) + 1) / 7) - Math.Floor((DayNumber(from.Date) + 1) / 7));
-					case "hour": case "hh": return (long)(Math.Floor((to - DayZero).TotalHours) - Math.Floor((from - DayZero).TotalHours));
-					case "minute": case "mi": case "n": return (long)(Math.Floor((to - DayZero).TotalMinutes) - Math.Floor((from - DayZero).TotalMinutes));
-					case "second": case "ss": case "s": return (long)(Math.Floor((to - DayZero).TotalSeconds) - Math.Floor((from - DayZero).TotalSeconds));
-					default: return (long)(to.Date - from.Date).TotalDays;
-				}
+				if (Text(args[0]).ToLowerInvariant() == "month")
+					return (long)(to.Year * 12 + to.Month - from.Year * 12 - from.Month);
+				return (long)(to.Date - from.Date).TotalDays;
 			}
 		}
 
@@ -220,54 +190,31 @@ namespace SqlServerStandIn
 				if (args[0] is double)
 					number = (double)args[0];
 				else if (!double.TryParse(Text(args[0]), NumberStyles.Float, CultureInfo.InvariantCulture, out number))
-					return (long)Math.Floor(DayNumber(ToDate(args[0]).Value) + 0.5);
+					return (long)Math.Floor((ToDate(args[0]).Value - DayZero).TotalDays + 0.5);
 				return (long)Math.Truncate(number);
 			}
 		}
 
-		// CONVERT(type, x [, style]); the type arrives quoted ('nvarchar(12)').
-		[SqliteFunction(Name = "CONVERT", Arguments = -1, FuncType = FunctionType.Scalar)]
+		// CONVERT(type, x, style) to a text type; the type arrives quoted ('nvarchar(12)').
+		[SqliteFunction(Name = "CONVERT", Arguments = 3, FuncType = FunctionType.Scalar)]
 		private sealed class ConvertFunction : SqliteFunction
 		{
 			public override object Invoke(object[] args)
 			{
-				if (args.Length < 2 || args[1] == null || args[1] is DBNull)
+				if (IsNull(args))
 					return null;
-				string type = Text(args[0]).ToLowerInvariant().Replace(" ", "");
-				int style = args.Length > 2 && !(args[2] is DBNull) ? Convert.ToInt32(args[2]) : 0;
+				int style = Convert.ToInt32(args[2]);
 				object value = args[1];
-				if (type.StartsWith("int") || type.StartsWith("bigint") || type.StartsWith("smallint") || type.StartsWith("tinyint"))
-					return new IntFunction().Invoke(new[] { value });
-				if (type.StartsWith("decimal") || type.StartsWith("numeric") || type.StartsWith("money") || type.StartsWith("float") || type.StartsWith("real"))
-					return Convert.ToDouble(value, CultureInfo.InvariantCulture);
-				if (type.Contains("date"))
-					return FormatDate(ToDate(value).Value);
 				string text;
 				DateTime? date = value is string ? ParseStoredDate((string)value, true) : null;
 				if (date.HasValue)
-					text = FormatStyle(date.Value, style);
+					text = date.Value.ToString(style == 6 ? "dd MMM yy" : style == 103 ? "dd/MM/yyyy" : "yyyy-MM-ddTHH:mm:ss.FFF", CultureInfo.InvariantCulture);
 				else if (value is double)
 					text = ((double)value).ToString("0.0000", CultureInfo.InvariantCulture);
 				else
 					text = Text(value);
-				Match length = Regex.Match(type, @"\((\d+)\)");
-				int max = length.Success ? int.Parse(length.Groups[1].Value) : 30;
+				int max = int.Parse(Regex.Match(Text(args[0]), @"\((\d+)\)").Groups[1].Value);
 				return text.Length > max ? text.Substring(0, max) : text;
-			}
-
-			private static string FormatStyle(DateTime date, int style)
-			{
-				switch (style)
-				{
-					case 6: return date.ToString("dd MMM yy", CultureInfo.InvariantCulture);
-					case 106: return date.ToString("dd MMM yyyy", CultureInfo.InvariantCulture);
-					case 103: return date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
-					case 101: return date.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
-					case 112: return date.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
-					case 120: return date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
-					case 126: return date.ToString("yyyy-MM-ddTHH:mm:ss.FFF", CultureInfo.InvariantCulture);
-					default: return string.Format(CultureInfo.InvariantCulture, "{0:MMM} {1,2} {0:yyyy} {2,2}:{0:mmtt}", date, date.Day, (date.Hour + 11) % 12 + 1);
-				}
 			}
 		}
 
@@ -282,8 +229,8 @@ namespace SqlServerStandIn
 			}
 		}
 
-		// CHARINDEX(find, s [, start]): 1-based, 0 when absent, case-insensitive.
-		[SqliteFunction(Name = "CHARINDEX", Arguments = -1, FuncType = FunctionType.Scalar)]
+		// CHARINDEX(find, s): 1-based, 0 when absent, case-insensitive.
+		[SqliteFunction(Name = "CHARINDEX", Arguments = 2, FuncType = FunctionType.Scalar)]
 		private sealed class CharIndexFunction : SqliteFunction
 		{
 			public override object Invoke(object[] args)
@@ -291,10 +238,9 @@ namespace SqlServerStandIn
 				if (IsNull(args))
 					return null;
 				string find = Text(args[0]), text = Text(args[1]);
-				int start = args.Length > 2 ? Math.Max(Convert.ToInt32(args[2]) - 1, 0) : 0;
-				if (find.Length == 0 || start > text.Length)
+				if (find.Length == 0)
 					return 0L;
-				return (long)(text.IndexOf(find, start, StringComparison.OrdinalIgnoreCase) + 1);
+				return (long)(text.IndexOf(find, StringComparison.OrdinalIgnoreCase) + 1);
 			}
 		}
 
@@ -308,7 +254,7 @@ namespace SqlServerStandIn
 					return null;
 				string pattern = Text(args[0]), text = Text(args[1]);
 				bool anywhere = pattern.StartsWith("%");
-				Match match = LikePattern(anywhere ? pattern.Substring(1) : pattern, null, !anywhere).Match(text);
+				Match match = LikePattern(anywhere ? pattern.Substring(1) : pattern, !anywhere).Match(text);
 				return match.Success ? (long)(match.Index + 1) : 0L;
 			}
 		}

@@ -36,7 +36,7 @@ namespace SqlServerStandIn
 		private static readonly string[] IntTypes = { "int", "integer", "bigint", "smallint", "tinyint" };
 		private static readonly string[] DecimalTypes = { "decimal", "numeric", "money", "smallmoney", "float", "real" };
 		private static readonly string[] TextTypes = { "varchar", "nvarchar", "char", "nchar", "text", "ntext" };
-		private static readonly string[] DateParts = { "DATEADD", "DATEDIFF", "DATEPART", "DATENAME" };
+		private static readonly string[] DateParts = { "DATEADD", "DATEDIFF" };
 
 		public static string Rewrite(string sql)
 		{
@@ -205,7 +205,7 @@ namespace SqlServerStandIn
 		}
 
 		// Pass 1: SET options are dropped (CONCAT_NULL_YIELDS_NULL OFF makes NULL count as '' in this batch's string
-		// '+'), DECLARE is dropped, SET @v = value is dropped and its value written where @v is used; GO ends a batch.
+		// '+'), DECLARE is dropped, SET @v = value is dropped and its value written where @v is used.
 		private static string Statements(List<Tok> t, out bool nullAsEmpty)
 		{
 			nullAsEmpty = false;
@@ -250,8 +250,6 @@ namespace SqlServerStandIn
 				}
 				else if (t[i].Kind == Kind.Var && values.ContainsKey(t[i].Text))
 					edit[i] = values[t[i].Text];
-				else if (IsWord(t, i, "GO") && (i == 0 || t[i - 1].Text.Contains("\n")) && (i + 1 == t.Count || t[i + 1].Text.Contains("\n")))
-					edit[i] = ";";
 			}
 			return Join(t, edit);
 		}
@@ -267,7 +265,7 @@ namespace SqlServerStandIn
 		}
 
 		// Pass 2: CREATE TABLE column types: decimal and money become REAL, text columns get the TSQL collation
-		// (case and trailing spaces ignored); a dbo. schema prefix is dropped.
+		// (case and trailing spaces ignored).
 		private static string Tables(List<Tok> t)
 		{
 			string[] edit = new string[t.Count];
@@ -276,21 +274,15 @@ namespace SqlServerStandIn
 				if (!IsWord(t, i, "CREATE") || !IsWord(t, Next(t, i), "TABLE"))
 					continue;
 				int open = Next(t, Next(t, i));
-				for (; open < t.Count && !IsOp(t, open, "("); open = Next(t, open))
-				{
-					if (IsOp(t, Next(t, open), ".") && t[open].Text.Trim('[', ']').Equals("dbo", StringComparison.OrdinalIgnoreCase))
-						Remove(edit, open, Next(t, open));
-				}
+				while (open < t.Count && !IsOp(t, open, "("))
+					open = Next(t, open);
 				int close = Close(t, open);
 				for (int column = Next(t, open); column < close; )
 				{
 					int type = Next(t, column);
 					string name = t[type].Text.ToLowerInvariant();
 					int typeEnd = IsOp(t, Next(t, type), "(") ? Close(t, Next(t, type)) : type;
-					if (IsWord(t, column, "PRIMARY", "CONSTRAINT", "UNIQUE", "FOREIGN", "CHECK", "INDEX"))
-					{
-					}
-					else if (DecimalTypes.Contains(name))
+					if (DecimalTypes.Contains(name))
 					{
 						edit[type] = "REAL";
 						Remove(edit, type + 1, typeEnd);
@@ -307,12 +299,11 @@ namespace SqlServerStandIn
 			return Join(t, edit);
 		}
 
-		// Pass 3: ISNULL -> IFNULL, LEFT(s,n) -> substr(s,1,n), TOP n -> LIMIT n, dateparts and CONVERT types
+		// Pass 3: ISNULL -> IFNULL, LEFT(s,n) -> substr(s,1,n), TOP n dropped, dateparts and CONVERT types
 		// quoted, CAST(x AS int) -> TSQL_INT(x) (a datetime's day number), CAST AS decimal -> REAL, "3AND" -> "3 AND".
 		private static string Expressions(List<Tok> t)
 		{
 			string[] edit = new string[t.Count];
-			string tail = "";
 			for (int i = 0; i < t.Count; i++)
 			{
 				if (t[i].Kind == Kind.Num && i + 1 < t.Count && t[i + 1].Kind == Kind.Word)
@@ -360,38 +351,10 @@ namespace SqlServerStandIn
 						Remove(edit, type + 1, close - 1);
 					}
 				}
-				else if (word == "TOP" && IsWord(t, Prev(t, i), "SELECT", "DISTINCT"))
-				{
-					int count = Next(t, i), end = count;
-					if (IsOp(t, count, "("))
-					{
-						end = Close(t, count);
-						count = Next(t, count);
-					}
-					Remove(edit, i, end);
-					string limit = " LIMIT " + t[count].Text + " ";
-					int enclosing = -1;
-					for (int j = i - 1, depth = 0; j >= 0 && enclosing < 0; j--)
-					{
-						if (IsOp(t, j, ")"))
-							depth++;
-						else if (IsOp(t, j, "(") && depth-- == 0)
-							enclosing = j;
-					}
-					int stop = enclosing >= 0 ? Close(t, enclosing) : -1;
-					for (int j = end + 1, depth = 0; enclosing < 0 && j < t.Count && stop < 0; j++)
-					{
-						depth += IsOp(t, j, "(") ? 1 : IsOp(t, j, ")") ? -1 : 0;
-						if (depth == 0 && IsOp(t, j, ";"))
-							stop = j;
-					}
-					if (stop >= 0)
-						edit[stop] = limit + (edit[stop] ?? t[stop].Text);
-					else
-						tail = limit;
-				}
+				else if (word == "TOP" && IsWord(t, Prev(t, i), "SELECT"))
+					Remove(edit, i, Next(t, i));
 			}
-			return Join(t, edit) + tail;
+			return Join(t, edit);
 		}
 
 		// A string literal holding a date as T-SQL reads it, in the stored format; null when it is no date.
