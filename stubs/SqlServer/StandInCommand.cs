@@ -70,7 +70,7 @@ namespace SqlServerStandIn
 		// The command SQLite runs: the rewritten text, and the parameters with dates in the stored text format.
 		private SqliteCommand CreateSqliteCommand()
 		{
-			SqliteCommand command = new SqliteCommand(TSqlRewriter.Rewrite(TSqlJoinScope.Qualify(CommandText, connection.Inner)), connection.Inner);
+			SqliteCommand command = new SqliteCommand(TSqlRewriter.Rewrite(CommandText, connection.Inner), connection.Inner);
 			command.CommandTimeout = CommandTimeout;
 			command.Transaction = DbTransaction as SqliteTransaction;
 			foreach (SqliteParameter parameter in holder.Parameters)

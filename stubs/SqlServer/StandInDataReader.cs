@@ -138,7 +138,7 @@ namespace SqlServerStandIn
 			if (value == null)
 				return DBNull.Value;
 			if (type == typeof(string))
-				return value is double ? ((double)value).ToString("R", CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
+				return TSqlFunctions.Text(value);
 			if (type == typeof(DateTime))
 				return TSqlFunctions.ToDate(value).Value;
 			if (value is string)

@@ -3,15 +3,13 @@
 // ambiguous there. This pass qualifies such a name with the one earlier table that has it (columns from the database).
 using System;
 using System.Collections.Generic;
-using System.Text;
-using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
+using static SqlServerStandIn.TSqlRewriter;
 
 namespace SqlServerStandIn
 {
 	internal static class TSqlJoinScope
 	{
-		private static readonly Regex Token = new Regex(@"\s+|--[^\r\n]*|/\*.*?\*/|'(?:[^']|'')*'|\[[^\]]*\]|[A-Za-z_@#][\w@#$]*|\d+(?:\.\d+)?|.", RegexOptions.Singleline);
 		private static readonly HashSet<string> EndOfSource = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
 		{
 			"ON", "LEFT", "RIGHT", "INNER", "OUTER", "FULL", "CROSS", "JOIN", "WHERE", "GROUP", "ORDER", "HAVING", "UNION", "WITH"
@@ -23,13 +21,12 @@ namespace SqlServerStandIn
 			public HashSet<string> Columns;
 		}
 
-		public static string Qualify(string sql, SqliteConnection connection)
+		// The first pass of TSqlRewriter.Rewrite.
+		public static string Qualify(List<Tok> t, SqliteConnection connection)
 		{
-			if (sql == null || !Regex.IsMatch(sql, @"\bON\b", RegexOptions.IgnoreCase))
-				return sql;
-			List<string> t = new List<string>();
-			foreach (Match m in Token.Matches(sql))
-				t.Add(m.Value);
+			string[] edit = new string[t.Count];
+			if (!t.Exists(x => x.Kind == Kind.Word && string.Equals(x.Text, "ON", StringComparison.OrdinalIgnoreCase)))
+				return Join(t, edit);
 			Dictionary<string, HashSet<string>> columns = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
 			Stack<List<Source>> scopes = new Stack<List<Source>>();
 			Stack<int> depths = new Stack<int>();
@@ -40,17 +37,16 @@ namespace SqlServerStandIn
 			int onDepth = 0;
 			for (int i = 0; i < t.Count; i++)
 			{
-				string w = t[i];
-				if (w == "(")
+				if (IsOp(t, i, "("))
 				{
 					depth++;
-					if (Is(t, Next(t, i), "SELECT"))
+					if (IsWord(t, Next(t, i), "SELECT"))
 					{
 						scopes.Push(new List<Source>());
 						depths.Push(depth);
 					}
 				}
-				else if (w == ")")
+				else if (IsOp(t, i, ")"))
 				{
 					if (depth == depths.Peek() && scopes.Count > 1)
 					{
@@ -61,47 +57,47 @@ namespace SqlServerStandIn
 					if (onScope != null && depth < onDepth)
 						onScope = null;
 				}
-				else if (Is(t, i, "FROM") || Is(t, i, "JOIN"))
+				else if (IsWord(t, i, "FROM", "JOIN"))
 				{
 					onScope = null;
 					int n = Next(t, i);
-					if (n < t.Count && IsName(t[n]))
+					if (IsName(t, n))
 					{
 						Source source = new Source { Name = Unbracket(t[n]), Columns = Columns(Unbracket(t[n]), connection, columns) };
 						int a = Next(t, n);
-						if (Is(t, a, "AS"))
+						if (IsWord(t, a, "AS"))
 							a = Next(t, a);
-						if (a < t.Count && IsName(t[a]) && !EndOfSource.Contains(t[a]))
+						if (IsName(t, a) && !EndOfSource.Contains(t[a].Text))
 							source.Name = Unbracket(t[a]);
 						scopes.Peek().Add(source);
 					}
 				}
-				else if (Is(t, i, "ON"))
+				else if (IsWord(t, i, "ON"))
 				{
 					onScope = scopes.Peek();
 					onDepth = depth;
 				}
-				else if (onScope != null && (Is(t, i, "WHERE") || Is(t, i, "GROUP") || Is(t, i, "ORDER") || Is(t, i, "HAVING") || Is(t, i, "UNION")) && scopes.Peek() == onScope)
+				else if (onScope != null && IsWord(t, i, "WHERE", "GROUP", "ORDER", "HAVING", "UNION") && scopes.Peek() == onScope)
 				{
 					onScope = null;
 				}
-				else if (onScope != null && scopes.Peek() == onScope && IsName(w) && !IsOp(t, Prev(t, i), ".") && !IsOp(t, Next(t, i), ".") && !IsOp(t, Next(t, i), "("))
+				else if (onScope != null && scopes.Peek() == onScope && IsName(t, i) && !IsOp(t, Prev(t, i), ".") && !IsOp(t, Next(t, i), ".") && !IsOp(t, Next(t, i), "("))
 				{
 					Source owner = null;
 					int owners = 0;
 					foreach (Source source in onScope)
 					{
-						if (source.Columns != null && source.Columns.Contains(Unbracket(w)))
+						if (source.Columns != null && source.Columns.Contains(Unbracket(t[i])))
 						{
 							owner = source;
 							owners++;
 						}
 					}
 					if (owners == 1)
-						t[i] = owner.Name + "." + w;
+						edit[i] = owner.Name + "." + t[i].Text;
 				}
 			}
-			return string.Concat(t);
+			return Join(t, edit);
 		}
 
 		private static HashSet<string> Columns(string table, SqliteConnection connection, Dictionary<string, HashSet<string>> cache)
@@ -120,45 +116,14 @@ namespace SqlServerStandIn
 			return cache[table];
 		}
 
-		private static bool IsName(string token)
+		private static bool IsName(List<Tok> t, int i)
 		{
-			return token.Length > 0 && (char.IsLetter(token[0]) || token[0] == '_' || token[0] == '[');
+			return i < t.Count && (t[i].Kind == Kind.Word || t[i].Kind == Kind.Quoted);
 		}
 
-		private static string Unbracket(string token)
+		private static string Unbracket(Tok token)
 		{
-			return token.StartsWith("[") ? token.Substring(1, token.Length - 2) : token;
-		}
-
-		private static bool Is(List<string> t, int i, string word)
-		{
-			return i < t.Count && string.Equals(t[i], word, StringComparison.OrdinalIgnoreCase);
-		}
-
-		private static bool IsOp(List<string> t, int i, string op)
-		{
-			return i >= 0 && i < t.Count && t[i] == op;
-		}
-
-		private static bool Significant(string token)
-		{
-			return !(token.Length > 0 && char.IsWhiteSpace(token[0])) && !token.StartsWith("--") && !token.StartsWith("/*");
-		}
-
-		private static int Next(List<string> t, int i)
-		{
-			i++;
-			while (i < t.Count && !Significant(t[i]))
-				i++;
-			return i;
-		}
-
-		private static int Prev(List<string> t, int i)
-		{
-			i--;
-			while (i >= 0 && !Significant(t[i]))
-				i--;
-			return i;
+			return token.Kind == Kind.Quoted ? token.Text.Substring(1, token.Text.Length - 2) : token.Text;
 		}
 	}
 }

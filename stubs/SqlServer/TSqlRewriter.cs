@@ -1,19 +1,21 @@
 // Stands in for SQL Server's T-SQL parser: rewrites a T-SQL batch into SQLite SQL that does the same, with the
-// functions of TSqlFunctions. The batch is split into tokens and rewritten in five passes, each one on the text
-// the one before it gives: statements, CREATE TABLE types, expressions, '+' chains, literals.
+// functions of TSqlFunctions. The batch is split into tokens and rewritten in six passes, each one on the text
+// the one before it gives: JOIN ... ON names (TSqlJoinScope), statements, CREATE TABLE types, expressions, '+'
+// chains, literals.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
+using Mono.Data.Sqlite;
 
 namespace SqlServerStandIn
 {
 	internal static class TSqlRewriter
 	{
-		private enum Kind { Space, Comment, Str, Word, Quoted, Num, Var, Op }
+		internal enum Kind { Space, Comment, Str, Word, Quoted, Num, Var, Op }
 
-		private sealed class Tok
+		internal sealed class Tok
 		{
 			public readonly Kind Kind;
 			public readonly string Text;
@@ -38,12 +40,12 @@ namespace SqlServerStandIn
 		private static readonly string[] TextTypes = { "varchar", "nvarchar", "char", "nchar", "text", "ntext" };
 		private static readonly string[] DateParts = { "DATEADD", "DATEDIFF" };
 
-		public static string Rewrite(string sql)
+		public static string Rewrite(string sql, SqliteConnection connection)
 		{
 			if (string.IsNullOrEmpty(sql))
 				return sql;
 			bool nullAsEmpty;
-			string text = Statements(Tokenize(sql), out nullAsEmpty);
+			string text = Statements(Tokenize(TSqlJoinScope.Qualify(Tokenize(sql), connection)), out nullAsEmpty);
 			text = Tables(Tokenize(text));
 			text = Expressions(Tokenize(text));
 			text = new Chains(Tokenize(text), nullAsEmpty).Rewrite();
@@ -129,7 +131,7 @@ namespace SqlServerStandIn
 		}
 
 		// The next significant token after i (t.Count when none).
-		private static int Next(List<Tok> t, int i)
+		internal static int Next(List<Tok> t, int i)
 		{
 			for (i++; i < t.Count && !Sig(t[i]); i++)
 			{
@@ -137,7 +139,7 @@ namespace SqlServerStandIn
 			return i;
 		}
 
-		private static int Prev(List<Tok> t, int i)
+		internal static int Prev(List<Tok> t, int i)
 		{
 			for (i--; i >= 0 && !Sig(t[i]); i--)
 			{
@@ -145,12 +147,12 @@ namespace SqlServerStandIn
 			return i;
 		}
 
-		private static bool IsWord(List<Tok> t, int i, params string[] words)
+		internal static bool IsWord(List<Tok> t, int i, params string[] words)
 		{
 			return i >= 0 && i < t.Count && t[i].Kind == Kind.Word && words.Any(w => string.Equals(w, t[i].Text, StringComparison.OrdinalIgnoreCase));
 		}
 
-		private static bool IsOp(List<Tok> t, int i, string op)
+		internal static bool IsOp(List<Tok> t, int i, string op)
 		{
 			return i >= 0 && i < t.Count && t[i].Kind == Kind.Op && t[i].Text == op;
 		}
@@ -183,7 +185,7 @@ namespace SqlServerStandIn
 			return -1;
 		}
 
-		private static string Join(List<Tok> t, string[] edit)
+		internal static string Join(List<Tok> t, string[] edit)
 		{
 			StringBuilder text = new StringBuilder();
 			for (int i = 0; i < t.Count; i++)
