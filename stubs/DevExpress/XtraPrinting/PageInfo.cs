@@ -3,7 +3,6 @@ namespace DevExpress.XtraPrinting
 {
 	public enum PageInfo
 	{
-		Number,
 		NumberOfTotal,
 		DateTime
 	}

@@ -35,7 +35,7 @@ namespace DevExpress.Data.Filtering
 			return string.Compare(Convert.ToString(x, CultureInfo.CurrentCulture), Convert.ToString(y, CultureInfo.CurrentCulture), StringComparison.CurrentCultureIgnoreCase);
 		}
 
-		private static bool IsNumber(object value)
+		internal static bool IsNumber(object value)
 		{
 			return value is int || value is long || value is short || value is byte || value is decimal || value is double || value is float;
 		}

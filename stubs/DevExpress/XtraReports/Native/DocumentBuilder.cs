@@ -433,7 +433,7 @@ namespace DevExpress.XtraReports.Native
 					return false;
 				}
 			}
-			if (value is decimal || value is double || value is float || value is int || value is long || value is short || value is byte)
+			if (ValueComparer.IsNumber(value))
 			{
 				number = Convert.ToDecimal(value);
 				return true;
@@ -456,16 +456,9 @@ namespace DevExpress.XtraReports.Native
 
 		private string PageInfoText(XRPageInfo pageInfo, int pageNumber)
 		{
-			string format = pageInfo.Format;
-			switch (pageInfo.PageInfo)
-			{
-				case PageInfo.Number:
-					return string.Format(CultureInfo.CurrentCulture, string.IsNullOrEmpty(format) ? "{0}" : format, pageNumber);
-				case PageInfo.DateTime:
-					return string.Format(CultureInfo.CurrentCulture, string.IsNullOrEmpty(format) ? "{0}" : format, printTime);
-				default:
-					return string.Format(CultureInfo.CurrentCulture, string.IsNullOrEmpty(format) ? "{0} / {1}" : format, pageNumber, pages.Count);
-			}
+			bool date = pageInfo.PageInfo == PageInfo.DateTime;
+			string format = string.IsNullOrEmpty(pageInfo.Format) ? (date ? "{0}" : "{0} / {1}") : pageInfo.Format;
+			return string.Format(CultureInfo.CurrentCulture, format, date ? (object)printTime : pageNumber, pages.Count);
 		}
 
 		private static string SeriesText(Series series)

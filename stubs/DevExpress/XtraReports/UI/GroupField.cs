@@ -3,11 +3,6 @@ namespace DevExpress.XtraReports.UI
 {
 	public class GroupField
 	{
-		public GroupField()
-			: this("", XRColumnSortOrder.Ascending)
-		{
-		}
-
 		public GroupField(string fieldName)
 			: this(fieldName, XRColumnSortOrder.Ascending)
 		{

@@ -3,9 +3,6 @@ namespace DevExpress.XtraReports.UI
 {
 	public enum VerticalAnchorStyles
 	{
-		None,
-		Top,
-		Bottom,
-		Both
+		Top
 	}
 }

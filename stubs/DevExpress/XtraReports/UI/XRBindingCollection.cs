@@ -1,9 +1,7 @@
 // Stand-in for DevExpress.XtraReports.UI.XRBindingCollection: a control's data bindings, in the order added.
-using System.Collections.ObjectModel;
-
 namespace DevExpress.XtraReports.UI
 {
-	public class XRBindingCollection : Collection<XRBinding>
+	public class XRBindingCollection : ItemCollection<XRBinding>
 	{
 		public XRBinding Add(string propertyName, object dataSource, string dataMember)
 		{
@@ -15,14 +13,6 @@ namespace DevExpress.XtraReports.UI
 			XRBinding binding = new XRBinding(propertyName, dataSource, dataMember, formatString);
 			Add(binding);
 			return binding;
-		}
-
-		public void AddRange(XRBinding[] bindings)
-		{
-			foreach (XRBinding binding in bindings)
-			{
-				Add(binding);
-			}
 		}
 	}
 }

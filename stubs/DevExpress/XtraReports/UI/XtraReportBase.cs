@@ -31,11 +31,5 @@ namespace DevExpress.XtraReports.UI
 		{
 			return CurrentRows != null && CurrentPosition >= 0 ? CurrentRows[CurrentPosition] : null;
 		}
-
-		public object GetCurrentColumnValue(string columnName)
-		{
-			object value;
-			return FieldReader.TryGetValue(GetCurrentRow(), columnName, out value) ? value : null;
-		}
 	}
 }
