@@ -45,9 +45,10 @@ namespace Veldazo.Reports
 				}
 
 				DbProviderFactory providerFactory = DbProviderFactories.GetFactory(setting.ProviderName);
+				DatabaseAccess database = new DatabaseAccess(providerFactory, connectionString);
 				foreach (string script in scripts)
 				{
-					new DatabaseAccess(providerFactory, connectionString).ExecuteNonQuery(File.ReadAllText(script));
+					database.ExecuteNonQuery(File.ReadAllText(script));
 				}
 				ClientApplicationManager.Initialise(providerFactory, connectionString, int.Parse(ConfigurationManager.AppSettings["StaffOid"]));
 
@@ -77,6 +78,15 @@ namespace Veldazo.Reports
 			Type type = typeof(Veldazo.Report.VeldazoReport).Assembly.GetTypes()
 				.Single(t => t.Name == reportClass && typeof(XtraReport).IsAssignableFrom(t));
 			XtraReport report = (XtraReport)Activator.CreateInstance(type);
+			// A report field named after the logged-in staff member's restrictions gets them from the client.
+			foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Instance))
+			{
+				PropertyInfo restriction = typeof(ClientApplicationManager).GetProperty(field.Name);
+				if (restriction != null && field.FieldType.IsAssignableFrom(restriction.PropertyType))
+				{
+					field.SetValue(report, restriction.GetValue(ClientApplicationManager.Instance));
+				}
+			}
 
 			Dictionary<string, string> initValues = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 			// A value also goes to an Init parameter of the same name as the field it sets.

@@ -139,11 +139,7 @@ INSERT INTO DirectDebit (Oid, Account, Amount, TransactionDate, EnteredDateTime)
 			ReportTestDatabase database = NewDatabase("INSERT INTO StaffReportingBranch (Oid, Staff, Branch) VALUES (1, 1, 1)");
 
 			Assert.Equal(new[] { "KIWI01" }, Codes(database.Run("ReceivableAccountTrialBalanceReport", "MonthEndDate=2024-03-31")));
-			ReceivableOverdueAccountReport overdue = new ReceivableOverdueAccountReport();
-			overdue.PaymentTermsSelection = enumReceivableAccountPaymentTermsSelection.All;
-			overdue.StaffReportingBranchDT = ClientApplicationManager.Instance.Factory.GetCommonService().GetStaffReportingBranchDataSet(1).Tables[0];
-			overdue.Init();
-			Assert.Equal(new[] { "KIWI01" }, Codes(overdue));
+			Assert.Equal(new[] { "KIWI01" }, Codes(database.Run("ReceivableOverdueAccountReport", "PaymentTermsSelection=All")));
 		}
 
 		[Fact]
