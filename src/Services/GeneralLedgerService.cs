@@ -50,14 +50,14 @@ namespace Veldazo.AbstractClientServices
 			DateTime yearEnd = GetGeneralLedgerManagerDR().FinancialEndOfYearDate;
 			while (yearEnd > monthEndDate)
 			{
-				yearEnd = yearEnd.AddYears(-1);
+				yearEnd = HelperDate.GetMonthEndDate(yearEnd.AddYears(-1));
 			}
 			while (yearEnd < monthEndDate)
 			{
-				yearEnd = yearEnd.AddYears(1);
+				yearEnd = HelperDate.GetMonthEndDate(yearEnd.AddYears(1));
 			}
-			DateTime lastYearEnd = yearEnd.AddYears(-1);
-			DateTime lastYearMonthEnd = HelperDate.GetMonthBeginDate(monthEndDate).AddYears(-1).AddMonths(1).AddDays(-1);
+			DateTime lastYearEnd = HelperDate.GetMonthEndDate(yearEnd.AddYears(-1));
+			DateTime lastYearMonthEnd = HelperDate.GetMonthEndDate(monthEndDate.AddYears(-1));
 
 			object[] parameters = { "@GeneralLedgerAccount", generalLedgerAccountOid, "@Company", companyOid, "@Branch", branchOid, "@Department", departmentOid, "@Currency", currencyOid };
 			DataSet dataSet = new DataSet();
@@ -129,7 +129,7 @@ WHERE Budget.BudgetType = 1 AND (@GeneralLedgerAccount = 0 OR Budget.GeneralLedg
 				}
 				if (date <= lastYearMonthEnd)
 				{
-					DataRow summary = GetSummaryRow(rows, accountRows, summaries, month, HelperObject.ObjectToInt(month["Currency"]), date <= lastYearEnd.AddYears(-1), consolidationBranchOid, consolidationDepartmentOid);
+					DataRow summary = GetSummaryRow(rows, accountRows, summaries, month, HelperObject.ObjectToInt(month["Currency"]), date <= HelperDate.GetMonthEndDate(lastYearEnd.AddYears(-1)), consolidationBranchOid, consolidationDepartmentOid);
 					summary["LastYearYTDActual"] = (decimal)summary["LastYearYTDActual"] + amount;
 					if (date == lastYearMonthEnd)
 					{
@@ -173,7 +173,7 @@ WHERE Budget.BudgetType = 1 AND (@GeneralLedgerAccount = 0 OR Budget.GeneralLedg
 				summary["AccountTypeCode"] = account["AccountTypeCode"];
 				summary["AccountTypeDescription"] = account["AccountTypeDescription"];
 				summary["AccountGroupValue"] = HelperObject.ObjectToInt(account["GeneralLedgerAccountGroup"]);
-				summary["AccountSectionValue"] = HelperObject.ObjectToInt(account["GeneralLedgerAccountGroup"]) < 200 ? 0 : 1;
+				summary["AccountSectionValue"] = HelperObject.ObjectToInt(account["GeneralLedgerAccountGroup"]) < (int)enumGeneralLedgerAccountGroup.CurrentAssets ? 0 : 1;
 				summary["AccountSectionDescription"] = (int)summary["AccountSectionValue"] == 0 ? "Profit and Loss Section" : "Balance Sheet Section";
 				summary["YearEndDate"] = yearEnd;
 

@@ -213,6 +213,17 @@ namespace Veldazo.Report.Tests
 		}
 
 		[Fact]
+		public void AFebruaryYearEndTakesItsLeapDayPosting()
+		{
+			GeneralLedgerTrialBalanceReport report = (GeneralLedgerTrialBalanceReport)NewDatabase("UPDATE GeneralLedgerManager SET FinancialEndOfYearDate = '2023-02-28 00:00:00'",
+				"INSERT INTO GeneralLedgerMonth (Oid, Company, Branch, Department, Currency, GeneralLedgerAccount, MonthEndDate, Amount, CurrencyAmount) VALUES (99, 1, 1, 1, 1, 3, '2024-02-29 00:00:00', 250, 250)")
+				.Run("GeneralLedgerTrialBalanceReport", "MonthEndDate=2024-02-29", "Branch=1");
+
+			GeneralLedgerSummaryDR bank = report.MonthSummaries.Cast<GeneralLedgerSummaryDR>().Single(s => s.AccountCode == "3000");
+			Assert.Equal(new[] { 250m, 250m }, new[] { bank.ThisYearMonthActual, bank.ThisYearMonth12 });
+		}
+
+		[Fact]
 		public void BudgetVersusActualLeavesOutZeroRows()
 		{
 			XtraReport report = NewDatabase().Run("GeneralLedgerTrialBalanceEReport", "MonthEndDate=2024-06-30", "Branch=2");
