@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using Veldazo.Utilities;
 
@@ -41,24 +42,35 @@ namespace Veldazo
 		/// <summary>
 		/// Of the standard contracts in contracts (as PayableService.GetDataSetOfValidContractsForStock
 		/// gives them) whose minimum order quantity the quantity reaches, the one with the lowest
-		/// cost; null when none applies.
+		/// cost; null when none applies. The rows carry the stock item's selling price.
 		/// </summary>
 		public static PayableContractDR GetPayableContractBestStandardForStock(DataSet contracts, StockDR stockDR, int quantity, DatabaseManagerDR databaseManagerDR)
 		{
-			PayableContractDR best = null;
+			DataRow best = GetLowestCostRow(contracts.Tables[0], row => HelperObject.ObjectToInt(row["SalesOrderLine"]) == 0 && quantity >= HelperObject.ObjectToDecimal(row["MinimumOrderQuantity"]));
+			return best == null ? null : new PayableContractDR(best);
+		}
+
+		/// <summary>
+		/// Of the contract rows that applies accepts, the one with the lowest cost: the price (or,
+		/// when it is zero, the row's StockSellingPrice) less the discount percent; null when none
+		/// is accepted.
+		/// </summary>
+		internal static DataRow GetLowestCostRow(DataTable contracts, Func<DataRow, bool> applies)
+		{
+			DataRow best = null;
 			decimal bestCost = 0;
-			foreach (DataRow row in contracts.Tables[0].Rows)
+			foreach (DataRow row in contracts.Rows)
 			{
-				if (HelperObject.ObjectToInt(row["SalesOrderLine"]) != 0 || quantity < HelperObject.ObjectToDecimal(row["MinimumOrderQuantity"]))
+				if (!applies(row))
 				{
 					continue;
 				}
 				PayableContractDR contract = new PayableContractDR(row);
-				decimal price = contract.Price == 0 ? stockDR.SellingPrice : contract.Price;
-				decimal cost = HelperMath.GetDiscountedPrice(price, contract.DiscountPercent, databaseManagerDR.PriceDecimalPlaces);
+				decimal price = contract.Price == 0 ? HelperObject.ObjectToDecimal(row["StockSellingPrice"]) : contract.Price;
+				decimal cost = HelperMath.GetDiscountedPrice(price, contract.DiscountPercent);
 				if (best == null || cost < bestCost)
 				{
-					best = contract;
+					best = row;
 					bestCost = cost;
 				}
 			}

@@ -57,26 +57,7 @@ AND (PC.ExpiryDate IS NULL OR PC.ExpiryDate >= @Today)", "@Oid", stockOid, "@Tod
 		public DataSet GetPayableContractBestForSalesOrderLine(DataSet payableContracts, int salesOrderLineOid)
 		{
 			DataTable contracts = payableContracts.Tables[0];
-			DataRow best = null;
-			decimal bestCost = 0;
-			foreach (DataRow row in contracts.Rows)
-			{
-				if (salesOrderLineOid == 0 || HelperObject.ObjectToInt(row["SalesOrderLine"]) != salesOrderLineOid)
-				{
-					continue;
-				}
-				decimal price = HelperObject.ObjectToDecimal(row["Price"]);
-				if (price == 0)
-				{
-					price = HelperObject.ObjectToDecimal(row["StockSellingPrice"]);
-				}
-				decimal cost = HelperMath.GetDiscountedPrice(price, HelperObject.ObjectToDecimal(row["DiscountPercent"]));
-				if (best == null || cost < bestCost)
-				{
-					best = row;
-					bestCost = cost;
-				}
-			}
+			DataRow best = PayableContractDR.GetLowestCostRow(contracts, row => salesOrderLineOid != 0 && HelperObject.ObjectToInt(row["SalesOrderLine"]) == salesOrderLineOid);
 			DataSet dataSet = new DataSet();
 			DataTable table = contracts.Clone();
 			if (best != null)
