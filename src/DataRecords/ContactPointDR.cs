@@ -65,6 +65,25 @@ namespace Veldazo
 			return null;
 		}
 
+		/// <summary>
+		/// The address of the contact point of that Oid among contactPoints (none when the table is
+		/// not loaded), else otherAddress.
+		/// </summary>
+		internal static string GetAddress(DataTable contactPoints, int oid, string otherAddress)
+		{
+			ContactPointDR contactPointDR = contactPoints == null ? null : GetContactPointDRFromOid(contactPoints, oid);
+			return contactPointDR == null ? otherAddress : contactPointDR.Address;
+		}
+
+		/// <summary>
+		/// An entity's or person's address of that kind ("Actual" or "Postal"): its contact point of that
+		/// kind among contactPoints when it has one there, else its own address column; "" when neither is set.
+		/// </summary>
+		internal static string GetAddress(DataRow owner, DataTable contactPoints, string kind)
+		{
+			return GetAddress(contactPoints, HelperObject.ObjectToInt(owner[kind + "AddressContactPoint"]), HelperObject.ObjectToString(owner[kind + "Address"]));
+		}
+
 		public string Street
 		{
 			get

@@ -21,16 +21,6 @@ namespace Veldazo
 			Row = row;
 		}
 
-		/// <summary>
-		/// The row's address of that kind ("Actual" or "Postal"): its contact point of that kind among
-		/// contactPoints when it has one there, else its own address column; "" when neither is set.
-		/// </summary>
-		static string AddressOf(DataRow row, DataTable contactPoints, string kind)
-		{
-			ContactPointDR contactPointDR = contactPoints == null ? null : ContactPointDR.GetContactPointDRFromOid(contactPoints, HelperObject.ObjectToInt(row[kind + "AddressContactPoint"]));
-			return contactPointDR == null ? HelperObject.ObjectToString(row[kind + "Address"]) : contactPointDR.Address;
-		}
-
 		public string Description
 		{
 			get
@@ -52,7 +42,7 @@ namespace Veldazo
 		/// </summary>
 		public string GetActualAddress(DataTable contactPoints)
 		{
-			return AddressOf(Row, contactPoints, "Actual");
+			return ContactPointDR.GetAddress(Row, contactPoints, "Actual");
 		}
 
 		/// <summary>
@@ -69,12 +59,7 @@ namespace Veldazo
 		/// </summary>
 		public static string GetAddressFromContactPointOid(EntityDR entityDR, DataSet entityDataSet, int contactPointOid)
 		{
-			ContactPointDR contactPointDR = ContactPointDR.GetContactPointDRFromOid(entityDataSet.Tables["ContactPoint"], contactPointOid);
-			if (contactPointDR == null)
-			{
-				return "";
-			}
-			return contactPointDR.Address;
+			return ContactPointDR.GetAddress(entityDataSet.Tables["ContactPoint"], contactPointOid, "");
 		}
 
 		/// <summary>
@@ -82,7 +67,7 @@ namespace Veldazo
 		/// </summary>
 		public static string GetPostalAddress(DataSet entityDataSet)
 		{
-			return AddressOf(entityDataSet.Tables[0].Rows[0], entityDataSet.Tables["ContactPoint"], "Postal");
+			return ContactPointDR.GetAddress(entityDataSet.Tables[0].Rows[0], entityDataSet.Tables["ContactPoint"], "Postal");
 		}
 
 		public int PrimaryContact
