@@ -22,7 +22,7 @@ namespace Veldazo
 		/// </summary>
 		public static string AddLine(string text, string addition)
 		{
-			return AddWithSeparator(text, addition, "\r\n");
+			return AddWithDelimiter(text, addition, "\r\n");
 		}
 
 		/// <summary>
@@ -30,7 +30,7 @@ namespace Veldazo
 		/// </summary>
 		public static string AddWithSpaceAndDash(string text, string addition)
 		{
-			return AddWithSeparator(text, addition, " - ");
+			return AddWithDelimiter(text, addition, " - ");
 		}
 
 		/// <summary>
@@ -85,15 +85,7 @@ namespace Veldazo
 		/// </summary>
 		public static string AddWithComma(string text, string addition)
 		{
-			return AddWithSeparator(text, addition, ", ");
-		}
-
-		/// <summary>
-		/// Joins two texts with the delimiter, leaving it out when either is empty.
-		/// </summary>
-		public static string AddWithDelimiter(string text, string addition, string delimiter)
-		{
-			return AddWithSeparator(text, addition, delimiter);
+			return AddWithDelimiter(text, addition, ", ");
 		}
 
 		/// <summary>
@@ -101,10 +93,13 @@ namespace Veldazo
 		/// </summary>
 		public static string AddWithSpace(string text, string addition)
 		{
-			return AddWithSeparator(text, addition, " ");
+			return AddWithDelimiter(text, addition, " ");
 		}
 
-		static string AddWithSeparator(string text, string addition, string separator)
+		/// <summary>
+		/// Joins two texts with the delimiter, leaving it out when either is empty.
+		/// </summary>
+		public static string AddWithDelimiter(string text, string addition, string delimiter)
 		{
 			if (string.IsNullOrEmpty(text))
 			{
@@ -114,7 +109,7 @@ namespace Veldazo
 			{
 				return text;
 			}
-			return text + separator + addition;
+			return text + delimiter + addition;
 		}
 	}
 }
