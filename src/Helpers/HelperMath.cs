@@ -51,11 +51,7 @@ namespace Veldazo.Utilities
 				decimal freightAmount, decimal otherChargeAmount, bool isTaxExempt, decimal taxPercent, decimal rebatePercent,
 				bool isPriceIncludingTax, bool isNettPrice, int decimalPlaces)
 			{
-				DiscountedPrice = GetDiscountedPrice(price, discountPercent);
-				if (decimalPlaces > 0)
-				{
-					DiscountedPrice = decimal.Round(DiscountedPrice, decimalPlaces, System.MidpointRounding.AwayFromZero);
-				}
+				DiscountedPrice = decimalPlaces > 0 ? GetDiscountedPrice(price, discountPercent, decimalPlaces) : GetDiscountedPrice(price, discountPercent);
 				ExcludingTaxAmount = decimal.Round(quantity * DiscountedPrice, 2, System.MidpointRounding.AwayFromZero);
 			}
 		}
