@@ -15,11 +15,16 @@ namespace Veldazo.AbstractClientServices
 			Database = database;
 		}
 
-		public TransportManagerDR GetTransportManagerDR()
+		DataSet GetTransportManagerDataSet()
 		{
 			DataSet dataSet = new DataSet();
 			Database.FillTable(dataSet, "TransportManager", "SELECT * FROM TransportManager");
-			return new TransportManagerDR(dataSet);
+			return dataSet;
+		}
+
+		public TransportManagerDR GetTransportManagerDR()
+		{
+			return new TransportManagerDR(GetTransportManagerDataSet());
 		}
 
 		public DataSet GetTruckDataSet(int oid)
@@ -34,7 +39,7 @@ namespace Veldazo.AbstractClientServices
 		/// </summary>
 		public bool IsTransportManagerInDatabase()
 		{
-			return Database.GetDataSet("SELECT * FROM TransportManager").Tables[0].Rows.Count > 0;
+			return GetTransportManagerDataSet().Tables[0].Rows.Count > 0;
 		}
 	}
 }
