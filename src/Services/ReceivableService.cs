@@ -148,17 +148,17 @@ WHERE L.SalesQuote = @Oid ORDER BY L.SortOrder, L.Oid", "@Oid", oid);
 		/// groups, made for the item or for its (secondary) discount group, in force on the date,
 		/// whose minimum invoice quantity the quantity reaches. The account's own contracts come
 		/// before its groups', an item's before a discount group's, then the highest discount.
-		/// With no contract every result is 0 or "".
+		/// With no contract every result is 0 or "". The discount description is "": its only caller
+		/// does not read it.
 		/// </summary>
 		public void ReceivableAccountFindDiscountRateAndPrice(int receivableAccountOid, DateTime date, int stockOid, int quantity,
 			out decimal discountPercent, out decimal price, out string discountDescription, out string supplierContractRef, out decimal targetMarginPercent)
 		{
 			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "ReceivableContract", @"SELECT RC.*, RCG.Code AS ReceivableContractGroupCode
+			Database.FillTable(dataSet, "ReceivableContract", @"SELECT RC.*
 FROM ReceivableContract RC
 INNER JOIN ReceivableAccount RA ON RA.Oid = @Account
 INNER JOIN Stock S ON S.Oid = @Stock
-LEFT JOIN ReceivableContractGroup RCG ON RC.ReceivableContractGroup = RCG.Oid
 WHERE (RC.Stock = S.Oid OR RC.DiscountGroup = S.OverrideDiscountGroup OR RC.DiscountGroup = S.SecondaryDiscountGroup)
 AND (RC.ReceivableAccount = RA.Oid OR RC.ReceivableContractGroup IN (RA.ReceivableContractGroup, RA.SecondaryReceivableContractGroup,
 RA.ThirdReceivableContractGroup, RA.FourthReceivableContractGroup, RA.FifthReceivableContractGroup, RA.SixthReceivableContractGroup,
@@ -187,8 +187,6 @@ AND (RC.MinimumInvoiceQuantity IS NULL OR RC.MinimumInvoiceQuantity <= @Quantity
 			{
 				discountPercent = HelperObject.ObjectToDecimal(best["DiscountPercent"]);
 				price = HelperObject.ObjectToDecimal(best["Price"]);
-				discountDescription = HelperObject.ObjectToInt(best["ReceivableAccount"]) == receivableAccountOid
-					? "Account Contract" : "Contract Group " + HelperObject.ObjectToString(best["ReceivableContractGroupCode"]);
 				supplierContractRef = HelperObject.ObjectToString(best["SupplierContractRef"]);
 				targetMarginPercent = HelperObject.ObjectToDecimal(best["TargetMarginPercent"]);
 			}
