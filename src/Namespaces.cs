@@ -160,10 +160,6 @@ namespace VeldazoAbstractServices
 {
 }
 
-namespace VeldazoClient
-{
-}
-
 namespace VeldazoClientServices
 {
 }

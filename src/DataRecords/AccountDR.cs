@@ -189,8 +189,8 @@ namespace Veldazo
 		/// <summary>
 		/// The overdue amount the selection asks about, from the aged months as they stand in the
 		/// row: the whole balance for All, Month1 and older for MOIB, Month2, Month3 or Month4 and
-		/// older for one, two or three months overdue, and the credit (as a positive amount) of an
-		/// account in credit for PaysMonthsInAdvance.
+		/// older for one, two or three months overdue. The overdue account report keeps every row
+		/// for PaysMonthsInAdvance and does not ask.
 		/// </summary>
 		public decimal GetOverdueAmountGivenOverdueSelection(enumAccountOverdueSelection overdueSelection)
 		{
@@ -219,10 +219,6 @@ namespace Veldazo
 			if (overdueSelection == enumAccountOverdueSelection.All)
 			{
 				return amount + Unallocated;
-			}
-			if (overdueSelection == enumAccountOverdueSelection.PaysMonthsInAdvance)
-			{
-				return amount + Unallocated < 0 ? -(amount + Unallocated) : 0;
 			}
 			return amount;
 		}

@@ -6,7 +6,7 @@ namespace Veldazo
 {
 	/// <summary>
 	/// An account's sales over the twelve months to a month ending, as the account service works
-	/// them out (DisplayMonth0..DisplayMonth11, oldest first, DisplayMonth11 the month ending;
+	/// them out (the last four months as DisplayMonth8..DisplayMonth11, DisplayMonth11 the month ending;
 	/// averages per month over the last twelve, six and three months; the month ending projected
 	/// to its end; the trend as Activity), with the account's code, names, staff and branch.
 	/// Reports bind to its properties by name.

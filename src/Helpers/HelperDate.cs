@@ -32,30 +32,25 @@ namespace Veldazo
 		}
 
 		/// <summary>
-		/// The date one period on. A period month always steps to the next month's end, so
-		/// 28-Feb gives 31-Mar; otherwise a month end steps to the next month end and any other
-		/// day keeps its day, clamped to the shorter month.
+		/// The date one period month on: the next month's end, so 28-Feb gives 31-Mar. Callers
+		/// pass only PeriodMonth.
 		/// </summary>
 		public static DateTime GetNextDate(DateTime date, enumFrequency frequency)
 		{
-			DateTime next = date.AddMonths(1);
-			if (frequency == enumFrequency.PeriodMonth || date.Day == DateTime.DaysInMonth(date.Year, date.Month))
-			{
-				next = GetMonthEndDate(next).Add(date.TimeOfDay);
-			}
-			return next;
+			return GetMonthEndDate(date.AddMonths(1)).Add(date.TimeOfDay);
 		}
 
 		/// <summary>
-		/// The date one period before. A month end steps to the previous month end, so
+		/// The date one month before. A month end steps to the previous month end, so
 		/// 30-Apr gives 31-Mar; any other day keeps its day, clamped to the shorter month.
+		/// Callers pass only Monthly.
 		/// </summary>
 		public static DateTime GetPriorDate(DateTime date, enumFrequency frequency)
 		{
 			DateTime prior = date.AddMonths(-1);
 			if (date.Day == DateTime.DaysInMonth(date.Year, date.Month))
 			{
-				prior = new DateTime(prior.Year, prior.Month, DateTime.DaysInMonth(prior.Year, prior.Month)).Add(date.TimeOfDay);
+				prior = GetMonthEndDate(prior).Add(date.TimeOfDay);
 			}
 			return prior;
 		}

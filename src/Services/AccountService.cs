@@ -116,7 +116,7 @@ WHERE Account.Oid = @Oid", "@Oid", accountOid);
 			summary.Columns.Add("DisplayLastSixMonths", typeof(decimal));
 			summary.Columns.Add("DisplayLastThreeMonths", typeof(decimal));
 			summary.Columns.Add("DisplayProjectedThisMonth", typeof(decimal));
-			for (int i = 0; i < 12; i++)
+			for (int i = 8; i < 12; i++)
 			{
 				summary.Columns.Add("DisplayMonth" + i, typeof(decimal));
 			}
@@ -128,7 +128,7 @@ WHERE Account.Oid = @Oid", "@Oid", accountOid);
 			row["DisplayLastSixMonths"] = lastSixMonths;
 			row["DisplayLastThreeMonths"] = lastThreeMonths;
 			row["DisplayProjectedThisMonth"] = projectedThisMonth;
-			for (int i = 0; i < 12; i++)
+			for (int i = 8; i < 12; i++)
 			{
 				row["DisplayMonth" + i] = months[i];
 			}
