@@ -27,6 +27,17 @@ namespace Veldazo.DataAccess
 			return dataSet;
 		}
 
+		/// <summary>
+		/// The row of the table with that Oid, in a DataSet table of the table's name. The table
+		/// name is a constant of the calling code; the Oid is a parameter.
+		/// </summary>
+		public DataSet GetRecordDataSet(string tableName, int oid)
+		{
+			DataSet dataSet = new DataSet();
+			FillTable(dataSet, tableName, "SELECT * FROM " + tableName + " WHERE Oid = @Oid", "@Oid", oid);
+			return dataSet;
+		}
+
 		public DataSet GetDataSetTimeout(string sql, int timeoutSeconds)
 		{
 			DataSet dataSet = new DataSet();

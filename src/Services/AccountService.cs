@@ -32,16 +32,12 @@ WHERE Account.Oid = @Oid", "@Oid", oid);
 
 		public DataSet GetAccountTransactionDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "AccountTransaction", "SELECT * FROM AccountTransaction WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("AccountTransaction", oid);
 		}
 
 		public DataSet GetAccountTypeGroupDataSet(bool includeInactive, int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "AccountTypeGroup", "SELECT * FROM AccountTypeGroup WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("AccountTypeGroup", oid);
 		}
 
 		/// <summary>

@@ -20,9 +20,7 @@ namespace Veldazo.AbstractClientServices
 		/// </summary>
 		public DataSet GetCashBookBankAccountDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "CashBookBankAccount", "SELECT * FROM CashBookBankAccount WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("CashBookBankAccount", oid);
 		}
 	}
 }

@@ -20,16 +20,12 @@ namespace Veldazo.AbstractClientServices
 
 		public DataSet GetBinLocationDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "BinLocation", "SELECT * FROM BinLocation WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("BinLocation", oid);
 		}
 
 		public DataSet GetChannelDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Channel", "SELECT * FROM Channel WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("Channel", oid);
 		}
 
 		/// <summary>
@@ -55,9 +51,7 @@ namespace Veldazo.AbstractClientServices
 		/// </summary>
 		public DataSet GetBranchDataSet(bool includeInactive, int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Branch", "SELECT * FROM Branch WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("Branch", oid);
 		}
 
 		/// <summary>
@@ -73,9 +67,7 @@ namespace Veldazo.AbstractClientServices
 		/// </summary>
 		public DataSet GetCompanyDataSet(bool includeInactive, int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Company", "SELECT * FROM Company WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("Company", oid);
 		}
 
 		/// <summary>
@@ -92,9 +84,7 @@ namespace Veldazo.AbstractClientServices
 		/// </summary>
 		public DataSet GetCurrencyDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Currency", "SELECT * FROM Currency WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("Currency", oid);
 		}
 
 		public DataSet GetDatabaseManagerDataSet()
@@ -126,9 +116,7 @@ namespace Veldazo.AbstractClientServices
 
 		public DataSet GetIndustryDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Industry", "SELECT * FROM Industry WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("Industry", oid);
 		}
 
 		/// <summary>
@@ -149,9 +137,7 @@ namespace Veldazo.AbstractClientServices
 
 		public DataSet GetPackingSlipDataSet(bool includeInactive, int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "PackingSlip", "SELECT * FROM PackingSlip WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("PackingSlip", oid);
 		}
 
 		/// <summary>
@@ -170,9 +156,7 @@ namespace Veldazo.AbstractClientServices
 
 		public DataSet GetRegionDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Region", "SELECT * FROM Region WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("Region", oid);
 		}
 
 		/// <summary>
@@ -180,16 +164,12 @@ namespace Veldazo.AbstractClientServices
 		/// </summary>
 		public DataSet GetStaffDataSet(bool includeInactive, int oid, bool includeUser, bool includeReportingBranches, bool includeDepartments)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Staff", "SELECT * FROM Staff WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("Staff", oid);
 		}
 
 		public DataSet GetTradingChainDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "TradingChain", "SELECT * FROM TradingChain WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("TradingChain", oid);
 		}
 
 		public string GetEntityDescription(int oid)
@@ -200,9 +180,7 @@ namespace Veldazo.AbstractClientServices
 
 		public DataSet GetEntityGroupDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "EntityGroup", "SELECT * FROM EntityGroup WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("EntityGroup", oid);
 		}
 
 		/// <summary>
@@ -220,9 +198,7 @@ namespace Veldazo.AbstractClientServices
 		/// </summary>
 		public DataSet GetDepartmentDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Department", "SELECT * FROM Department WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("Department", oid);
 		}
 
 		/// <summary>

@@ -24,9 +24,7 @@ namespace Veldazo.AbstractClientServices
 		/// </summary>
 		public DataSet GetGeneralLedgerAccountDataSet(bool includeInactive, int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "GeneralLedgerAccount", "SELECT * FROM GeneralLedgerAccount WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("GeneralLedgerAccount", oid);
 		}
 
 		public GeneralLedgerManagerDR GetGeneralLedgerManagerDR()

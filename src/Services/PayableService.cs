@@ -44,9 +44,7 @@ AND (PC.ExpiryDate IS NULL OR PC.ExpiryDate >= @Today)", "@Oid", stockOid, "@Tod
 
 		public DataSet GetPayableAccountTypeDataSet(bool includeInactive, int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "PayableAccountType", "SELECT * FROM PayableAccountType WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("PayableAccountType", oid);
 		}
 
 		/// <summary>

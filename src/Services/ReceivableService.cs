@@ -28,9 +28,7 @@ namespace Veldazo.AbstractClientServices
 
 		public DataSet GetDirectDebitDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "DirectDebit", "SELECT * FROM DirectDebit WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("DirectDebit", oid);
 		}
 
 		/// <summary>
@@ -78,9 +76,7 @@ namespace Veldazo.AbstractClientServices
 
 		public DataSet GetReceivableAccountTypeDataSet(bool includeInactive, int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "ReceivableAccountType", "SELECT * FROM ReceivableAccountType WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("ReceivableAccountType", oid);
 		}
 
 		/// <summary>
@@ -137,9 +133,7 @@ WHERE L.SalesQuote = @Oid ORDER BY L.SortOrder, L.Oid", "@Oid", oid);
 		/// </summary>
 		public DataSet GetReceivableContractGroupDataSet(int oid, params bool[] includeChildTables)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "ReceivableContractGroup", "SELECT * FROM ReceivableContractGroup WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("ReceivableContractGroup", oid);
 		}
 
 		/// <summary>

@@ -57,9 +57,7 @@ AND (@Supplier <= 0 OR Stock.PreferredPayableAccount = @Supplier)",
 
 		public DataSet GetNationalSupplierDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "NationalSupplier", "SELECT * FROM NationalSupplier WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("NationalSupplier", oid);
 		}
 
 		/// <summary>
@@ -75,9 +73,7 @@ AND (@Supplier <= 0 OR Stock.PreferredPayableAccount = @Supplier)",
 
 		public DataSet GetStockCategoryDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "StockCategory", "SELECT * FROM StockCategory WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("StockCategory", oid);
 		}
 
 		/// <summary>
@@ -104,16 +100,12 @@ WHERE Stock.Oid = @Oid", "@Oid", oid);
 
 		public DataSet GetStockGroupDataSet(bool includeInactive, int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "StockGroup", "SELECT * FROM StockGroup WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("StockGroup", oid);
 		}
 
 		public DataSet GetStockListDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "StockList", "SELECT * FROM StockList WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("StockList", oid);
 		}
 
 		public StockManagerDR GetStockManagerDR()

@@ -29,9 +29,7 @@ namespace Veldazo.AbstractClientServices
 
 		public DataSet GetTruckDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Truck", "SELECT * FROM Truck WHERE Oid = @Oid", "@Oid", oid);
-			return dataSet;
+			return Database.GetRecordDataSet("Truck", oid);
 		}
 
 		/// <summary>
