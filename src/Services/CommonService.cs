@@ -160,7 +160,8 @@ namespace Veldazo.AbstractClientServices
 		}
 
 		/// <summary>
-		/// The staff member. The reports ask for no related table, so only the Staff table is loaded.
+		/// The staff member. Most reports ask for the reporting branches and departments too, but
+		/// every caller reads only the staff row, so only the Staff table is loaded.
 		/// </summary>
 		public DataSet GetStaffDataSet(bool includeInactive, int oid, bool includeUser, bool includeReportingBranches, bool includeDepartments)
 		{
