@@ -38,7 +38,7 @@ namespace Veldazo.Report.Tests
 		public void AnalysesGroupByAccountTypeWithTheirDateVariance()
 		{
 			XtraReport report = NewDatabase().Run("CashBookTimingIssueReport");
-			string text = GeneralLedgerTaxReportTests.Text(report);
+			string text = ReportTestDatabase.PdfTextOnOneLine(report);
 
 			Assert.Equal(new[] { 3, 0, 2 }, ((DataTable)report.DataSource).Rows.Cast<DataRow>().OrderBy(r => Convert.ToInt32(r["AnalysisOid"])).Select(r => Convert.ToInt32(r["DateVariance"])));
 			Assert.Contains("Test Ltd - Cash Book Timing Issue", text);
@@ -58,7 +58,7 @@ namespace Veldazo.Report.Tests
 			Assert.Equal(new[] { 1, 3 }, run("DateVariance=2"));
 			XtraReport byBank = database.Run("CashBookTimingIssueReport", "CashBookBankAccountOid=2");
 			Assert.Equal(new[] { 2, 3 }, Analyses(byBank));
-			Assert.Contains("CashBookBankAccount:SAV", GeneralLedgerTaxReportTests.Text(byBank));
+			Assert.Contains("CashBookBankAccount:SAV", ReportTestDatabase.PdfTextOnOneLine(byBank));
 			Assert.Equal(new[] { 1 }, run("AccountOid=1"));
 			Assert.Equal(new[] { 3 }, run("GeneralLedgerAccountOid=4"));
 			Assert.Equal(new[] { 2, 3 }, run("TransactionStartDate=2024-03-06"));

@@ -23,7 +23,7 @@ namespace Veldazo.Report.Tests
 			// (1.00), AA500 2.00 on 10.00 (0.50); GJ3001 is in April.
 			XtraReport byJournalNo = database.Run("GeneralLedgerJournalTaxVarianceReport", period.Concat(new[] { "ReportOrder=JournalNo" }).ToArray());
 			Assert.Equal(new[] { 2, 4, 5 }, Journals(byJournalNo));
-			string text = GeneralLedgerTaxReportTests.Text(byJournalNo);
+			string text = ReportTestDatabase.PdfTextOnOneLine(byJournalNo);
 			Assert.Contains("Test Ltd - General Ledger Journal Tax Variance Report", text);
 			Assert.Contains("Tax: P15 - GST on purchases, Period: 01-Mar-24 to 31-Mar-24", text);
 			Assert.Contains("CB2001 Bank payment JB", text);
@@ -42,7 +42,7 @@ namespace Veldazo.Report.Tests
 				"TaxOid=2", "JournalBeginDate=2024-03-01", "JournalEndDate=2024-03-31", "Instigator=Bank", "ReportOrder=Variance");
 
 			Assert.Equal(new[] { 2, 5 }, Journals(report));
-			Assert.Contains("Instigator:Bank", GeneralLedgerTaxReportTests.Text(report));
+			Assert.Contains("Instigator:Bank", ReportTestDatabase.PdfTextOnOneLine(report));
 		}
 
 		[Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Text.RegularExpressions;
 using DevExpress.XtraReports.UI;
 using Xunit;
 
@@ -65,11 +64,6 @@ namespace Veldazo.Report.Tests
 		/// The report's PDF text with each run of white space as one space, so that text the PDF
 		/// wraps still reads in one piece.
 		/// </summary>
-		public static string Text(XtraReport report)
-		{
-			return Regex.Replace(ReportTestDatabase.PdfText(report), @"\s+", " ");
-		}
-
 		static DataRow Row(XtraReport report, string accountCode, string branchCode)
 		{
 			return ((DataTable)report.DataSource).Rows.Cast<DataRow>().Single(r => (string)r["AccountCode"] == accountCode && (string)r["BranchCode"] == branchCode);
@@ -79,7 +73,7 @@ namespace Veldazo.Report.Tests
 		public void MonthEndReportCalculatesTaxPerRowDifferencesAndBoxes()
 		{
 			XtraReport report = new ReportTestDatabase(Ledger).Run("GeneralLedgerTaxReport", "MonthEndDate=2024-03-31", "companyDR=1");
-			string text = Text(report);
+			string text = ReportTestDatabase.PdfTextOnOneLine(report);
 
 			Assert.Contains("Test Ltd - General Ledger Tax Report - 31/Mar/24", text);
 			Assert.Contains("Company:SAMP", text);
@@ -100,7 +94,7 @@ namespace Veldazo.Report.Tests
 		public void SummaryOnlyHidesTheLinesButKeepsTheBoxes()
 		{
 			XtraReport report = new ReportTestDatabase(Ledger).Run("GeneralLedgerTaxReport", "MonthEndDate=2024-03-31", "SummaryOnly=true");
-			string text = Text(report);
+			string text = ReportTestDatabase.PdfTextOnOneLine(report);
 
 			Assert.DoesNotContain("AKL GEN NZD", text);
 			Assert.Contains("from the tax accounts 525.00 4,025.00 1,376.17 345.50", text);

@@ -19,7 +19,7 @@ namespace Veldazo.Report.Tests
 		public void LinesGroupByCompanyCurrencyAndAccountWithTheirJournalsText()
 		{
 			XtraReport report = new ReportTestDatabase(GeneralLedgerTaxReportTests.Ledger).Run("GeneralLedgerTransactionReport");
-			string text = GeneralLedgerTaxReportTests.Text(report);
+			string text = ReportTestDatabase.PdfTextOnOneLine(report);
 
 			Assert.Contains("Test Ltd - General Ledger Transaction Report", text);
 			// A line's own reference and description stand alone when they match the journal's.
@@ -40,11 +40,11 @@ namespace Veldazo.Report.Tests
 
 			XtraReport byDate = database.Run("GeneralLedgerTransactionReport", "StartDate=2024-03-12", "EndDate=2024-03-25");
 			Assert.Equal(new[] { 3, 4, 7, 8, 9, 10 }, Lines(byDate));
-			Assert.Contains("Start:12-Mar-24 End:25-Mar-24", GeneralLedgerTaxReportTests.Text(byDate));
+			Assert.Contains("Start:12-Mar-24 End:25-Mar-24", ReportTestDatabase.PdfTextOnOneLine(byDate));
 
 			XtraReport byAccount = database.Run("GeneralLedgerTransactionReport", "GeneralLedgerAccountOid=1", "GeneralLedgerAccount6Oid=3");
 			Assert.Equal(new[] { 1, 2 }, Lines(byAccount));
-			Assert.Contains("GLAccount4000 2200", GeneralLedgerTaxReportTests.Text(byAccount));
+			Assert.Contains("GLAccount4000 2200", ReportTestDatabase.PdfTextOnOneLine(byAccount));
 
 			// Codes compare as text: 2210 to 5000 leaves out 2200.
 			XtraReport byRange = database.Run("GeneralLedgerTransactionReport", "GeneralLedgerAccountStartCodeOid=4", "GeneralLedgerAccountEndCodeOid=2");
@@ -55,11 +55,11 @@ namespace Veldazo.Report.Tests
 			Assert.Equal(new[] { 5 }, Lines(database.Run("GeneralLedgerTransactionReport", "DepartmentOid=2")));
 			XtraReport byCurrency = database.Run("GeneralLedgerTransactionReport", "CurrencyOid=2");
 			Assert.Equal(new[] { 9 }, Lines(byCurrency));
-			Assert.Contains("Currency:AUD", GeneralLedgerTaxReportTests.Text(byCurrency));
+			Assert.Contains("Currency:AUD", ReportTestDatabase.PdfTextOnOneLine(byCurrency));
 
 			XtraReport byInstigator = database.Run("GeneralLedgerTransactionReport", "Instigator=GeneralLedger");
 			Assert.Equal(new[] { 5, 6, 7, 8 }, Lines(byInstigator));
-			Assert.Contains("Instigator:GeneralLedger", GeneralLedgerTaxReportTests.Text(byInstigator));
+			Assert.Contains("Instigator:GeneralLedger", ReportTestDatabase.PdfTextOnOneLine(byInstigator));
 		}
 
 		[Fact]

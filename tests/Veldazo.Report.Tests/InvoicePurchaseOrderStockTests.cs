@@ -82,14 +82,9 @@ namespace Veldazo.Report.Tests
 		/// <summary>
 		/// The PDF text with each run of white space as one space.
 		/// </summary>
-		static string Text(XtraReport report)
-		{
-			return Regex.Replace(ReportTestDatabase.PdfText(report), @"\s+", " ");
-		}
-
 		static string Text(ReportTestDatabase database, string reportClass, params string[] assignments)
 		{
-			return Text(database.Run(reportClass, assignments));
+			return ReportTestDatabase.PdfTextOnOneLine(database.Run(reportClass, assignments));
 		}
 
 		static string[] NationalStockChange(ReportTestDatabase database, params string[] assignments)
@@ -109,7 +104,7 @@ namespace Veldazo.Report.Tests
 		public void ReceivableInvoicePrintsEachInvoiceWithItsTotalsAndPages()
 		{
 			XtraReport report = NewDatabase().Run("ReceivableInvoiceReport", "receivableInvoiceList=2,1", "mustPrintWatermark=false", "watermarkText=COPY");
-			string text = Text(report);
+			string text = ReportTestDatabase.PdfTextOnOneLine(report);
 
 			Assert.Equal("Receivable Invoices INV1001 - INV1002 For KAUR01", report.Name);
 			int first = text.IndexOf("TAX INVOICE INV1001"), second = text.IndexOf("TAX INVOICE INV1002");
@@ -264,7 +259,7 @@ namespace Veldazo.Report.Tests
 			Assert.DoesNotContain(rows, r => (string)r["ColumnHeading"] == "Price");
 			Assert.Contains(rows, r => (string)r["ColumnHeading"] == "DiscountPercent");
 			Assert.DoesNotContain(rows, r => (string)r["ColumnHeading"] == "Brand");
-			Assert.Contains("Ignore Change % Less Than: 10 Ignore Change Amount Less Than: 0.5", Text(report));
+			Assert.Contains("Ignore Change % Less Than: 10 Ignore Change Amount Less Than: 0.5", ReportTestDatabase.PdfTextOnOneLine(report));
 		}
 
 		[Fact]

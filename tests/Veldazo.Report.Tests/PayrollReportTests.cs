@@ -38,7 +38,7 @@ namespace Veldazo.Report.Tests
 		public void IrdScheduleByPeriodEndTotalsEachBranchAndTheReport()
 		{
 			XtraReport report = NewDatabase().Run("PayIRDScheduleReport", "StartPeriodEndDate=2024-03-01", "EndPeriodEndDate=2024-03-31");
-			string text = GeneralLedgerTaxReportTests.Text(report);
+			string text = ReportTestDatabase.PdfTextOnOneLine(report);
 
 			Assert.Contains("Test Ltd - IRD Schedule", text);
 			Assert.Contains("Period Ending Date, From 01-Mar-24 To 31-Mar-24", text);
@@ -60,7 +60,7 @@ namespace Veldazo.Report.Tests
 			Assert.Equal("Brown, Jo ", jo["StaffName"]);
 			Assert.Equal(10200m, Convert.ToDecimal(jo["GrossTaxable"]));
 			Assert.Equal(2040m, Convert.ToDecimal(jo["Paye"]));
-			Assert.Contains("Pay Date, From 01-Apr-24 To 31-May-24", GeneralLedgerTaxReportTests.Text(report));
+			Assert.Contains("Pay Date, From 01-Apr-24 To 31-May-24", ReportTestDatabase.PdfTextOnOneLine(report));
 			Assert.Equal("Date selection must be entered", Assert.ThrowsAny<Exception>(() => NewDatabase().Run("PayIRDScheduleReport")).GetBaseException().Message);
 		}
 
@@ -68,7 +68,7 @@ namespace Veldazo.Report.Tests
 		public void CertificateShowsCompanyStaffAndBothPeriodTotals()
 		{
 			XtraReport report = NewDatabase().Run("CertificateOfEarningsReport", "StaffOid=1", "StartDate=2024-04-01", "EndDate=2024-04-30");
-			string text = GeneralLedgerTaxReportTests.Text(report);
+			string text = ReportTestDatabase.PdfTextOnOneLine(report);
 
 			Assert.Contains("Test Ltd - Certificate of Earnings", text);
 			Assert.Contains("Sample Ltd", text);
@@ -90,7 +90,7 @@ namespace Veldazo.Report.Tests
 		public void CertificateForStaffWithNoPaysShowsZerosAndMissingFieldsThrow()
 		{
 			ReportTestDatabase database = NewDatabase();
-			string text = GeneralLedgerTaxReportTests.Text(database.Run("CertificateOfEarningsReport", "StaffOid=3", "StartDate=2024-04-01", "EndDate=2024-04-30"));
+			string text = ReportTestDatabase.PdfTextOnOneLine(database.Run("CertificateOfEarningsReport", "StaffOid=3", "StartDate=2024-04-01", "EndDate=2024-04-30"));
 
 			Assert.Contains("Pat Newman", text);
 			Assert.Contains("0.00", text);

@@ -53,5 +53,13 @@ namespace Veldazo.Report.Tests
 			process.WaitForExit();
 			return text;
 		}
+
+		/// <summary>
+		/// The PDF text with every run of white space made one space, so a band's line reads whole.
+		/// </summary>
+		public static string PdfTextOnOneLine(XtraReport report)
+		{
+			return System.Text.RegularExpressions.Regex.Replace(PdfText(report), @"\s+", " ");
+		}
 	}
 }

@@ -75,11 +75,6 @@ namespace Veldazo.Report.Tests
 		/// <summary>
 		/// The PDF text with each run of white space, line breaks too, as one space.
 		/// </summary>
-		static string Text(XtraReport report)
-		{
-			return System.Text.RegularExpressions.Regex.Replace(ReportTestDatabase.PdfText(report), @"\s+", " ");
-		}
-
 		static DataTable PackingSlipLines(XtraReport report)
 		{
 			return (DataTable)report.Bands.OfType<DetailReportBand>().Single().DataSource;
@@ -95,7 +90,7 @@ namespace Veldazo.Report.Tests
 		public void PackingSlipMergesTheSlipsLinesTotalsThemAndListsTheBackOrder()
 		{
 			XtraReport report = PackingSlip(NewDatabase(), "2,1", true);
-			string text = Text(report);
+			string text = ReportTestDatabase.PdfTextOnOneLine(report);
 
 			// Two slips of one order: the earliest slip's number with "+", lines merged per order line.
 			Assert.Contains("Packing Slip SO1001-501+", text);
@@ -128,13 +123,13 @@ namespace Veldazo.Report.Tests
 
 			// Back hides the totals and the amounts but keeps the price.
 			database.Database.ExecuteNonQuery("UPDATE SalesOrder SET PackingSlipFormat = 5 WHERE Oid = 1");
-			string back = Text(PackingSlip(database, "1"));
+			string back = ReportTestDatabase.PdfTextOnOneLine(PackingSlip(database, "1"));
 			Assert.Contains("5.570", back);
 			Assert.DoesNotContain("26.16", back);
 
 			// Exclude hides the price too; a return slip is titled as such.
 			database.Database.ExecuteNonQuery("UPDATE SalesOrder SET PackingSlipFormat = 4 WHERE Oid = 1; UPDATE PackingSlip SET IsCredit = 1");
-			string exclude = Text(PackingSlip(database, "1"));
+			string exclude = ReportTestDatabase.PdfTextOnOneLine(PackingSlip(database, "1"));
 			Assert.DoesNotContain("5.570", exclude);
 			Assert.Contains("Return Note SO1001-501", exclude);
 		}
@@ -168,7 +163,7 @@ namespace Veldazo.Report.Tests
 		public void InvoiceShowsTheLinesWithTheTaxVarianceOnTheFirstAndTheTotals()
 		{
 			XtraReport report = Invoice(NewDatabase());
-			string text = Text(report);
+			string text = ReportTestDatabase.PdfTextOnOneLine(report);
 			DataTable lines = (DataTable)((BindingSource)report.DataSource).DataSource;
 
 			// Line taxes 1.50 + 9.00 + 3.75 against 15% of 95.09 = 14.26: the cent goes on line one.
@@ -195,23 +190,23 @@ namespace Veldazo.Report.Tests
 				"INSERT INTO ContactPoint (Oid, Entity, Type, Street, City) VALUES (3, 2, 0, '7 Invoice Street', 'Hamilton')",
 				"INSERT INTO ContactPoint (Oid, Entity, Type, DeliveryAddress) VALUES (4, 2, 1, '021 555 000')",
 				"UPDATE ReceivableAccount SET InvoiceContactPoint = 3");
-			Assert.Contains("7 Invoice Street", Text(Invoice(database)));
+			Assert.Contains("7 Invoice Street", ReportTestDatabase.PdfTextOnOneLine(Invoice(database)));
 
 			// A contact point that is no address falls through to the postal address.
 			database.Database.ExecuteNonQuery("UPDATE ReceivableAccount SET InvoiceContactPoint = 4");
-			Assert.Contains("PO Box 55", Text(Invoice(database)));
+			Assert.Contains("PO Box 55", ReportTestDatabase.PdfTextOnOneLine(Invoice(database)));
 
 			// No postal address: the actual one.
 			database.Database.ExecuteNonQuery("UPDATE Entity SET PostalAddressContactPoint = NULL WHERE Oid = 2");
-			Assert.Contains("12 Wharf Road", Text(Invoice(database)));
+			Assert.Contains("12 Wharf Road", ReportTestDatabase.PdfTextOnOneLine(Invoice(database)));
 
 			// A person's addresses come from the person; the order's own address beats them all.
 			database.Database.ExecuteNonQuery("INSERT INTO Person (Oid, PostalAddressContactPoint) VALUES (1, 5); "
 				+ "INSERT INTO ContactPoint (Oid, Person, Type, Street) VALUES (5, 1, 0, '9 Home Road'); "
 				+ "UPDATE Entity SET Type = 1, PrimaryContact = 1 WHERE Oid = 2");
-			Assert.Contains("9 Home Road", Text(Invoice(database)));
+			Assert.Contains("9 Home Road", ReportTestDatabase.PdfTextOnOneLine(Invoice(database)));
 			database.Database.ExecuteNonQuery("UPDATE SalesOrder SET OverrideBillToName = 'Kiwi Site', OverrideBillToAddress = '1 Site Road' WHERE Oid = 1");
-			string overridden = Text(Invoice(database));
+			string overridden = ReportTestDatabase.PdfTextOnOneLine(Invoice(database));
 			Assert.Contains("Kiwi Site - Trade", overridden);
 			Assert.Contains("1 Site Road", overridden);
 		}
@@ -221,7 +216,7 @@ namespace Veldazo.Report.Tests
 		{
 			ReportTestDatabase database = NewDatabase("INSERT INTO ReceivableAccountDeliveryAddress (Oid, ReceivableAccount, Address) VALUES (1, 2, '3 Depot Road')",
 				"UPDATE SalesOrder SET DeliveryAddress = 1 WHERE Oid = 1");
-			string text = Text(database.Run("SalesOrderJobCardReport", "salesOrderOid=1", "contactNameAndPhone=Pat 021 555"));
+			string text = ReportTestDatabase.PdfTextOnOneLine(database.Run("SalesOrderJobCardReport", "salesOrderOid=1", "contactNameAndPhone=Pat 021 555"));
 
 			Assert.Contains("Test Ltd - Christchurch - Sales Order Job Card Report", text);
 			Assert.Contains("SO1001", text);
@@ -247,7 +242,7 @@ namespace Veldazo.Report.Tests
 			ReportTestDatabase database = NewDatabase();
 			XtraReport report = database.Run("SalesOrderLinesToOrderReport", "ReportOrder=BranchAndStaff");
 			DataTable rows = (DataTable)((BindingSource)report.DataSource).DataSource;
-			string text = Text(report);
+			string text = ReportTestDatabase.PdfTextOnOneLine(report);
 
 			// Line 4: 12 not supplied, a purchase line of 5 covers 5; line 5 is covered in full.
 			Assert.Equal(new[] { 1m, 7m }, rows.Rows.Cast<DataRow>().OrderBy(r => (decimal)r["NotYetOrderedQuantity"]).Select(r => (decimal)r["NotYetOrderedQuantity"]));
@@ -257,7 +252,7 @@ namespace Veldazo.Report.Tests
 			Assert.Contains("7.0", text);
 
 			XtraReport bySupplier = database.Run("SalesOrderLinesToOrderReport", "ReportOrder=BranchAndSupplier", "BranchOid=3", "StockGroupOid=1");
-			string supplierText = Text(bySupplier);
+			string supplierText = ReportTestDatabase.PdfTextOnOneLine(bySupplier);
 			Assert.Contains("Fastco Supplies", supplierText);
 			Assert.Contains("Branch: CHC - Christchurch", supplierText);
 			Assert.Equal(1, ((DataTable)((BindingSource)bySupplier.DataSource).DataSource).Rows.Count);
@@ -274,7 +269,7 @@ namespace Veldazo.Report.Tests
 		[Fact]
 		public void QuoteGroupsTheLinesByOptionWithTheirTotalsAndThePointsMessage()
 		{
-			string text = Text(Quote(NewDatabase()));
+			string text = ReportTestDatabase.PdfTextOnOneLine(Quote(NewDatabase()));
 
 			Assert.Contains("Quotation CHCQ77", text);
 			Assert.Contains("Kiwi Builders-Trade", text);
@@ -297,7 +292,7 @@ namespace Veldazo.Report.Tests
 			ReportTestDatabase database = NewDatabase("UPDATE SalesQuoteLine SET LineType = 0",
 				"UPDATE SalesQuote SET PointsCalculationMethod = 1");
 			// All lines always required: no group heading; the account has points, so none accrue.
-			string text = Text(Quote(database));
+			string text = ReportTestDatabase.PdfTextOnOneLine(Quote(database));
 			Assert.DoesNotContain("Always Required", text);
 			Assert.Contains("This Quote will not accrue points", text);
 			Assert.Contains("10", text);
@@ -305,11 +300,11 @@ namespace Veldazo.Report.Tests
 			// No discount asked: discounts zeroed and the list price column hidden.
 			XtraReport noDiscount = Quote(database, "requestNoDiscount=true");
 			Assert.Equal(0m, (decimal)((DataTable)((BindingSource)noDiscount.Bands.OfType<DetailReportBand>().Single().DataSource).DataSource).Rows[0]["DiscountPercent"]);
-			Assert.DoesNotContain("2.000", Text(noDiscount));
+			Assert.DoesNotContain("2.000", ReportTestDatabase.PdfTextOnOneLine(noDiscount));
 
 			// Quantity only: no money at all.
 			database.Database.ExecuteNonQuery("UPDATE SalesQuote SET PresentationOption = 1");
-			string quantities = Text(Quote(database));
+			string quantities = ReportTestDatabase.PdfTextOnOneLine(Quote(database));
 			Assert.Contains("10.0", quantities);
 			Assert.DoesNotContain("1.800", quantities);
 		}
