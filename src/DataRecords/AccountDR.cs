@@ -226,8 +226,9 @@ namespace Veldazo
 		/// <summary>
 		/// Month1..Month6 (items 0..5) and MonthThis (item 6) with the account's credit rippled
 		/// through them: Unallocated and any month in credit are applied to the oldest month first,
-		/// then the next oldest, and what is left lowers MonthThis. The items add up to the
-		/// balance. Example: Month3 100, Month1 50, Unallocated -120 gives Month3 0, Month1 30.
+		/// then the next oldest, and what is left lowers MonthThis, in the row as well (the overdue
+		/// account report copies back only Month1..Month6). The items add up to the balance.
+		/// Example: Month3 100, Month1 50, Unallocated -120 gives Month3 0, Month1 30.
 		/// </summary>
 		public decimal[] GetRippledMonthArray()
 		{
@@ -248,6 +249,7 @@ namespace Veldazo
 				credit += applied;
 			}
 			months[6] += credit;
+			Row["MonthThis"] = months[6];
 			return months;
 		}
 

@@ -10,9 +10,13 @@ namespace Veldazo
 	{
 		DataRow Row;
 
+		/// <summary>
+		/// The data set's first row; an empty new row when there is none (a line with no stock item).
+		/// </summary>
 		public StockDR(DataSet dataSet)
 		{
-			Row = dataSet.Tables[0].Rows[0];
+			DataTable table = dataSet.Tables[0];
+			Row = table.Rows.Count > 0 ? table.Rows[0] : table.NewRow();
 		}
 
 		public StockDR(DataRow row)

@@ -8,6 +8,6 @@ namespace Veldazo
 	{
 		NotSelected = -1,
 		Any = 0,
-		PlaceOrder = 0
+		PlaceOrder = 1
 	}
 }

@@ -242,7 +242,10 @@ WHERE U.Oid = @Oid", "@Oid", oid);
 		/// month). Sales come from the receivable invoices (credits have a negative transaction
 		/// amount), dispatches from packing slips, orders from sales orders, receipts and returns
 		/// (negative quantities) from delivery notes, the budget from the income accounts' budgets
-		/// (BudgetType 1) and the stock on hand from the stock branch month figures.
+		/// (BudgetType 1) and the stock on hand from the stock branch month figures. Each delivery
+		/// note line counts once, against the first sales order line its purchase order line is
+		/// allocated to, and is sold for the quantity received. A ReceivableInvoice of NULL or 0 is
+		/// not invoiced.
 		/// </summary>
 		DataSet GetPerformanceSummaryDataSet(int branchOid, DateTime monthEndDate)
 		{
@@ -274,15 +277,14 @@ WHERE SO.EnteredDateTime < @End AND COALESCE(SO.Status, 0) <> @Cancelled AND (@B
 DNL.Quantity * POL.Price * (100 - COALESCE(POL.DiscountPercent, 0)) / 100 AS Amount,
 CASE WHEN POL.IsFreight = 1 THEN 2 WHEN Stock.Oid IS NULL OR Stock.IsMiscStock = 1 THEN 1 ELSE 0 END AS Kind,
 SOL.Oid AS SalesOrderLine, SOL.ReceivableInvoice,
-SOL.Quantity * SOL.Price * (100 - COALESCE(SOL.DiscountPercent, 0)) / 100 AS SoldAmount,
+DNL.Quantity * SOL.Price * (100 - COALESCE(SOL.DiscountPercent, 0)) / 100 AS SoldAmount,
 (SELECT COUNT(*) FROM PackingSlipLine PSL WHERE PSL.SalesOrderLine = SOL.Oid) AS PackingSlipLines
 FROM DeliveryNoteLine DNL
 INNER JOIN DeliveryNote DN ON DNL.DeliveryNote = DN.Oid
 INNER JOIN PurchaseOrderLine POL ON DNL.PurchaseOrderLine = POL.Oid
 INNER JOIN PurchaseOrder PO ON POL.PurchaseOrder = PO.Oid
 LEFT JOIN Stock ON POL.Stock = Stock.Oid
-LEFT JOIN PurchaseOrderLineAllocation POLA ON POLA.PurchaseOrderLine = POL.Oid
-LEFT JOIN SalesOrderLine SOL ON POLA.SalesOrderLine = SOL.Oid
+LEFT JOIN SalesOrderLine SOL ON SOL.Oid = (SELECT MIN(POLA.SalesOrderLine) FROM PurchaseOrderLineAllocation POLA WHERE POLA.PurchaseOrderLine = POL.Oid)
 WHERE DN.ReceivedDateTime >= @Start AND DN.ReceivedDateTime < @End AND (@Branch = 0 OR PO.Branch = @Branch)", parameters).Tables[0];
 			decimal saleBudget = -HelperObject.ObjectToDecimal(Database.GetDataSet(@"SELECT SUM(B.Amount) FROM Budget B
 INNER JOIN GeneralLedgerAccount GLA ON B.GeneralLedgerAccount = GLA.Oid
@@ -350,7 +352,7 @@ WHERE SBM.GLMonthEndDate >= @MonthEnd AND SBM.GLMonthEndDate < @End AND (@Branch
 			set("BudgetDailyTotalRequired", tradingDaysInMonth == 0 ? 0 : saleBudget / tradingDaysInMonth);
 			set("AverageDailySalesAchieved", tradingDaysElapsed == 0 ? 0 : saleTotal / tradingDaysElapsed);
 			set("AverageDailySalesRequiredToAchieveBudget", tradingDaysInMonth == tradingDaysElapsed ? 0 : (saleBudget - saleTotal) / (tradingDaysInMonth - tradingDaysElapsed));
-			set("PackingSlipsNotInvoiced", packingSlipLines.Select("ReceivableInvoice IS NULL").Select(row => row["PackingSlip"]).Distinct().Count());
+			set("PackingSlipsNotInvoiced", packingSlipLines.Select("ReceivableInvoice IS NULL OR ReceivableInvoice = 0").Select(row => row["PackingSlip"]).Distinct().Count());
 			var backOrders = salesOrderLines.Select().Where(row => HelperObject.ObjectToDecimal(row["NotYetSuppliedQuantity"]) > 0);
 			set("BackOrderCount", backOrders.Select(row => row["SalesOrder"]).Distinct().Count());
 			set("BackOrderAmount", backOrders.Sum(row => HelperObject.ObjectToDecimal(row["NotYetSuppliedQuantity"]) * HelperObject.ObjectToDecimal(row["DiscountedPrice"])));
@@ -392,7 +394,7 @@ WHERE SBM.GLMonthEndDate >= @MonthEnd AND SBM.GLMonthEndDate < @End AND (@Branch
 			}
 			foreach (string kind in kinds)
 			{
-				var sold = ofKind(soReceipts, kind).Where(row => row["ReceivableInvoice"] != DBNull.Value);
+				var sold = ofKind(soReceipts, kind).Where(row => HelperObject.ObjectToInt(row["ReceivableInvoice"]) != 0);
 				set("SOReceived" + kind + "Sold", Sum(sold, "SoldAmount"));
 				if (kind != "Freight")
 				{

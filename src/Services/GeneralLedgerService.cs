@@ -71,10 +71,10 @@ LEFT JOIN GeneralLedgerAccountType T ON T.Oid = A.GeneralLedgerAccountType");
 FROM GeneralLedgerMonth M
 WHERE (@GeneralLedgerAccount = 0 OR M.GeneralLedgerAccount = @GeneralLedgerAccount) AND (@Company = 0 OR M.Company = @Company)
 	AND (@Branch = 0 OR M.Branch = @Branch) AND (@Department = 0 OR M.Department = @Department) AND (@Currency = 0 OR M.Currency = @Currency)", parameters);
-			Database.FillTable(dataSet, "Budget", @"SELECT B.Company, Budget.Branch, COALESCE(Budget.Department, DM.DefaultDepartment) As Department, Budget.GeneralLedgerAccount, Budget.Date, Budget.Amount
+			Database.FillTable(dataSet, "Budget", @"SELECT B.Company, Budget.Branch, COALESCE(Budget.Department, DM.DefaultDepartment) As Department, Budget.GeneralLedgerAccount, Budget.Date, Budget.Amount, DM.DefaultCurrency
 FROM Budget
 INNER JOIN Branch B ON B.Oid = Budget.Branch
-CROSS JOIN (SELECT MAX(DefaultDepartment) As DefaultDepartment FROM DatabaseManager) DM
+CROSS JOIN (SELECT MAX(DefaultDepartment) As DefaultDepartment, MAX(DefaultCurrency) As DefaultCurrency FROM DatabaseManager) DM
 WHERE Budget.BudgetType = 1 AND (@GeneralLedgerAccount = 0 OR Budget.GeneralLedgerAccount = @GeneralLedgerAccount) AND (@Company = 0 OR B.Company = @Company)
 	AND (@Branch = 0 OR Budget.Branch = @Branch) AND (@Department = 0 OR COALESCE(Budget.Department, DM.DefaultDepartment) = @Department)", parameters);
 			foreach (DataTable lookup in dataSet.Tables)
@@ -141,7 +141,7 @@ WHERE Budget.BudgetType = 1 AND (@GeneralLedgerAccount = 0 OR Budget.GeneralLedg
 				decimal amount = HelperObject.ObjectToDecimal(budget["Amount"]);
 				if (date > lastYearEnd && date <= monthEndDate.Date)
 				{
-					DataRow summary = GetSummaryRow(rows, accountRows, summaries, budget, currencyOid, false, consolidationBranchOid, consolidationDepartmentOid);
+					DataRow summary = GetSummaryRow(rows, accountRows, summaries, budget, currencyOid != 0 ? currencyOid : HelperObject.ObjectToInt(budget["DefaultCurrency"]), false, consolidationBranchOid, consolidationDepartmentOid);
 					summary["ThisYearYTDBudget"] = (decimal)summary["ThisYearYTDBudget"] + amount;
 					if (date == monthEndDate.Date)
 					{
@@ -194,7 +194,7 @@ WHERE Budget.BudgetType = 1 AND (@GeneralLedgerAccount = 0 OR Budget.GeneralLedg
 		/// The summary row for the posting's company, branch, department, currency and account,
 		/// made on first use. Opening postings go to the year ending account of the account's type,
 		/// if any. A budget goes to the account's row in the currency posted first, or to a row of the
-		/// currency given.
+		/// currency given (the local, default currency when none is selected).
 		/// </summary>
 		DataRow GetSummaryRow(Dictionary<string, DataRow> rows, Dictionary<string, DataRow> accountRows, DataTable summaries, DataRow posting, int currency, bool opening, int consolidationBranchOid, int consolidationDepartmentOid)
 		{

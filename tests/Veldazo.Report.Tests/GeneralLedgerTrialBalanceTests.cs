@@ -166,6 +166,19 @@ namespace Veldazo.Report.Tests
 		}
 
 		[Fact]
+		public void ABudgetOnlyLineCountsInTheLocalCurrency()
+		{
+			GeneralLedgerTrialBalanceBReport report = (GeneralLedgerTrialBalanceBReport)NewDatabase("UPDATE DatabaseManager SET DefaultCurrency = 1",
+				"INSERT INTO GeneralLedgerAccount (Oid, Code, AccountantCode, Description, GeneralLedgerAccountType) VALUES (7, '1100', 'S110', 'Freight Recovered', 1)",
+				"INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (99, 1, 1, 7, 1, '2024-06-30 00:00:00', -200)")
+				.Run("GeneralLedgerTrialBalanceBReport", "MonthEndDate=2024-06-30", "Company=1");
+
+			Assert.Equal("NZD", report.MonthSummaries.Cast<GeneralLedgerSummaryDR>().Single(s => s.AccountCode == "1100").CurrencyCode);
+			// The sales type with the freight budget: budget -2200, actual -2200, YTD variance 700 + 200.
+			Assert.Contains("-2,200.00 -2,200.00 0.00 -3,400.00 900.00", ReportTestDatabase.PdfText(report));
+		}
+
+		[Fact]
 		public void OpenMonthChangeClosingSplitsTheYear()
 		{
 			ReportTestDatabase database = NewDatabase();

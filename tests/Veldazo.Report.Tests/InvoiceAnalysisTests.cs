@@ -44,10 +44,10 @@ namespace Veldazo.Report.Tests
 			"INSERT INTO StockCategory (Oid, Code, Description, Active, Audit) VALUES (501, 'HW', 'Hardware', 1, 0)",
 			"INSERT INTO StockGroup (Oid, Code, Description, StockCategory, Active, Audit) VALUES (501, 'FIX', 'Fixings', 501, 1, 0)",
 			"INSERT INTO StockGroup (Oid, Code, Description, StockCategory, Active, Audit) VALUES (502, 'TLS', 'Tools', 501, 1, 0)",
-			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, StandardCostPrice, NegotiatedCostPrice, LastPurchaseCostPrice, LastReceivedInCostPrice, Audit) VALUES (501, 'BOLT10', 'Bolt 10mm zinc', 'Bolt 10mm zinc', 501, 501, 503, 0, 0, 0, 0, 0, 0, 1, 2, 1.2, 0, 1.25, 1.25, 0)",
-			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, StandardCostPrice, NegotiatedCostPrice, LastPurchaseCostPrice, LastReceivedInCostPrice, Audit) VALUES (502, 'DRILL18', 'Drill 18V cordless', 'Drill 18V cordless', 502, 502, 504, 0, 1, 1, 0, 0, 0, 0, 200, 150, 145, 148, 148, 0)",
-			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, StandardCostPrice, NegotiatedCostPrice, LastPurchaseCostPrice, LastReceivedInCostPrice, Audit) VALUES (503, 'SAW600', 'Hand saw 600mm', 'Hand saw 600mm', 502, 502, 504, 0, 0, 0, 0, 0, 0, 0, 50, 35, 0, 36, 36, 0)",
-			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, Audit) VALUES (504, 'CRNOTE', 'Credit request', 'Credit request', 3, 1, 5, 0, 0, 1, 0, 0, 0)",
+			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, StandardCostPrice, NegotiatedCostPrice, LastPurchaseCostPrice, LastReceivedInCostPrice, Audit) VALUES (501, 'BOLT10', 'Bolt 10mm zinc', 'Bolt 10mm zinc', 501, 501, 503, 0, 0, 0, 1, 1, 0, 1, 2, 1.2, 0, 1.25, 1.25, 0)",
+			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, StandardCostPrice, NegotiatedCostPrice, LastPurchaseCostPrice, LastReceivedInCostPrice, Audit) VALUES (502, 'DRILL18', 'Drill 18V cordless', 'Drill 18V cordless', 502, 502, 504, 0, 1, 1, 1, 1, 0, 0, 200, 150, 145, 148, 148, 0)",
+			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, StandardCostPrice, NegotiatedCostPrice, LastPurchaseCostPrice, LastReceivedInCostPrice, Audit) VALUES (503, 'SAW600', 'Hand saw 600mm', 'Hand saw 600mm', 502, 502, 504, 0, 0, 0, 1, 1, 0, 0, 50, 35, 0, 36, 36, 0)",
+			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, Audit) VALUES (504, 'CRNOTE', 'Credit request', 'Credit request', 3, 1, 5, 1, 1, 1, 0, 0, 0)",
 			"INSERT INTO AccountTransaction (Oid, TransactionDate, OurReference, YourReference, Account, Amount, EnteredUser) VALUES (501, '2024-02-10 00:00:00', 'INV-1001', 'PO-77', 501, 580, 1)",
 			"INSERT INTO AccountTransaction (Oid, TransactionDate, OurReference, YourReference, Account, Amount, EnteredUser) VALUES (502, '2024-03-05 00:00:00', 'INV-1002', 'PO-12', 502, 290, 2)",
 			"INSERT INTO AccountTransaction (Oid, TransactionDate, OurReference, YourReference, Account, Amount, EnteredUser) VALUES (503, '2024-03-12 00:00:00', 'CRN-1003', '', 501, -200, 1)",
@@ -205,6 +205,16 @@ namespace Veldazo.Report.Tests
 			// Saw: bought on an allocated purchase order line, received half an hour before dispatch.
 			Assert.Contains("DN-77 SOU-TLS SAW600 Hand saw 600mm 4 32.00 50.00 30.0 128.00 200.00 50.00 30.0 35.00 RC-TLS 32.00 36.0 0.00 25.0 -10.00", text);
 			Assert.True(text.IndexOf("Pacific Fasteners Supply") < text.IndexOf("Southern Tools Supply"), text);
+		}
+
+		[Fact]
+		public void SupplierMarginAnalysisPrintsANonStockLine()
+		{
+			string text = ReportTestDatabase.PdfText(NewDatabase("INSERT INTO SalesOrderLine (Oid, SalesOrder, Quantity, Price, DiscountPercent, Margin, CostPriceMarginReport) VALUES (504, 501, 1, 25, 0, 60, 10)",
+				"INSERT INTO PackingSlipLine (Oid, PackingSlip, SalesOrderLine, Quantity) VALUES (504, 501, 504, 1)").Run("SupplierMarginAnalysisReport", "ReportOrder=PayableAccount"));
+
+			Assert.Contains("SO-501 PS1 1 10.00 25.00 60.0 10.00 25.00", text);
+			Assert.Contains("BOLT10 Bolt 10mm zinc 100 1.20 1.80 33.3 120.00 180.00", text);
 		}
 
 		[Fact]

@@ -185,6 +185,21 @@ INSERT INTO DirectDebit (Oid, Account, Amount, TransactionDate, EnteredDateTime)
 		}
 
 		[Fact]
+		public void OverdueAccountsTakeTheCreditLeftOverOffTheCurrentMonth()
+		{
+			XtraReport report = NewDatabase(@"INSERT INTO Account (Oid, Code, Description, MainEntity, Active, Audit, Branch, AccountType, Currency, CreditLimit, BalanceCurrent, MonthThis, Month1, Month2, Month3, Month4, Month5, Month6, Unallocated)
+ VALUES (5, 'KIWI03', 'Deli', 1, 1, 0, 1, 1, 1, 0, 35, 230, 345, 0, 460, 0, 0, 0, -1000);
+INSERT INTO ReceivableAccount (Oid, BillToReceivableAccount, PaymentTerms, ReceivableContractGroup) VALUES (5, 0, 3, 0);")
+				.Run("ReceivableOverdueAccountReport", "OverdueSelection=PaysMonthsInAdvance", "PaymentTermsSelection=All");
+			string text = ReportTestDatabase.PdfText(report);
+
+			Assert.Contains("KIWI03 Kiwi Cafe Deli 0 35.00 35.00 0.00 0.00 0.00 0.00 0.00", text);
+			Assert.Contains("KIWI02 Kiwi Cafe Catering 0 -300.00 -300.00 0.00", text);
+			// Every account: balance 1,635 = current 1,235 + 300 + 100.
+			Assert.Contains("\n1,635.00 1,235.00 300.00 100.00 0.00 0.00 0.00\n", text);
+		}
+
+		[Fact]
 		public void OverdueAccountsFilterByCreditLimitPaymentTermsAndBranch()
 		{
 			ReportTestDatabase database = NewDatabase();
