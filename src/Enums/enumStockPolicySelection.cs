@@ -8,7 +8,7 @@ namespace Veldazo
 	{
 		NotSelected = -1,
 		Any = 0,
-		NormallyStocked = 0,
-		BoughtIn = 1
+		NormallyStocked = 1,
+		BoughtIn = 2
 	}
 }
