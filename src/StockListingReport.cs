@@ -87,7 +87,7 @@ namespace Veldazo.Report
         /// with the "no filter" members.
         /// </summary>
         public enumStockLifeCycleSelection StockLifeCycleSelection;
-        public enumStockPolicySelection StockPolicySelection;
+        public enumStockPolicySelection StockPolicySelection = enumStockPolicySelection.Any;
         public enumStockPurchaseControlSelection StockPurchaseControlSelection;
         public bool NoPowerbaseCode;
         public bool NoNPFlink;

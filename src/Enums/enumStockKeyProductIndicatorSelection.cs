@@ -6,6 +6,9 @@ namespace Veldazo
 	public enum enumStockKeyProductIndicatorSelection
 	{
 		NotSelected = -1,
-		NoOpinion = 0
+		Top20Percent = 0,
+		Top40Percent = 1,
+		Top60Percent = 3,
+		Top80Percent = 4
 	}
 }

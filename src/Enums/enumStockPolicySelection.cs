@@ -2,13 +2,13 @@ namespace Veldazo
 {
 	/// <summary>
 	/// A report's choice of Stock.StockPolicy: the stored code, or NotSelected for no filter
-	/// (the stock listing takes Any, the unset value, for no filter).
+	/// (the stock listing takes Any, 2, for no filter: neither stocking code).
 	/// </summary>
 	public enum enumStockPolicySelection
 	{
 		NotSelected = -1,
-		Any = 0,
-		NormallyStocked = 1,
-		BoughtIn = 2
+		NormallyStocked = 0,
+		BoughtIn = 1,
+		Any = 2
 	}
 }

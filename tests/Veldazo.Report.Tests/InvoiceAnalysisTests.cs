@@ -44,10 +44,10 @@ namespace Veldazo.Report.Tests
 			"INSERT INTO StockCategory (Oid, Code, Description, Active, Audit) VALUES (501, 'HW', 'Hardware', 1, 0)",
 			"INSERT INTO StockGroup (Oid, Code, Description, StockCategory, Active, Audit) VALUES (501, 'FIX', 'Fixings', 501, 1, 0)",
 			"INSERT INTO StockGroup (Oid, Code, Description, StockCategory, Active, Audit) VALUES (502, 'TLS', 'Tools', 501, 1, 0)",
-			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, StandardCostPrice, NegotiatedCostPrice, LastPurchaseCostPrice, LastReceivedInCostPrice, Audit) VALUES (501, 'BOLT10', 'Bolt 10mm zinc', 'Bolt 10mm zinc', 501, 501, 503, 0, 1, 0, 1, 1, 0, 1, 2, 1.2, 0, 1.25, 1.25, 0)",
-			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, StandardCostPrice, NegotiatedCostPrice, LastPurchaseCostPrice, LastReceivedInCostPrice, Audit) VALUES (502, 'DRILL18', 'Drill 18V cordless', 'Drill 18V cordless', 502, 502, 504, 0, 2, 1, 1, 1, 0, 0, 200, 150, 145, 148, 148, 0)",
-			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, StandardCostPrice, NegotiatedCostPrice, LastPurchaseCostPrice, LastReceivedInCostPrice, Audit) VALUES (503, 'SAW600', 'Hand saw 600mm', 'Hand saw 600mm', 502, 502, 504, 0, 1, 0, 1, 1, 0, 0, 50, 35, 0, 36, 36, 0)",
-			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, Audit) VALUES (504, 'CRNOTE', 'Credit request', 'Credit request', 3, 2, 5, 1, 1, 1, 0, 0, 0)",
+			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, StandardCostPrice, NegotiatedCostPrice, LastPurchaseCostPrice, LastReceivedInCostPrice, Audit) VALUES (501, 'BOLT10', 'Bolt 10mm zinc', 'Bolt 10mm zinc', 501, 501, 503, 0, 0, 0, 1, 1, 0, 1, 2, 1.2, 0, 1.25, 1.25, 0)",
+			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, StandardCostPrice, NegotiatedCostPrice, LastPurchaseCostPrice, LastReceivedInCostPrice, Audit) VALUES (502, 'DRILL18', 'Drill 18V cordless', 'Drill 18V cordless', 502, 502, 504, 0, 1, 1, 1, 1, 0, 0, 200, 150, 145, 148, 148, 0)",
+			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, StandardCostPrice, NegotiatedCostPrice, LastPurchaseCostPrice, LastReceivedInCostPrice, Audit) VALUES (503, 'SAW600', 'Hand saw 600mm', 'Hand saw 600mm', 502, 502, 504, 0, 0, 0, 1, 1, 0, 0, 50, 35, 0, 36, 36, 0)",
+			"INSERT INTO Stock (Oid, Code, FullDescription, DescriptionLineOne, StockControl, StockPolicy, KeyProductIndicator, LifeCycle, PurchaseControl, IsMiscStock, IsLinkedToNationalStockFile, SellingPrice, Audit) VALUES (504, 'CRNOTE', 'Credit request', 'Credit request', 3, 1, 5, 1, 1, 1, 0, 0, 0)",
 			"INSERT INTO AccountTransaction (Oid, TransactionDate, OurReference, YourReference, Account, Amount, EnteredUser) VALUES (501, '2024-02-10 00:00:00', 'INV-1001', 'PO-77', 501, 580, 1)",
 			"INSERT INTO AccountTransaction (Oid, TransactionDate, OurReference, YourReference, Account, Amount, EnteredUser) VALUES (502, '2024-03-05 00:00:00', 'INV-1002', 'PO-12', 502, 290, 2)",
 			"INSERT INTO AccountTransaction (Oid, TransactionDate, OurReference, YourReference, Account, Amount, EnteredUser) VALUES (503, '2024-03-12 00:00:00', 'CRN-1003', '', 501, -200, 1)",
@@ -126,6 +126,19 @@ namespace Veldazo.Report.Tests
 			Assert.Equal("Mar 24 60.00 66.7 53.0 90.00 30.00", Line(text, "Mar 24 "));
 			Assert.Contains("\n220.00 32.8 155.0 670.00 450.00\n", text);
 			Assert.True(text.IndexOf("Feb 24") < text.IndexOf("Mar 24"), text);
+		}
+
+		[Fact]
+		public void InvoiceAnalysisByStockPolicyGroupsTheStoredCodes()
+		{
+			string text = ReportTestDatabase.PdfText(NewDatabase().Run("InvoiceAnalysisReport", "ReportOrder=StockPolicy", "InvoiceDateStart=2024-02-01", "InvoiceDateEnd=2024-03-31"));
+			int boughtIn = text.IndexOf("\nBought In\n"), normally = text.IndexOf("\nNormally Stocked\n");
+
+			Assert.True(boughtIn >= 0 && normally > boughtIn, text);
+			Assert.Contains("DRILL18", text.Substring(boughtIn, normally - boughtIn));
+			Assert.DoesNotContain("BOLT10", text.Substring(boughtIn, normally - boughtIn));
+			Assert.Contains("BOLT10", text.Substring(normally));
+			Assert.DoesNotContain("DRILL18", text.Substring(normally));
 		}
 
 		[Fact]

@@ -34,10 +34,10 @@ namespace Veldazo.Report.Tests
 			"INSERT INTO StockGroup (Oid, Code, Description, Active, Audit, StockCategory) VALUES (2, 'SWITCH', 'Switchgear', 1, 0, 1)",
 			"INSERT INTO StockGroup (Oid, Code, Description, Active, Audit, StockCategory) VALUES (3, 'LAB', 'Labour', 1, 0, NULL)",
 			"INSERT INTO DiscountGroup (Oid, Code, Description, Active, Audit) VALUES (1, 'TRA', 'Trade A', 1, 0)",
-			"INSERT INTO Stock (Oid, Code, FullDescription, UnitDescription, ManufactureMarking, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, SellingPrice, OnHand, LifeCycle, StockPolicy, PurchaseControl, StockControl, InitialAvailabilityDate) VALUES (1, 'CAB25', 'Cable 2.5mm TPS 100m', 'roll', 'TPS25', 1, 1, 3, 1.20, 40, 1, 2, 2, 0, '2023-06-01')",
-			"INSERT INTO Stock (Oid, Code, FullDescription, UnitDescription, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, SellingPrice, OnHand, LifeCycle, StockPolicy, PurchaseControl, StockControl, InitialAvailabilityDate) VALUES (2, 'SW10', 'Switch 10A single', 'each', 2, 1, 3, 50, 0, 2, 2, 2, 0, '2024-02-01')",
-			"INSERT INTO Stock (Oid, Code, FullDescription, UnitDescription, StockGroup, SellingPrice, LifeCycle, StockPolicy, PurchaseControl, StockControl) VALUES (3, 'LAB1', 'Electrician labour', 'hour', 3, 50, 1, 3, 3, 1)",
-			"INSERT INTO Stock (Oid, Code, FullDescription, UnitDescription, StockGroup, SellingPrice, LifeCycle, StockPolicy, PurchaseControl, StockControl) VALUES (4, 'LAB2', 'Apprentice labour', 'hour', 3, 30, 1, 3, 3, 1)",
+			"INSERT INTO Stock (Oid, Code, FullDescription, UnitDescription, ManufactureMarking, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, SellingPrice, OnHand, LifeCycle, StockPolicy, PurchaseControl, StockControl, InitialAvailabilityDate) VALUES (1, 'CAB25', 'Cable 2.5mm TPS 100m', 'roll', 'TPS25', 1, 1, 3, 1.20, 40, 1, 1, 2, 0, '2023-06-01')",
+			"INSERT INTO Stock (Oid, Code, FullDescription, UnitDescription, StockGroup, OverrideDiscountGroup, PreferredPayableAccount, SellingPrice, OnHand, LifeCycle, StockPolicy, PurchaseControl, StockControl, InitialAvailabilityDate) VALUES (2, 'SW10', 'Switch 10A single', 'each', 2, 1, 3, 50, 0, 2, 1, 2, 0, '2024-02-01')",
+			"INSERT INTO Stock (Oid, Code, FullDescription, UnitDescription, StockGroup, SellingPrice, LifeCycle, StockPolicy, PurchaseControl, StockControl) VALUES (3, 'LAB1', 'Electrician labour', 'hour', 3, 50, 1, 2, 3, 1)",
+			"INSERT INTO Stock (Oid, Code, FullDescription, UnitDescription, StockGroup, SellingPrice, LifeCycle, StockPolicy, PurchaseControl, StockControl) VALUES (4, 'LAB2', 'Apprentice labour', 'hour', 3, 30, 1, 2, 3, 1)",
 			"INSERT INTO StockBranch (Oid, Stock, Branch) VALUES (1, 1, 3)",
 			"INSERT INTO StockBranchBinLocation (Oid, StockBranch, BinLocation) VALUES (1, 1, 'A-01')",
 			"INSERT INTO PayableStock (Oid, Stock, PayableAccount, SupplierStockCode) VALUES (1, 1, 3, 'PE-C25')",
@@ -277,7 +277,7 @@ namespace Veldazo.Report.Tests
 		[Fact]
 		public void StockListingFiltersByTheNormallyStockedPolicy()
 		{
-			ReportTestDatabase database = NewDatabase("UPDATE Stock SET StockPolicy = 1 WHERE Code = 'SW10'");
+			ReportTestDatabase database = NewDatabase("UPDATE Stock SET StockPolicy = 0 WHERE Code = 'SW10'");
 
 			Assert.Equal(new[] { "SW10" }, StockCodes(database, "StockPolicySelection=NormallyStocked"));
 			Assert.Contains("Stock Policy = NormallyStocked", Text(database, "StockListingReport", "StockPolicySelection=NormallyStocked"));
