@@ -83,8 +83,8 @@ namespace Veldazo.Report
         public DateTime LastPowerbaseChangeDate;
         public DateTime LastPowerbaseUpdateDate;
         /// <summary>
-        /// Enum criteria that are never assigned hold their zero value, which Init then compares
-        /// with the "no filter" members.
+        /// Enum criteria that are never assigned hold their starting value (zero, or Any for
+        /// StockPolicySelection), which Init then compares with the "no filter" members.
         /// </summary>
         public enumStockLifeCycleSelection StockLifeCycleSelection;
         public enumStockPolicySelection StockPolicySelection = enumStockPolicySelection.Any;
