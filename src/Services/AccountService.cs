@@ -22,8 +22,7 @@ namespace Veldazo.AbstractClientServices
 		/// </summary>
 		public DataSet GetAccountDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Account", "SELECT * FROM Account WHERE Oid = @Oid", "@Oid", oid);
+			DataSet dataSet = Database.GetRecordDataSet("Account", oid);
 			Database.FillTable(dataSet, "AccountType", @"SELECT AccountType.* FROM AccountType
 INNER JOIN Account ON Account.AccountType = AccountType.Oid
 WHERE Account.Oid = @Oid", "@Oid", oid);

@@ -105,8 +105,7 @@ namespace Veldazo.AbstractClientServices
 		/// </summary>
 		public DataSet GetEntityDataSet(bool includeInactive, int oid, bool includeContactPoints, params bool[] includeOtherTables)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Entity", "SELECT * FROM Entity WHERE Oid = @Oid", "@Oid", oid);
+			DataSet dataSet = Database.GetRecordDataSet("Entity", oid);
 			if (includeContactPoints)
 			{
 				Database.FillTable(dataSet, "ContactPoint", "SELECT * FROM ContactPoint WHERE Entity = @Oid", "@Oid", oid);
@@ -145,8 +144,7 @@ namespace Veldazo.AbstractClientServices
 		/// </summary>
 		public DataSet GetPersonDataSet(int oid, bool includeContactPoints)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Person", "SELECT * FROM Person WHERE Oid = @Oid", "@Oid", oid);
+			DataSet dataSet = Database.GetRecordDataSet("Person", oid);
 			if (includeContactPoints)
 			{
 				Database.FillTable(dataSet, "ContactPoint", "SELECT * FROM ContactPoint WHERE Person = @Oid", "@Oid", oid);

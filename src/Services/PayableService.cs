@@ -36,8 +36,7 @@ AND (PC.ExpiryDate IS NULL OR PC.ExpiryDate >= @Today)", "@Oid", stockOid, "@Tod
 
 		public DataSet GetPayableAccountDataSet(bool includeInactive, int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "PayableAccount", "SELECT * FROM PayableAccount WHERE Oid = @Oid", "@Oid", oid);
+			DataSet dataSet = Database.GetRecordDataSet("PayableAccount", oid);
 			Database.FillTable(dataSet, "Account", "SELECT * FROM Account WHERE Oid = @Oid", "@Oid", oid);
 			return dataSet;
 		}
@@ -78,8 +77,7 @@ AND (PC.ExpiryDate IS NULL OR PC.ExpiryDate >= @Today)", "@Oid", stockOid, "@Tod
 		/// </summary>
 		public DataSet GetPurchaseOrderDataSet(int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "PurchaseOrder", "SELECT * FROM PurchaseOrder WHERE Oid = @Oid", "@Oid", oid);
+			DataSet dataSet = Database.GetRecordDataSet("PurchaseOrder", oid);
 			Database.FillTable(dataSet, "PurchaseOrderLine", "SELECT * FROM PurchaseOrderLine WHERE PurchaseOrder = @Oid ORDER BY Oid", "@Oid", oid);
 			return dataSet;
 		}

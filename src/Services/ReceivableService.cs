@@ -68,8 +68,7 @@ namespace Veldazo.AbstractClientServices
 		/// </summary>
 		public DataSet GetReceivableAccountDataSet(bool includeInactive, int oid, params bool[] includeOtherTables)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "ReceivableAccount", "SELECT * FROM ReceivableAccount WHERE Oid = @Oid", "@Oid", oid);
+			DataSet dataSet = Database.GetRecordDataSet("ReceivableAccount", oid);
 			Database.FillTable(dataSet, "ReceivableAccountType", "SELECT * FROM ReceivableAccountType WHERE Oid = (SELECT AccountType FROM Account WHERE Oid = @Oid)", "@Oid", oid);
 			return dataSet;
 		}
@@ -85,8 +84,7 @@ namespace Veldazo.AbstractClientServices
 		/// </summary>
 		public DataSet GetSalesOrderDataSet(bool includeInactive, int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "SalesOrder", "SELECT * FROM SalesOrder WHERE Oid = @Oid", "@Oid", oid);
+			DataSet dataSet = Database.GetRecordDataSet("SalesOrder", oid);
 			FillSalesOrderLines(dataSet, "L.SalesOrder = @Oid ORDER BY L.SortOrder, L.Oid", oid);
 			return dataSet;
 		}
@@ -116,8 +114,7 @@ WHERE " + where, "@Oid", oid);
 		/// </summary>
 		public DataSet GetSalesQuoteDataSet(bool includeInactive, int oid)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "SalesQuote", "SELECT * FROM SalesQuote WHERE Oid = @Oid", "@Oid", oid);
+			DataSet dataSet = Database.GetRecordDataSet("SalesQuote", oid);
 			Database.FillTable(dataSet, "SalesQuoteLine", @"SELECT L.*" + StockColumns + @", S.UnitDescription AS DisplayUnitDescription
 FROM SalesQuoteLine L
 	LEFT JOIN SalesQuote SQ ON SQ.Oid = L.SalesQuote

@@ -83,8 +83,7 @@ AND (@Supplier <= 0 OR Stock.PreferredPayableAccount = @Supplier)",
 		/// </summary>
 		public DataSet GetStockDataSet(bool includeInactive, int oid, params bool[] includeChildTables)
 		{
-			DataSet dataSet = new DataSet();
-			Database.FillTable(dataSet, "Stock", "SELECT * FROM Stock WHERE Oid = @Oid", "@Oid", oid);
+			DataSet dataSet = Database.GetRecordDataSet("Stock", oid);
 			if (Array.IndexOf(includeChildTables, true) >= 0)
 			{
 				Database.FillTable(dataSet, "Rebate", @"SELECT Rebate.* FROM Stock
