@@ -768,7 +768,8 @@ namespace Veldazo.Report
             }
 
             xrLabel18.Text = openingBalance.ToString("n2");
-            // runningBalance is seeded here and only added to by Detail_BeforePrint. The document
+            // runningBalance is seeded here, sign-swapped with the opening balance by
+            // SwapSignsIfRequired when required, and only added to by Detail_BeforePrint. The document
             // has to be generated after this point, which CreateDocument at the end of Init does.
             runningBalance = openingBalance;
             #endregion
@@ -834,8 +835,7 @@ namespace Veldazo.Report
 
             // Must run after the description fill-in and before the table is bound and
             // CreateDocument is called, or the printed amounts and running balance use the stored
-            // signs. It negates the rows only; the opening balance computed earlier is not
-            // negated.
+            // signs. It negates the rows and the opening balance computed earlier.
             SwapSignsIfRequired();
 
             bindingSource_AccountTransaction.DataSource = accountTransactionDT;
@@ -851,6 +851,9 @@ namespace Veldazo.Report
         {
             if (accountTypeDR.PresentationShouldSwapSign)
             {
+                openingBalance = -openingBalance;
+                runningBalance = openingBalance;
+                xrLabel18.Text = openingBalance.ToString("n2");
                 AccountTransactionDR accountTransactionDR;
                 foreach (DataRow accountTransactionRow in accountTransactionDT.Rows)
                 {

@@ -271,6 +271,12 @@ INSERT INTO ReceivableAccount (Oid, BillToReceivableAccount, PaymentTerms, Recei
 			Assert.Contains("01-Feb-24 R2 DD Loan repayment 100.00 1,100.00", text);
 			Assert.Contains("20-Mar-24 F3 Late fee 25.50 1,125.50", text);
 			Assert.Contains("Closing Balance 1,125.50", text);
+
+			// Signs swapped for presentation turn the opening balance with the rows.
+			string swapped = ReportTestDatabase.PdfText(NewDatabase("UPDATE AccountType SET PresentationShouldSwapSign = 1 WHERE Oid = 2").Run("AccountTransactionSummaryReport", "accountOid=2", "isReceivable=true",
+				"isDeposit=false", "isFixedLoan=true", "isVariableLoan=false", "notOnStatement=true", "mustPrintWatermark=false", "watermarkText="));
+			Assert.Contains("Opening Balance -1,200.00", swapped);
+			Assert.Contains("Closing Balance -1,125.50", swapped);
 		}
 
 		[Fact]
