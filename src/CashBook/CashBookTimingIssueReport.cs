@@ -137,6 +137,7 @@ select
 	CashBookStatementTransaction.Reference as TransactionReference,
 	CashBookStatementTransaction.Particulars as TransactionParticulars,
 	CashBookStatementTransaction.Amount as TransactionAmount,
+	case when row_number() over (partition by CashBookStatementTransaction.Oid, ISNULL(AccountTypeGroup.Code,'General Ledger') order by CashBookStatementTransactionAnalysis.Oid) = 1 then CashBookStatementTransaction.Amount else 0 end as TransactionAmountGroupOnce,
 	
 	CashBookStatementTransactionAnalysis.Oid as AnalysisOid,
 	CashBookStatementTransactionAnalysis.EnteredDateTime as AnalysisEnteredDateTime,
@@ -334,8 +335,8 @@ where CashBookStatementTransactionAnalysis.oid is not null ";
             // total of analysis amounts rather than a single row value.
             this.xrLabel_AnalAmount_Total.DataBindings.Add(new XRBinding("Text", null, "AnalysisAmount", "{0:n2}"));
             // Transaction amount repeats on every analysis line of the same transaction, so this
-            // group subtotal counts a split transaction once per analysis line.
-            this.xrLabel_SubTotalTransactionAmount.DataBindings.Add(new XRBinding("Text", null, "TransactionAmount", "{0:n2}"));
+            // group subtotal uses a column that carries the amount only on the first line per group.
+            this.xrLabel_SubTotalTransactionAmount.DataBindings.Add(new XRBinding("Text", null, "TransactionAmountGroupOnce", "{0:n2}"));
             this.xrLabel_SubTotalAnalysisAmount.DataBindings.Add(new XRBinding("Text", null, "AnalysisAmount", "{0:n2}"));
 
             this.CreateDocument();

@@ -44,8 +44,8 @@ namespace Veldazo.Report.Tests
 			Assert.Contains("Test Ltd - Cash Book Timing Issue", text);
 			Assert.True(text.IndexOf("DEBT") < text.IndexOf("General Ledger"), text);
 			Assert.Contains("05-Mar-24 DEP1 HARB01 Payment 1,150.00", text);
-			// The payment's -460.00 counts once per analysis line in the group's transaction total.
-			Assert.Contains("-920.00", text);
+			// The payment split over two analysis lines counts once in the group's transaction total.
+			Assert.Contains("General Ledger -460.00 -460.00", text);
 			Assert.Contains("690.00", text);
 		}
 
