@@ -8,6 +8,15 @@ namespace Veldazo.Report
 	public class ChartOfAccountsDataSource
 	{
 		DataRow Row;
+
+		public ChartOfAccountsDataSource()
+		{
+		}
+
+		public ChartOfAccountsDataSource(DataRow row)
+		{
+			Row = row;
+		}
 		
 		public string AccountantCode
 		{
