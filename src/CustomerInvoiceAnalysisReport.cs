@@ -1225,9 +1225,9 @@ DiscountGroupOid + @" ").Tables[0]
             this.Detail.Name = "Detail";
             this.Detail.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
             this.Detail.SortFields.AddRange(new GroupField[] {
-            new GroupField("ReceivableInvoiceMonthEndDate", XRColumnSortOrder.Ascending),
-            new GroupField("ReceivableInvoiceCode", XRColumnSortOrder.Ascending),
-            new GroupField("SalesOrderClientOrderNo", XRColumnSortOrder.Ascending),
+            new GroupField("TransactionDate", XRColumnSortOrder.Ascending),
+            new GroupField("InvoiceCode", XRColumnSortOrder.Ascending),
+            new GroupField("ClientOrderNo", XRColumnSortOrder.Ascending),
             new GroupField("StockCode", XRColumnSortOrder.Ascending)});
             this.Detail.TextAlignment = TextAlignment.TopLeft;
             // 
