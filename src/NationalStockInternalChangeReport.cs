@@ -199,7 +199,7 @@ namespace Veldazo.Report {
             "\r\nunion\r\nselect\r\n'02' as Section,\r\n'01-Other' as SubSection,  \r\nCHANGEFROM.Code,\r\nCHANGEFROM.Description,\r\n'ObsoleteDate' As ColumnHeading,\r\nCONVERT(VARCHAR(70),CHANGEFROM.ObsoleteDate,103) As FromValue, \r\nCONVERT(VARCHAR(70),CHANGETo.ObsoleteDate,103) As ToValue,\r\nNULL As ChangeAmount,\r\nNULL As ChangePercent,  \r\n''  as Notes  \r\n" +
             "from NationalStockToCheck CHANGETO \r\n" +
             "inner join NationalStock CHANGEFROM ON CHANGETO.Code = CHANGEFROM.Code AND CHANGETO.NationalSupplier = CHANGEFROM.NationalSupplier\r\n" +
-            "where CHANGETO.ObsoleteDate <> CHANGEFROM.ObsoleteDate";
+            "where CHANGETO.ObsoleteDate <> CHANGEFROM.ObsoleteDate OR (CHANGEFROM.ObsoleteDate IS NULL AND CHANGETO.ObsoleteDate IS NOT NULL)";
             }
 
             // Stock group differences are skipped entirely when the supplier always uses the

@@ -239,6 +239,10 @@ namespace Veldazo.Report.Tests
 			Assert.Contains("DiscountPercent", text);
 			// Sections print in order: items, other columns, prices.
 			Assert.True(text.IndexOf("NEW5") < text.IndexOf("Tui") && text.IndexOf("Tui") < text.IndexOf("1.4000"), text);
+
+			// An item not obsolete in stock that the sheet makes obsolete is listed too.
+			text = Text(NewDatabase("UPDATE NationalStockToCheck SET ObsoleteDate = '2024-06-30' WHERE Oid = 1"), "NationalStockInternalChangeReport", "columnString=ObsoleteDate", "priceChange=false", "changePercentIgnore=0", "changeAmountIgnore=0", "nationalSupplierDR=1");
+			Assert.Contains("C25 Cable 2.5mm ObsoleteDate 30/06/2024", text);
 		}
 
 		[Fact]
