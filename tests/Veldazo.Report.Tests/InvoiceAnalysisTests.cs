@@ -201,6 +201,9 @@ namespace Veldazo.Report.Tests
 			text = ReportTestDatabase.PdfText(ignoring);
 			Assert.DoesNotContain("CRNOTE", text);
 			Assert.Equal("NZD 500.0 600.00", Line(text, "NZD "));
+
+			text = ReportTestDatabase.PdfText(database.Run("PayableInvoiceAnalysisReport", "ReportOrder=StockControl", "InvoiceDateStart=2024-02-01", "InvoiceDateEnd=2024-03-31"));
+			Assert.Equal("Not Stock Controlled 1.0 -50.00", Line(text, "Not Stock Controlled "));
 		}
 
 		[Fact]
