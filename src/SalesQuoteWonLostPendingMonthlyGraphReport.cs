@@ -137,9 +137,8 @@ namespace Veldazo.Report
 			}
 			if ((int)Probability != -1)
 			{
-				// This clause has no trailing space, so anything appended after it has to start
-				// with whitespace.
-				sql += " AND SalesQuote.Probability = " + (int)Probability;
+				// This clause ends with a trailing space, like the other clauses.
+				sql += " AND SalesQuote.Probability = " + (int)Probability + " ";
 			}
 			if (ReceivableAccountOid > 0)
 			{
