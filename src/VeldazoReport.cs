@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using DevExpress.XtraReports.UI;
 
 
@@ -39,7 +40,7 @@ namespace Veldazo.Report
 
         private static void UpdateBand(Band band)
         {
-            foreach (XRControl xro in band.Controls)
+            foreach (XRControl xro in AllControls(band.Controls))
             {
                 XRBindingCollection bindings = xro.DataBindings;
                 if (bindings != null)
@@ -70,6 +71,18 @@ namespace Veldazo.Report
                 foreach (Band subBand in subReport.Bands)
                 {
                     UpdateBand(subBand);
+                }
+            }
+        }
+
+        private static IEnumerable<XRControl> AllControls(XRControlCollection controls)
+        {
+            foreach (XRControl control in controls)
+            {
+                yield return control;
+                foreach (XRControl child in AllControls(control.Controls))
+                {
+                    yield return child;
                 }
             }
         }

@@ -5,11 +5,8 @@ namespace DevExpress.XtraReports.UI
 	{
 		protected Band()
 		{
-			Controls = new XRControlCollection(this);
 			Expanded = true;
 		}
-
-		public XRControlCollection Controls { get; private set; }
 
 		public bool Expanded { get; set; }
 	}

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraReports.UI.XRControl: the base of report controls and bands (layout properties,
-// data bindings and the BeforePrint and PrintOnPage events the report engine raises).
+// child controls, data bindings and the BeforePrint and PrintOnPage events the report engine raises).
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -24,6 +24,7 @@ namespace DevExpress.XtraReports.UI
 			ForeColor = Color.Black;
 			BorderColor = Color.Black;
 			BackColor = Color.Transparent;
+			Controls = new XRControlCollection(this);
 			DataBindings = new XRBindingCollection();
 			StylePriority = new StylePriority();
 			ParentStyleUsing = new ParentStyleUsing();
@@ -116,6 +117,8 @@ namespace DevExpress.XtraReports.UI
 		public StylePriority StylePriority { get; private set; }
 
 		public ParentStyleUsing ParentStyleUsing { get; private set; }
+
+		public XRControlCollection Controls { get; private set; }
 
 		public XRBindingCollection DataBindings { get; private set; }
 
