@@ -9,6 +9,15 @@ namespace Veldazo.Report
     public class CashBookGSTTransactionReportSource
     {
         DataRow Row;
+
+        public CashBookGSTTransactionReportSource()
+        {
+        }
+
+        public CashBookGSTTransactionReportSource(DataRow row)
+        {
+            Row = row;
+        }
         /// <summary>
         /// The three amount properties are independent columns. Nothing here checks that the net
         /// amount plus the tax equals the amount.

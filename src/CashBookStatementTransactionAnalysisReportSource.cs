@@ -10,6 +10,15 @@ namespace Veldazo.Report
     {
         DataRow Row;
 
+        public CashBookStatementTransactionAnalysisReportSource()
+        {
+        }
+
+        public CashBookStatementTransactionAnalysisReportSource(DataRow row)
+        {
+            Row = row;
+        }
+
         /// <summary>
         /// Oid is writable here, unlike the other two sources, so report code can assign the key on
         /// this row.

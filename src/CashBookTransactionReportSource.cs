@@ -12,6 +12,15 @@ namespace Veldazo.Report
     {
         private DataRow Row;
 
+        public CashBookTransactionReportSource()
+        {
+        }
+
+        public CashBookTransactionReportSource(DataRow row)
+        {
+            Row = row;
+        }
+
         public decimal Amount
         {
             get

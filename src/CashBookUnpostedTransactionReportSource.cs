@@ -8,6 +8,15 @@ namespace Veldazo.Report
     {
         private System.Data.DataRow Row;
 
+        public CashBookUnpostedTransactionReportSource()
+        {
+        }
+
+        public CashBookUnpostedTransactionReportSource(System.Data.DataRow row)
+        {
+            Row = row;
+        }
+
         public decimal Amount
         {
             get { return HelperObject.ObjectToDecimal(Row["Amount"]); }
