@@ -240,7 +240,7 @@ INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, D
 INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (5, 2, NULL, 11, 1, '2024-06-30 00:00:00', -600);
 INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (6, 1, 1, 11, 2, '2024-06-30 00:00:00', -9999);
 
--- Stock valuation at 31-Mar-24 (issue 7).
+-- Stock valuation at 31-Mar-24.
 INSERT INTO StockManager (StockGeneralLedgerValuationMethod) VALUES (1);
 UPDATE PayableManager SET PayableInvoiceCostAdjustmentMethod = 1 WHERE Oid = 501;
 UPDATE DiscountGroup SET YearEndAdjustPercent = 10 WHERE Oid = 501;
@@ -287,7 +287,7 @@ INSERT INTO AccountTransaction (Oid, Account, AccountStatement, AccountTransacti
 INSERT INTO AccountTransaction (Oid, Account, AccountStatement, AccountTransactionType, Ledger, TransactionDate, Amount, AllocatedAmount, LocalCurrencyAmount, UnallocatedAmount, Description, YourReference, OurReference) VALUES (604, 602, 0, 0, 1, '2024-03-20 00:00:00', 25.5, 25.5, 25.5, 0, 'Late fee', '', 'F604');
 INSERT INTO DirectDebit (Oid, Account, Amount, TransactionDate, EnteredDateTime) VALUES (601, 601, 250, '2024-04-20 00:00:00', '2024-04-02 09:30:00');
 
--- Auckland's performance in March 2024 (issue 7): invoices and a credit, orders, packing slips, receipts and a return.
+-- Auckland's performance in March 2024: invoices and a credit, orders, packing slips, receipts and a return.
 INSERT INTO Budget (Oid, Branch, Department, GeneralLedgerAccount, BudgetType, Date, Amount) VALUES (701, 1, 1, 11, 1, '2024-03-31 00:00:00', -20000);
 INSERT INTO AccountTransaction (Oid, TransactionDate, OurReference, Account, Amount) VALUES (701, '2024-03-04', 'INV-701', 501, 1150);
 INSERT INTO AccountTransaction (Oid, TransactionDate, OurReference, Account, Amount) VALUES (702, '2024-03-05', 'INV-702', 501, 575);
@@ -320,7 +320,7 @@ INSERT INTO DeliveryNoteLine (Oid, DeliveryNote, PurchaseOrderLine, Quantity) VA
 INSERT INTO DeliveryNoteLine (Oid, DeliveryNote, PurchaseOrderLine, Quantity) VALUES (703, 701, 703, 1);
 INSERT INTO DeliveryNoteLine (Oid, DeliveryNote, PurchaseOrderLine, Quantity) VALUES (704, 702, 701, -2);
 
--- Quotes won, lost and pending from January to March 2024 (issue 7).
+-- Quotes won, lost and pending from January to March 2024.
 INSERT INTO SalesQuote (Oid, Code, EnteredDateTime, EnteredByStaff, ReceivableAccount, Branch, Type, Status, Probability, WonOrLostDate, WonOptionA, WonOptionB, WonOptionC) VALUES (701, 'Q-701', '2024-01-05 09:00:00', 1, 501, 1, 0, 1, 2, '2024-01-15', 0, 0, 0);
 INSERT INTO SalesQuote (Oid, Code, EnteredDateTime, EnteredByStaff, ReceivableAccount, Branch, Type, Status, Probability, WonOrLostDate) VALUES (702, 'Q-702', '2024-01-20 09:00:00', 1, 501, 1, 0, 2, 1, '2024-02-10');
 INSERT INTO SalesQuote (Oid, Code, EnteredDateTime, EnteredByStaff, ReceivableAccount, Branch, Type, Status, Probability, ProjectDate, WonOptionB) VALUES (703, 'Q-703', '2024-02-01 09:00:00', 1, 501, 1, 1, 0, 2, '2024-03-31', 1);
