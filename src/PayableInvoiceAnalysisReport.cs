@@ -532,11 +532,11 @@ LEFT JOIN Branch InvoiceStaffBranch on InvoiceStaff.Branch = InvoiceStaffBranch.
 			}
 			// A cast -1 is the "not selected" marker shared by the enum filters that follow. The
 			// enum's integer value must match the stored column value.
-			if (this.StockControlSelection != (enumStockControlSelection)(-1))
+			if (this.StockControlSelection != enumStockControlSelection.NotSelected)
 			{
 				sqlStr += "\r\n" + @"AND Stock.StockControl=" + ((int)this.StockControlSelection).ToString() + " ";
 			}
-			if (this.LifeCycleSelection != (enumStockLifeCycleSelection)(-1))
+			if (this.LifeCycleSelection != enumStockLifeCycleSelection.NotSelected)
 			{
 				// Active takes every LifeCycle at or below the Discontinued value. This relies on
 				// the enum being ordered with the active states first.
@@ -546,15 +546,15 @@ LEFT JOIN Branch InvoiceStaffBranch on InvoiceStaff.Branch = InvoiceStaffBranch.
 				else
 					sqlStr += "\r\n" + @"AND Stock.LifeCycle=" + ((int)this.LifeCycleSelection).ToString() + " ";
 			}
-			if (this.StockPolicySelection != (enumStockPolicySelection)(-1))
+			if (this.StockPolicySelection != enumStockPolicySelection.NotSelected)
 			{
 				sqlStr += "\r\n" + @"AND Stock.StockPolicy=" + ((int)this.StockPolicySelection).ToString() + " ";
 			}
-			if (this.PurchaseControlSelection != (enumStockPurchaseControlSelection)(-1))
+			if (this.PurchaseControlSelection != enumStockPurchaseControlSelection.NotSelected)
 			{
 				sqlStr += "\r\n" + @"AND Stock.PurchaseControl=" + ((int)this.PurchaseControlSelection).ToString() + " ";
 			}
-			if (this.KeyProductIndicatorSelection != (enumStockKeyProductIndicatorSelection)(-1))
+			if (this.KeyProductIndicatorSelection != enumStockKeyProductIndicatorSelection.NotSelected)
 			{
 				sqlStr += "\r\n" + @"AND Stock.KeyProductIndicator=" + ((int)this.KeyProductIndicatorSelection).ToString() + " ";
 			}
@@ -909,23 +909,23 @@ OR PurchaseOrderLine.SupplierContractRef LIKE '" + HelperString.SqlSafe(Supplier
 			{
 				this.xrLabel_Selection.Text += "   Is Linked To NPF";
 			}
-			if (this.KeyProductIndicatorSelection != (enumStockKeyProductIndicatorSelection)(-1))
+			if (this.KeyProductIndicatorSelection != enumStockKeyProductIndicatorSelection.NotSelected)
 			{
 				this.xrLabel_Selection.Text += "   Key Product Indicator:" + HelperString.ExplodePascalCaseString(this.KeyProductIndicatorSelection.ToString());
 			}
-			if (this.LifeCycleSelection != (enumStockLifeCycleSelection)(-1))
+			if (this.LifeCycleSelection != enumStockLifeCycleSelection.NotSelected)
 			{
 				this.xrLabel_Selection.Text += "   Life Cycle:" + HelperString.ExplodePascalCaseString(this.LifeCycleSelection.ToString());
 			}
-			if (this.StockControlSelection != (enumStockControlSelection)(-1))
+			if (this.StockControlSelection != enumStockControlSelection.NotSelected)
 			{
 				this.xrLabel_Selection.Text += "   Stock Control:" + HelperString.ExplodePascalCaseString(this.StockControlSelection.ToString());
 			}
-			if (this.StockPolicySelection != (enumStockPolicySelection)(-1))
+			if (this.StockPolicySelection != enumStockPolicySelection.NotSelected)
 			{
 				this.xrLabel_Selection.Text += "   Stock Policy:" + HelperString.ExplodePascalCaseString(this.StockPolicySelection.ToString());
 			}
-			if (this.PurchaseControlSelection != (enumStockPurchaseControlSelection)(-1))
+			if (this.PurchaseControlSelection != enumStockPurchaseControlSelection.NotSelected)
 			{
 				this.xrLabel_Selection.Text += "   Purchase Control:" + HelperString.ExplodePascalCaseString(this.PurchaseControlSelection.ToString());
 			}

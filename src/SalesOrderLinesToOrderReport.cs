@@ -94,7 +94,7 @@ namespace Veldazo.Report
             str = str + "CASE \r\n\t\t\t\t\tWHEN Stock.Oid IS NULL OR (Stock.StockControl = 3 AND LEN(SalesOrderLine.ClientNotes) > 0)\r\n\t\t\t\t\t\tTHEN SalesOrderLine.ClientNotes\r\n\t\t\t\t\t\tELSE Stock.Code + ' ' + Stock.Brand + ' ' + Stock.DescriptionLineOne ";
             // The manufacture marking is appended to the description only when the stock full
             // description option is 1.
-            if (sdr2.StockFullDescriptionOption == ((enumStockFullDescriptionOption)1))
+            if (sdr2.StockFullDescriptionOption == enumStockFullDescriptionOption.BrandDescriptionAndManufactureMarking)
             {
                 str = str + " + ' ' + Stock.ManufactureMarking ";
             }

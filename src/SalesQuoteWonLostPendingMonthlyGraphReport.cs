@@ -82,11 +82,11 @@ namespace Veldazo.Report
 			}
 			// A value of -1 in Type or Probability means no filter. It must be checked the same
 			// way here and in the SQL below.
-			if ((int)Type != -1)
+			if (Type != enumSalesQuoteTypeSelection.NoSelection)
 			{
 				xrLabel_Selection.Text += "  Type: " + Type.ToString();
 			}
-			if ((int)Probability != -1)
+			if (Probability != enumSalesQuoteProbabilitySelection.NoSelection)
 			{
 				xrLabel_Selection.Text += "  Probability: " + Probability;
 			}
@@ -131,11 +131,11 @@ namespace Veldazo.Report
 			{
 				sql += "AND SalesQuote.Branch=" + BranchOid + " ";
 			}
-			if ((int)Type != -1)
+			if (Type != enumSalesQuoteTypeSelection.NoSelection)
 			{
 				sql += "AND SalesQuote.Type=" + (int)Type + " ";
 			}
-			if ((int)Probability != -1)
+			if (Probability != enumSalesQuoteProbabilitySelection.NoSelection)
 			{
 				// This clause ends with a trailing space, like the other clauses.
 				sql += " AND SalesQuote.Probability = " + (int)Probability + " ";
