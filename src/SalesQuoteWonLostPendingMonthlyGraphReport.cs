@@ -137,7 +137,6 @@ namespace Veldazo.Report
 			}
 			if (Probability != enumSalesQuoteProbabilitySelection.NoSelection)
 			{
-				// This clause ends with a trailing space, like the other clauses.
 				sql += " AND SalesQuote.Probability = " + (int)Probability + " ";
 			}
 			if (ReceivableAccountOid > 0)
