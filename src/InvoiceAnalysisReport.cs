@@ -367,6 +367,8 @@ DiscountGroup.Code AS DiscountGroupCode,
 DiscountGroup.Code + ' - ' + DiscountGroup.[Description] AS DiscountGroupDescription,
 SecondaryDiscountGroup.Code AS SecondaryDiscountGroupCode, 
 SecondaryDiscountGroup.Code + ' - ' + SecondaryDiscountGroup.[Description] AS SecondaryDiscountGroupDescription,
+Truck.Code AS TruckCode, 
+Truck.Code + ' - ' + Truck.[Description] AS TruckDescription, 
 CASE Stock.KeyProductIndicator WHEN 0 THEN 'Top 20%' WHEN 1 THEN 'Top 40%' WHEN 3 THEN 'Top 60%' WHEN 4 THEN 'Top 80%' ELSE 'Top 99%' END As KeyProductIndicator,
 CASE Stock.StockControl WHEN 0 THEN 'Stock Controlled' ELSE 'Not Stock Controlled' END As StockControl,
 CASE Stock.StockPolicy WHEN 0 THEN 'Normally Stocked'  ELSE 'Bought In' END As StockPolicy,
@@ -398,7 +400,8 @@ LEFT JOIN Account TransactionAccount ON AccountTransaction.Account = Transaction
 LEFT JOIN Entity TransactionAccountEntity ON TransactionAccount.MainEntity = TransactionAccountEntity.Oid 
 LEFT JOIN Branch TransactionAccountBranch ON TransactionAccount.Branch = TransactionAccountBranch.Oid 
 LEFT JOIN Staff InvoiceStaff on ReceivableInvoice.Staff = InvoiceStaff.OID
-LEFT JOIN Branch InvoiceStaffBranch on InvoiceStaff.Branch = InvoiceStaffBranch.OID ";
+LEFT JOIN Branch InvoiceStaffBranch on InvoiceStaff.Branch = InvoiceStaffBranch.OID 
+LEFT JOIN Truck ON ReceivableInvoiceLine.Truck = Truck.Oid ";
 
             // This condition is always true. It is here so that every optional filter below can
             // start with AND, whatever filters come before it.

@@ -801,14 +801,14 @@ where
 			if(priceChangePercentIgnore != 0)
 			{
 				sql += @"
- AND ABS(Case when ChangeFrom.Price = 0 THEN 0 ELSE (ChangeTo.Price - ChangeFrom.Price) / ChangeFrom.Price * 100 END)  > " + priceChangePercentIgnore;
+ AND ABS(Case when ChangeFrom.Price = 0 THEN 0 ELSE (ChangeTo.Price - ChangeFrom.Price) / ChangeFrom.Price * 100 END)  > " + priceChangePercentIgnore.ToString(System.Globalization.CultureInfo.InvariantCulture);
 				xrLabel_Selection.Text += "  Ignore Price Change % Less Than: " + priceChangePercentIgnore;
 			}
 
 			if(buyPriceChangePercentIgnore != 0)
 			{
 				sql += @"
- AND ABS(Case when ChangeFrom.BuyPrice = 0 THEN 0 ELSE (ChangeTo.BuyPrice - ChangeFrom.BuyPrice) / ChangeFrom.BuyPrice * 100 END)  > " + buyPriceChangePercentIgnore;
+ AND ABS(Case when ChangeFrom.BuyPrice = 0 THEN 0 ELSE (ChangeTo.BuyPrice - ChangeFrom.BuyPrice) / ChangeFrom.BuyPrice * 100 END)  > " + buyPriceChangePercentIgnore.ToString(System.Globalization.CultureInfo.InvariantCulture);
 				xrLabel_Selection.Text += "  Ignore Buy Price Change % Less Than: " + buyPriceChangePercentIgnore;
 			}
 			

@@ -235,7 +235,7 @@ namespace Veldazo.Report {
             "from NationalStockToCheck CHANGETO \r\n" +
             "inner join NationalStock CHANGEFROM ON CHANGETO.Code = CHANGEFROM.Code AND CHANGETO.NationalSupplier = CHANGEFROM.NationalSupplier\r\n" +
             "where CHANGETO.DiscountPercent <> CHANGEFROM.DiscountPercent\r\n" +
-            "\r\n)changes\r\nWHERE ChangePercent IS NULL or (ABS(ChangePercent) >= " + changePercentIgnore.ToString(System.Globalization.CultureInfo.InvariantCulture) + " and ABS(ChangeAmount) >= " + changeAmountIgnore.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")\r\n" +
+            "\r\n)changes\r\nleft join (select Oid as SupplierOid, Code as SupplierCode, coalesce(Code,'') + ' ' + coalesce(Name,'') as SupplierCodeAndName from NationalSupplier) supplier ON supplier.SupplierOid = (select top 1 NationalSupplier from NationalStockToCheck)\r\nWHERE ChangePercent IS NULL or (ABS(ChangePercent) >= " + changePercentIgnore.ToString(System.Globalization.CultureInfo.InvariantCulture) + " and ABS(ChangeAmount) >= " + changeAmountIgnore.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")\r\n" +
             "order by Section, SubSection, ChangePercent, Code, ColumnHeading, Notes \r\n";
 
             // Only the first table of the returned set is used as the data source.

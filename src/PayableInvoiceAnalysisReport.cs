@@ -342,6 +342,8 @@ DiscountGroup.Code AS DiscountGroupCode,
 DiscountGroup.Code + ' - ' + DiscountGroup.[Description] AS DiscountGroupDescription,
 SecondaryDiscountGroup.Code AS SecondaryDiscountGroupCode, 
 SecondaryDiscountGroup.Code + ' - ' + SecondaryDiscountGroup.[Description] AS SecondaryDiscountGroupDescription,
+Truck.Code AS TruckCode, 
+Truck.Code + ' - ' + Truck.[Description] AS TruckDescription, 
 CASE Stock.KeyProductIndicator WHEN 0 THEN 'Top 20%' WHEN 1 THEN 'Top 40%' WHEN 3 THEN 'Top 60%' WHEN 4 THEN 'Top 80%' ELSE 'Top 99%' END As KeyProductIndicator,
 CASE Stock.StockControl WHEN 0 THEN 'Stock Controlled' ELSE 'Not Stock Controlled' END As StockControl,
 CASE Stock.StockPolicy WHEN 0 THEN 'Normally Stocked'  ELSE 'Bought In' END As StockPolicy," +
@@ -379,7 +381,8 @@ LEFT JOIN StockCategory ON StockGroup.StockCategory=StockCategory.Oid
 LEFT JOIN Account TransactionAccount ON AccountTransaction.Account = TransactionAccount.Oid 
 LEFT JOIN Entity TransactionAccountEntity ON TransactionAccount.MainEntity = TransactionAccountEntity.Oid 
 LEFT JOIN Branch TransactionAccountBranch ON TransactionAccount.Branch = TransactionAccountBranch.Oid 
-LEFT JOIN Branch InvoiceStaffBranch on InvoiceStaff.Branch = InvoiceStaffBranch.OID ";
+LEFT JOIN Branch InvoiceStaffBranch on InvoiceStaff.Branch = InvoiceStaffBranch.OID 
+LEFT JOIN Truck ON PayableInvoiceLine.Truck = Truck.Oid ";
 			// The condition holds for every joined line. It gives each following filter a WHERE to
 			// start from with AND, whether or not any filter is added before it.
 			sqlStr += @"

@@ -133,7 +133,7 @@ namespace Veldazo.Report {
                 sql += "AND PackingSlip.DispatchedDateTime<" + HelperDate.FormatSQLDate(de) + " ";
             }
             if (MarginBelow > 0) {
-                sql += "AND SalesOrder.Margin<=" + MarginBelow.ToString() + " ";
+                sql += "AND SalesOrder.Margin<=" + MarginBelow.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ";
             }
             if (this.IgnoreCredits) {
                 sql += "AND PackingSlip.IsCredit=0 ";

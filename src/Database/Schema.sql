@@ -637,7 +637,8 @@ CREATE TABLE PayableInvoiceLine (
 	Description varchar(200),
 	Quantity decimal(18,4),
 	Price decimal(18,4),
-	DiscountPercent decimal(18,4)
+	DiscountPercent decimal(18,4),
+	Truck int
 );
 
 CREATE TABLE PayableManager (

@@ -168,7 +168,7 @@ INNER JOIN (
 				, HelperDate.FormatSQLDate(JournalEndDate)
 				, TaxOid
 				, zGeneralLedgerAccount
-				, zTaxRate);
+				, zTaxRate.ToString(System.Globalization.CultureInfo.InvariantCulture));
 
 			// This AND extends the closing WHERE, so it has to be appended before any ORDER BY.
 			// The enum's integer value is compared with the stored number, not with the name the

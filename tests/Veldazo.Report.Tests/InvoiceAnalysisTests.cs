@@ -92,7 +92,8 @@ namespace Veldazo.Report.Tests
 			"INSERT INTO NationalStockDiscountGroup (Oid, Code, Description, Items, DistributionOfDiscountPercent) VALUES (502, 'SOU-TLS', 'Southern tools', 12, '30:12')",
 			"INSERT INTO NationalStockDiscountGroup (Oid, Code, Description, Items, DistributionOfDiscountPercent) VALUES (503, 'PAC-GLU', 'Pacific glues', 5, '15:5')",
 			"INSERT INTO NationalSupplier (Oid, Code, StockCodeSuffix, TopIndicator) VALUES (501, 'PACF', 'PAC', 0)",
-			"INSERT INTO NationalSupplier (Oid, Code, StockCodeSuffix, TopIndicator) VALUES (502, 'SOUT', 'SOU', 1)"
+			"INSERT INTO NationalSupplier (Oid, Code, StockCodeSuffix, TopIndicator) VALUES (502, 'SOUT', 'SOU', 1)",
+			"INSERT INTO Truck (Oid, Code, Make, Model, Description) VALUES (501, 'FL7', 'Toyota', '8FBR', 'Reach truck')"
 		};
 
 		static ReportTestDatabase NewDatabase(params string[] more)
@@ -126,6 +127,12 @@ namespace Veldazo.Report.Tests
 			Assert.Equal("Mar 24 60.00 66.7 53.0 90.00 30.00", Line(text, "Mar 24 "));
 			Assert.Contains("\n220.00 32.8 155.0 670.00 450.00\n", text);
 			Assert.True(text.IndexOf("Feb 24") < text.IndexOf("Mar 24"), text);
+
+			// A fleet filter keeps the truck's line, grouped under the truck.
+			text = ReportTestDatabase.PdfTextOnOneLine(NewDatabase("UPDATE ReceivableInvoiceLine SET Truck = 501 WHERE Oid = 503").Run("InvoiceAnalysisReport", "ReportOrder=FleetNo", "TruckOid=501", "InvoiceDateStart=2024-02-01", "InvoiceDateEnd=2024-03-31"));
+			Assert.Contains("Fleet:FL7 - Toyota 8FBR", text);
+			Assert.Contains("FL7 - Reach truck 70.00 36.8 4.0 190.00 120.00", text);
+			Assert.DoesNotContain("BOLT10", text);
 		}
 
 		[Fact]
@@ -204,6 +211,10 @@ namespace Veldazo.Report.Tests
 
 			text = ReportTestDatabase.PdfText(database.Run("PayableInvoiceAnalysisReport", "ReportOrder=StockControl", "InvoiceDateStart=2024-02-01", "InvoiceDateEnd=2024-03-31"));
 			Assert.Equal("Not Stock Controlled 1.0 -50.00", Line(text, "Not Stock Controlled "));
+
+			text = ReportTestDatabase.PdfText(NewDatabase("UPDATE PayableInvoiceLine SET Truck = 501 WHERE Oid = 512").Run("PayableInvoiceAnalysisReport", "ReportOrder=FleetNo", "TruckOid=501", "InvoiceDateStart=2024-02-01", "InvoiceDateEnd=2024-03-31"));
+			Assert.Equal("FL7 - Reach truck 5.0 720.00", Line(text, "FL7 - Reach truck "));
+			Assert.DoesNotContain("BOLT10", text);
 		}
 
 		[Fact]
@@ -247,6 +258,9 @@ namespace Veldazo.Report.Tests
 			Assert.Contains("DRILL18", target);
 			Assert.DoesNotContain("BOLT10", target);
 			Assert.DoesNotContain("SAW600", target);
+
+			// The order's margin is 22.5; the limit goes into the SQL with a point under any culture.
+			Assert.Contains("BOLT10", ReportTestDatabase.PdfText(database.RunUnderCulture("de-DE", "SupplierMarginAnalysisReport", "MarginBelow=22.5")));
 		}
 	}
 }

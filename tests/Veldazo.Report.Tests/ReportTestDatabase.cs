@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using DevExpress.XtraReports.UI;
 using SqlServerStandIn;
@@ -39,6 +40,23 @@ namespace Veldazo.Report.Tests
 		public XtraReport Run(string reportClass, params string[] assignments)
 		{
 			return Program.RunReport(reportClass, assignments);
+		}
+
+		/// <summary>
+		/// Runs the report as Run does, with the thread's culture set to the one named.
+		/// </summary>
+		public XtraReport RunUnderCulture(string culture, string reportClass, params string[] assignments)
+		{
+			CultureInfo before = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = new CultureInfo(culture);
+			try
+			{
+				return Run(reportClass, assignments);
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = before;
+			}
 		}
 
 		/// <summary>
