@@ -34,7 +34,7 @@ namespace Veldazo.Report.Tests
 			Assert.Equal(new[] { 4, 2, 5 }, Journals(database.Run("GeneralLedgerJournalTaxVarianceReport", period.Concat(new[] { "ReportOrder=InstigatorAndVariance" }).ToArray())));
 			Assert.Equal(new[] { 2, 5, 4 }, Journals(database.Run("GeneralLedgerJournalTaxVarianceReport", period.Concat(new[] { "ReportOrder=Variance" }).ToArray())));
 			// The rate goes into the SQL with a point under any culture.
-			Assert.Equal(new[] { 2, 4, 5 }, Journals(database.RunUnderCulture("de-DE", "GeneralLedgerJournalTaxVarianceReport", period.Concat(new[] { "ReportOrder=JournalNo" }).ToArray())));
+			Assert.Equal(new[] { 2, 4, 5 }, Journals(ReportTestDatabase.UnderCulture("de-DE", () => database.Run("GeneralLedgerJournalTaxVarianceReport", period.Concat(new[] { "ReportOrder=JournalNo" }).ToArray()))));
 		}
 
 		[Fact]

@@ -260,7 +260,7 @@ namespace Veldazo.Report.Tests
 			Assert.DoesNotContain("SAW600", target);
 
 			// The order's margin is 22.5; the limit goes into the SQL with a point under any culture.
-			Assert.Contains("BOLT10", ReportTestDatabase.PdfText(database.RunUnderCulture("de-DE", "SupplierMarginAnalysisReport", "MarginBelow=22.5")));
+			Assert.Contains("BOLT10", ReportTestDatabase.UnderCulture("de-DE", () => ReportTestDatabase.PdfText(database.Run("SupplierMarginAnalysisReport", "MarginBelow=22.5"))));
 		}
 	}
 }

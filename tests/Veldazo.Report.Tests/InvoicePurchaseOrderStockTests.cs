@@ -215,8 +215,7 @@ namespace Veldazo.Report.Tests
 			Assert.Equal(new[] { "FAN3", "LED9", "SW1", "C25" }, NationalStockChange(database));
 			// C25 rose 8.3%, SW1 0.2%; C25's buy price rose 5.6%, SW1's 6.7%.
 			Assert.Equal(new[] { "FAN3", "C25" }, NationalStockChange(database, "priceChangePercentIgnore=5"));
-			XtraReport german = database.RunUnderCulture("de-DE", "NationalStockChangeReport", "startDate=2024-03-01", "endDate=2024-03-31", "priceChangeOnly=false", "excludePriceChanges=false", "priceChangePercentIgnore=5.5", "buyPriceChangePercentIgnore=6.5", "nationalSupplierDR=1");
-			Assert.Equal(new[] { "FAN3" }, ((DataTable)german.DataSource).Rows.Cast<DataRow>().Select(r => (string)r["StockCode"]));
+			Assert.Equal(new[] { "FAN3" }, ReportTestDatabase.UnderCulture("de-DE", () => NationalStockChange(database, "priceChangePercentIgnore=5.5", "buyPriceChangePercentIgnore=6.5")));
 			Assert.Equal(new[] { "FAN3", "SW1" }, NationalStockChange(database, "buyPriceChangePercentIgnore=6"));
 			// The end day is included whole.
 			Assert.Equal(new[] { "LED9", "SW1", "C25" }, NationalStockChange(database, "endDate=2024-03-20"));

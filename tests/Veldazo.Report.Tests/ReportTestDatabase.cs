@@ -43,15 +43,15 @@ namespace Veldazo.Report.Tests
 		}
 
 		/// <summary>
-		/// Runs the report as Run does, with the thread's culture set to the one named.
+		/// Runs the code with the thread's culture set to the one named.
 		/// </summary>
-		public XtraReport RunUnderCulture(string culture, string reportClass, params string[] assignments)
+		public static T UnderCulture<T>(string culture, Func<T> run)
 		{
 			CultureInfo before = CultureInfo.CurrentCulture;
 			CultureInfo.CurrentCulture = new CultureInfo(culture);
 			try
 			{
-				return Run(reportClass, assignments);
+				return run();
 			}
 			finally
 			{
